@@ -1,0 +1,25 @@
+using UnityEngine;
+
+public class CombatHidingEnemyPoint : CombatHidingPoint
+{
+	private void Awake()
+	{
+		this.transform.renderer.enabled = false;
+	}
+
+	private void Start()
+	{
+		// Looks only on this point's own GameObject, so enemyCover stays null unless the cover
+		// component sits on the same object.
+		this.enemyCover = this.transform.gameObject.gameObject.GetComponent<CombatEnemyCover>();
+	}
+
+	private void Update()
+	{
+	}
+
+	private void OnDrawGizmos()
+	{
+		Gizmos.DrawIcon(this.transform.position, "HidenPoint.png");
+	}
+}
