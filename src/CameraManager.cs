@@ -70,7 +70,7 @@ public class CameraManager : Manager
 		// objects, so any camera switched off earlier would otherwise drop out of the new list.
 		PurgeCameraList();
 		
-		Camera[] cameras = FindObjectsOfType(typeof(Camera)) as Camera[];
+		Camera[] cameras = Object.FindObjectsOfType(typeof(Camera)) as Camera[];
 		
 		
 		foreach (Camera camera in cameras)

@@ -393,7 +393,7 @@ public class CombatManager : MonoBehaviour
 			{
 			    if (TouchControl.fingers[fingerIndex].phase == TouchPhase.Began) 
 				{
-					if (currentPlayer.CurrentWeaponInCombat == CombatChooseWeapon.WeaponInCombat.Gun) 
+					if (currentPlayer.CurrentWeaponInCombat == CombatChooseWeapon.WeaponInCombat.PrimaryWeapon) 
 					{
 						//If has bullet, shoot
 						if (currentPlayer.HasBullet()) 
@@ -417,7 +417,7 @@ public class CombatManager : MonoBehaviour
              	else if (TouchControl.fingers[fingerIndex].phase == TouchPhase.Moved
                  || TouchControl.fingers[fingerIndex].phase == TouchPhase.Stationary)
 			    {
-					if (currentPlayer.CurrentWeaponInCombat == CombatChooseWeapon.WeaponInCombat.Gun) 
+					if (currentPlayer.CurrentWeaponInCombat == CombatChooseWeapon.WeaponInCombat.PrimaryWeapon) 
 					{
 						//If has bullets, shoots
 						if (currentPlayer.HasBullet()) 
@@ -458,7 +458,7 @@ public class CombatManager : MonoBehaviour
 				}
 				else if (TouchControl.fingers[fingerIndex].phase == TouchPhase.Ended)
 			    {
-					if (currentPlayer.CurrentWeaponInCombat == CombatChooseWeapon.WeaponInCombat.Gun) 
+					if (currentPlayer.CurrentWeaponInCombat == CombatChooseWeapon.WeaponInCombat.PrimaryWeapon) 
 					{
 						nextShotTime = timeBetweenShoots;												
 					}
@@ -496,7 +496,7 @@ public class CombatManager : MonoBehaviour
 				if (hitInfo.transform.gameObject.layer != GameParams.bodyCollisionLayer
 						&& hitInfo.transform.gameObject.layer != GameParams.headCollisionLayer
 						&& hitParticleSystem 
-						&& this.currentPlayer.CurrentWeaponInCombat == CombatChooseWeapon.WeaponInCombat.Gun
+						&& this.currentPlayer.CurrentWeaponInCombat == CombatChooseWeapon.WeaponInCombat.PrimaryWeapon
 				   		&& !Global.Instance.gameManager.IsLowLevelHardware) {
 				   		
 					GameObject hitEffect = (GameObject)Instantiate(((Component)this.hitParticleSystem).gameObject, hitInfo.point, Quaternion.Euler(0,90,0));

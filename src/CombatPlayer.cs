@@ -2211,11 +2211,7 @@ public class CombatPlayer : CombatCharacter {
 			switch(weaponInCombat) {
 			case Entity.WeaponType.None:
 				break;				
-			case Entity.WeaponType.Glove:
-				break;				
-			case Entity.WeaponType.Smartphone:
-				break;				
-			case Entity.WeaponType.Crowbar:
+			case Entity.WeaponType.AnotherObject:
 				break;
 			case Entity.WeaponType.Gun:
 				if(gunEquipped){

@@ -1044,7 +1044,7 @@ public class Conversation : MonoBehaviour
 				branch.InitialState = true;
 				break;
 			case "disable":
-				branch.Enabled = false;
+				branch.InitialState = false;
 				break;
 			case "jump":
 				newBranch = branch;

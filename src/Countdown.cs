@@ -1,5 +1,4 @@
 using System;
-using uScriptRuntime;
 using UnityEngine;
 using System.Globalization;
 

@@ -1,4 +1,3 @@
-using uScriptRuntime;
 using UnityEngine;
 
 /// <summary>

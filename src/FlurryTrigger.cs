@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Scripts.Characters;
 using System.Collections.Generic;
 
 /// <summary>

@@ -392,7 +392,7 @@ public class GameManager : MonoBehaviour {
 				Conversation Convers = obj.GetComponent<Conversation>();
 				if( Convers )
 				{
-					List<CutsceneAnimAction> ListAnim = Convers.GetAnimations();
+					CutsceneAnimAction[] ListAnim = Convers.GetAnimations();
 					foreach( CutsceneAnimAction Anim in ListAnim )
 					{
 						if( Anim && Anim.ParentTrack.ParentGroup && Anim.ParentTrack.ParentGroup.Target )

@@ -61,7 +61,7 @@ public class HUDManager : Manager
 	{
 		// The path is taken relative to a GUI folder under Resources. If no prefab is found there,
 		// Instantiate gets null and the call fails, so the name must match a real prefab.
-		GameObject panel = Instantiate(Resources.Load("GUI/" + panelName)) as GameObject;
+		GameObject panel = Object.Instantiate(Resources.Load("GUI/" + panelName)) as GameObject;
 		// Panels are parented under the 2D camera and the scale is reset to one, so NGUI lays them
 		// out in that camera's space and they do not inherit a scale from elsewhere.
 		panel.transform.parent = Global.Instance.gameParams.camera2D.transform;
@@ -78,7 +78,7 @@ public class HUDManager : Manager
 	{
 		// Unlike CreateNewPanel, the name here is a full Resources path, with no GUI folder prefix
 		// added.
-		GameObject panel = Instantiate(Resources.Load(panelName)) as GameObject;
+		GameObject panel = Object.Instantiate(Resources.Load(panelName)) as GameObject;
 		panel.transform.parent = Global.Instance.gameParams.camera2D.transform;
 		panel.transform.localScale = new Vector3(1, 1, 1);
 		panel.name = panel.name.Replace("(Clone)", string.Empty);
@@ -124,7 +124,7 @@ public class HUDManager : Manager
 	/// </summary>
 	public GameObject CreateNewPanelCameraPause(string panelName, Camera cam2D)
 	{
-		GameObject panel = Instantiate(Resources.Load("GUI/" + panelName)) as GameObject;
+		GameObject panel = Object.Instantiate(Resources.Load("GUI/" + panelName)) as GameObject;
 		panel.transform.parent = cam2D.transform;
 		panel.transform.localScale = new Vector3(1, 1, 1);
 		panel.name = panel.name.Replace("(Clone)", string.Empty);

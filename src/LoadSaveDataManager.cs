@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using UnityEngine;
-using CutoutEngine.Extensions;
-using Color3.GameData;
 
 public class LoadSaveDataManager : Singleton<LoadSaveDataManager>
 {
@@ -456,6 +454,7 @@ public class LoadSaveDataManager : Singleton<LoadSaveDataManager>
         // Communicate the data to the game as soon as it is there. 
         Global.Instance.gameManager.ProfileManager.sSceneName = neededScene;
         Global.Instance.gameManager.ProfileManager.sCurrentCheckpointTrigger = neededCheckpointTrigger;
+        Global.Instance.gameManager.currentCheckpointTrigger = neededCheckpointTrigger;
         Global.Instance.gameManager.ProfileManager.iCurrentProfile = currentProfile;
 
         // Reset reference to current level. It is restored below if the current save profile has been played before.
@@ -765,6 +764,7 @@ public class LoadSaveDataManager : Singleton<LoadSaveDataManager>
         // Communicate the data to the game as soon as it is there.
         Global.Instance.gameManager.ProfileManager.sSceneName = neededScene; 
         Global.Instance.gameManager.ProfileManager.sCurrentCheckpointTrigger = neededCheckpointTrigger;
+        Global.Instance.gameManager.currentCheckpointTrigger = neededCheckpointTrigger;
         Global.Instance.gameManager.ProfileManager.iCurrentProfile = currentProfile;
     }
 

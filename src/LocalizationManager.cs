@@ -116,7 +116,7 @@ public class LocalizationManager : Singleton<LocalizationManager> {
 	public	void	RefreshTagConversationElements	()
 	{
 		// Only active objects are found. Inactive elements catch up in their own OnEnable.
-		LocalizedConversationElement[] localizedElements	= FindObjectsOfType(typeof(LocalizedConversationElement)) as LocalizedConversationElement[];
+		LocalizedConversationElement[] localizedElements	= UnityEngine.Object.FindObjectsOfType(typeof(LocalizedConversationElement)) as LocalizedConversationElement[];
 		foreach (LocalizedConversationElement element in localizedElements)
 		{
 			element.UpdateConversationLanguage();
@@ -155,9 +155,9 @@ public class LocalizationManager : Singleton<LocalizationManager> {
 			
 			if (!ConversationTagLanguages[currentConversationTagLanguage].TryGetValue(tagEntry.ToLower(), out output) || output.Length < 1)
 			{
-				if (TagLanguagesNames != null)
+				if (ConversationTagLanguagesNames != null)
 				{
-					output	= tagEntry+"."+TagLanguagesNames[currentConversationTagLanguage];
+					output	= tagEntry+"."+ConversationTagLanguagesNames[currentConversationTagLanguage];
 				}
 			}
 			
@@ -273,7 +273,7 @@ public class LocalizationManager : Singleton<LocalizationManager> {
 	
 	public	void	RefreshTagLocalizedElements	()
 	{
-		LocalizedElement[] localizedElements	= FindObjectsOfType(typeof(LocalizedElement)) as LocalizedElement[];
+		LocalizedElement[] localizedElements	= UnityEngine.Object.FindObjectsOfType(typeof(LocalizedElement)) as LocalizedElement[];
 		foreach (LocalizedElement element in localizedElements)
 		{
 			element.UpdateLanguage();

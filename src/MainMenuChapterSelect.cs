@@ -195,7 +195,7 @@ public class MainMenuChapterSelect : MonoBehaviour
         // The panel was opened through a camera-pause helper, so time is restored before any scene
         // loads.
         Time.timeScale = 1.0f;
-        if(result == DialogResult.OK )
+        if(result == DialogResult.Ok )
         {
             Singleton<LoadSaveDataManager>.Instance.ClearTutorialInformation(-1);
         }

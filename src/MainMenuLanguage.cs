@@ -25,23 +25,23 @@ public class MainMenuLanguage : MonoBehaviour {
 	/// </summary>
 	private void Start()
 	{
-        if (Singleton<LoadSaveDataManager>.Instance.GetLanguage() == LocalizationManager.en_GB)
+        if (Singleton<LoadSaveDataManager>.Instance.GetLanguage(-1) == LocalizationManager.en_GB)
         {
             SelectEnglishLanguage();
         }
-        else if (Singleton<LoadSaveDataManager>.Instance.GetLanguage() == LocalizationManager.fr_FR)
+        else if (Singleton<LoadSaveDataManager>.Instance.GetLanguage(-1) == LocalizationManager.fr_FR)
         {
             SelectFrenchLanguage();
         }
-        else if (Singleton<LoadSaveDataManager>.Instance.GetLanguage() == LocalizationManager.de_DE)
+        else if (Singleton<LoadSaveDataManager>.Instance.GetLanguage(-1) == LocalizationManager.de_DE)
         {
             SelectGermanLanguage();
         }
-        else if (Singleton<LoadSaveDataManager>.Instance.GetLanguage() == LocalizationManager.es_ES)
+        else if (Singleton<LoadSaveDataManager>.Instance.GetLanguage(-1) == LocalizationManager.es_ES)
         {
             SelectSpanishLanguage();
         }
-        else if (Singleton<LoadSaveDataManager>.Instance.GetLanguage() == LocalizationManager.cat_CAT)
+        else if (Singleton<LoadSaveDataManager>.Instance.GetLanguage(-1) == LocalizationManager.cat_CAT)
         {
             SelectCatalanLanguage();
         }

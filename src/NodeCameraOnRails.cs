@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using uScriptRuntime;
 
 [Serializable]
 public class NodeCameraOnRails : ScriptableObject

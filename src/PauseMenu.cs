@@ -475,10 +475,10 @@ public class PauseMenu : IgnoreTimeScale
     /// <summary>
     /// Callback that will execute when you exit to main menu
     /// </summary>
-    /// <param name="result">return DialogResult.YES or DialogResult.NO</param>
+    /// <param name="result">return DialogResult.Ok or DialogResult.Cancel</param>
     private void ExitMenuConfirmationPanel(DialogResult result)
     {
-        if (result == DialogResult.YES)
+        if (result == DialogResult.Ok)
         {
             // timeScale is reset before the scene load so the main menu does not start frozen.
             Time.timeScale = 1;

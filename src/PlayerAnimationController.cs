@@ -1,5 +1,4 @@
 using UnityEngine;
-using Color3;
 
 public class PlayerAnimationController : MonoBehaviour {
 	

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Notifications = NotificationCenter.Notifications;
 
 /// <summary>
 /// Drives the hero's health through three phases, LIFE then DEATH then RESET, and removes itself at

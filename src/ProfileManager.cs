@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using StoryAchievementTypes;
 
 public class ProfileManager : Manager
 {

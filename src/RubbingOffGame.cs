@@ -235,7 +235,7 @@ public class RubbingOffGame : MonoBehaviour
 		if(Global.Instance.gameManager.ProfileManager.CTutorialInformation.bRubbingOffGameTutorial == false)
 		{
 		    Singleton<LoadSaveDataManager>.Instance.SaveTutorialInformation(-1, "rubbingOffGameTutorial", true);
-		    Global.Instance.gameManager.HUDManager.AddOverlayMessage("Tutorial", "$Tutorial_RubbingOff" , Notifications.NotificationType.Message, true, 5.0f);
+		    Global.Instance.gameManager.HUDManager.AddOverlayMessage("Tutorial", "$Tutorial_RubbingOff" , Notifications.NotificationType.Message, true, 5.0f, true);
 		}
 	}
 	
@@ -304,7 +304,7 @@ public class RubbingOffGame : MonoBehaviour
            clone.GetComponent<ParticleSystem>().Play();
 
            Destroy(clone, clone.GetComponent<ParticleSystem>().duration);
-           SoundManager.PlayAudioEffect(SoundsData.EffectSoundType.RubbingGame.ToString(), clone, 0.5f); 
+           SoundManager.PlayAudioEffect(SoundsData.EffectSoundType.RubbingGame.ToString(), clone, 0.5f, 1f, 1f); 
        }
     }
 }

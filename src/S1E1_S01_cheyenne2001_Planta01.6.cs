@@ -1,11 +1,6 @@
 using System;
 using UnityEngine;
-using CustomAssets;
-using uScriptCode;
 
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class S1E1_S01_cheyenne2001_Planta01 : uScriptLogic
 {
 

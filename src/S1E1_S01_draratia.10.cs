@@ -1,10 +1,7 @@
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-[NodePath("Graphs")]
 
-[FriendlyNameAttribute("Untitled", "WaveTutorial")]
-[System.Serializable]
 public partial class S1E1_S01_draratia : uScriptLogic
 {
 

@@ -2,9 +2,6 @@ using UnityEngine;
 using System;
 using Object = UnityEngine.Object;
 
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "WaveTutorial")]
-[System.Serializable]
 public partial class S1E1_S01_draratia : uScriptLogic
 {
    /// <summary>
@@ -24,9 +21,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
       // range, loop and fade come from the node-398 fields as they already stand, so any change to
       // those fields carries over to every later call on this node.
       logic_uScriptAct_LaunchSound_soundSource_398 = local_460_UnityEngine_GameObject;
-      // The int field is cast to soundTypes. The cast does not check the range, so an undefined
-      // value is passed on as-is.
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_398.ResumeAllSounds( logic_uScriptAct_LaunchSound_soundSource_398, (uScriptAct_LaunchSound.soundTypes)logic_uScriptAct_LaunchSound_soundType_398, logic_uScriptAct_LaunchSound_volume_398, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_398, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_inObject_398, logic_uScriptAct_LaunchSound_minPitch_398, logic_uScriptAct_LaunchSound_maxPitch_398, logic_uScriptAct_LaunchSound_looped_398, logic_uScriptAct_LaunchSound_isFade_398 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_398.ResumeAllSounds( logic_uScriptAct_LaunchSound_soundSource_398, logic_uScriptAct_LaunchSound_soundType_398, logic_uScriptAct_LaunchSound_volume_398, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_398, logic_uScriptAct_LaunchSound_inObject_398, logic_uScriptAct_LaunchSound_minPitch_398, logic_uScriptAct_LaunchSound_maxPitch_398, logic_uScriptAct_LaunchSound_looped_398, logic_uScriptAct_LaunchSound_isFade_398 );
    }
    
    private void Relay_Play_398()
@@ -37,7 +32,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
       }
       
       logic_uScriptAct_LaunchSound_soundSource_398 = local_460_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_398.Play( logic_uScriptAct_LaunchSound_soundSource_398, (uScriptAct_LaunchSound.soundTypes)logic_uScriptAct_LaunchSound_soundType_398, logic_uScriptAct_LaunchSound_volume_398, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_398, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_inObject_398, logic_uScriptAct_LaunchSound_minPitch_398, logic_uScriptAct_LaunchSound_maxPitch_398, logic_uScriptAct_LaunchSound_looped_398, logic_uScriptAct_LaunchSound_isFade_398 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_398.Play( logic_uScriptAct_LaunchSound_soundSource_398, logic_uScriptAct_LaunchSound_soundType_398, logic_uScriptAct_LaunchSound_volume_398, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_398, logic_uScriptAct_LaunchSound_inObject_398, logic_uScriptAct_LaunchSound_minPitch_398, logic_uScriptAct_LaunchSound_maxPitch_398, logic_uScriptAct_LaunchSound_looped_398, logic_uScriptAct_LaunchSound_isFade_398 );
    }
    
    /// <summary>
@@ -60,7 +55,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
       }
       
       logic_uScriptAct_LaunchSound_dummyPosition_399 = local_43_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_399.ChangeSound( logic_uScriptAct_LaunchSound_soundSource_399, (uScriptAct_LaunchSound.soundTypes)logic_uScriptAct_LaunchSound_soundType_399, logic_uScriptAct_LaunchSound_volume_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_inObject_399, logic_uScriptAct_LaunchSound_minPitch_399, logic_uScriptAct_LaunchSound_maxPitch_399, logic_uScriptAct_LaunchSound_looped_399, logic_uScriptAct_LaunchSound_isFade_399 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_399.ChangeSound( logic_uScriptAct_LaunchSound_soundSource_399, logic_uScriptAct_LaunchSound_soundType_399, logic_uScriptAct_LaunchSound_volume_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_399, logic_uScriptAct_LaunchSound_inObject_399, logic_uScriptAct_LaunchSound_minPitch_399, logic_uScriptAct_LaunchSound_maxPitch_399, logic_uScriptAct_LaunchSound_looped_399, logic_uScriptAct_LaunchSound_isFade_399 );
    }
    
    private void Relay_Stop_399()
@@ -77,7 +72,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
       }
       
       logic_uScriptAct_LaunchSound_dummyPosition_399 = local_43_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_399.Stop( logic_uScriptAct_LaunchSound_soundSource_399, (uScriptAct_LaunchSound.soundTypes)logic_uScriptAct_LaunchSound_soundType_399, logic_uScriptAct_LaunchSound_volume_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_inObject_399, logic_uScriptAct_LaunchSound_minPitch_399, logic_uScriptAct_LaunchSound_maxPitch_399, logic_uScriptAct_LaunchSound_looped_399, logic_uScriptAct_LaunchSound_isFade_399 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_399.Stop( logic_uScriptAct_LaunchSound_soundSource_399, logic_uScriptAct_LaunchSound_soundType_399, logic_uScriptAct_LaunchSound_volume_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_399, logic_uScriptAct_LaunchSound_inObject_399, logic_uScriptAct_LaunchSound_minPitch_399, logic_uScriptAct_LaunchSound_maxPitch_399, logic_uScriptAct_LaunchSound_looped_399, logic_uScriptAct_LaunchSound_isFade_399 );
    }
    
    private void Relay_StopAllSounds_399()
@@ -94,7 +89,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
       }
       
       logic_uScriptAct_LaunchSound_dummyPosition_399 = local_43_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_399.StopAllSounds( logic_uScriptAct_LaunchSound_soundSource_399, (uScriptAct_LaunchSound.soundTypes)logic_uScriptAct_LaunchSound_soundType_399, logic_uScriptAct_LaunchSound_volume_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_inObject_399, logic_uScriptAct_LaunchSound_minPitch_399, logic_uScriptAct_LaunchSound_maxPitch_399, logic_uScriptAct_LaunchSound_looped_399, logic_uScriptAct_LaunchSound_isFade_399 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_399.StopAllSounds( logic_uScriptAct_LaunchSound_soundSource_399, logic_uScriptAct_LaunchSound_soundType_399, logic_uScriptAct_LaunchSound_volume_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_399, logic_uScriptAct_LaunchSound_inObject_399, logic_uScriptAct_LaunchSound_minPitch_399, logic_uScriptAct_LaunchSound_maxPitch_399, logic_uScriptAct_LaunchSound_looped_399, logic_uScriptAct_LaunchSound_isFade_399 );
    }
    
    /// <summary>
@@ -115,7 +110,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
       }
       
       logic_uScriptAct_LaunchSound_dummyPosition_399 = local_43_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_399.PauseAllSounds( logic_uScriptAct_LaunchSound_soundSource_399, (uScriptAct_LaunchSound.soundTypes)logic_uScriptAct_LaunchSound_soundType_399, logic_uScriptAct_LaunchSound_volume_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_inObject_399, logic_uScriptAct_LaunchSound_minPitch_399, logic_uScriptAct_LaunchSound_maxPitch_399, logic_uScriptAct_LaunchSound_looped_399, logic_uScriptAct_LaunchSound_isFade_399 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_399.PauseAllSounds( logic_uScriptAct_LaunchSound_soundSource_399, logic_uScriptAct_LaunchSound_soundType_399, logic_uScriptAct_LaunchSound_volume_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_399, logic_uScriptAct_LaunchSound_inObject_399, logic_uScriptAct_LaunchSound_minPitch_399, logic_uScriptAct_LaunchSound_maxPitch_399, logic_uScriptAct_LaunchSound_looped_399, logic_uScriptAct_LaunchSound_isFade_399 );
    }
    
    private void Relay_ResumeAllSounds_399()
@@ -132,7 +127,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
       }
       
       logic_uScriptAct_LaunchSound_dummyPosition_399 = local_43_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_399.ResumeAllSounds( logic_uScriptAct_LaunchSound_soundSource_399, (uScriptAct_LaunchSound.soundTypes)logic_uScriptAct_LaunchSound_soundType_399, logic_uScriptAct_LaunchSound_volume_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_inObject_399, logic_uScriptAct_LaunchSound_minPitch_399, logic_uScriptAct_LaunchSound_maxPitch_399, logic_uScriptAct_LaunchSound_looped_399, logic_uScriptAct_LaunchSound_isFade_399 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_399.ResumeAllSounds( logic_uScriptAct_LaunchSound_soundSource_399, logic_uScriptAct_LaunchSound_soundType_399, logic_uScriptAct_LaunchSound_volume_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_399, logic_uScriptAct_LaunchSound_inObject_399, logic_uScriptAct_LaunchSound_minPitch_399, logic_uScriptAct_LaunchSound_maxPitch_399, logic_uScriptAct_LaunchSound_looped_399, logic_uScriptAct_LaunchSound_isFade_399 );
    }
    
    private void Relay_Play_399()
@@ -149,7 +144,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
       }
       
       logic_uScriptAct_LaunchSound_dummyPosition_399 = local_43_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_399.Play( logic_uScriptAct_LaunchSound_soundSource_399, (uScriptAct_LaunchSound.soundTypes)logic_uScriptAct_LaunchSound_soundType_399, logic_uScriptAct_LaunchSound_volume_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_inObject_399, logic_uScriptAct_LaunchSound_minPitch_399, logic_uScriptAct_LaunchSound_maxPitch_399, logic_uScriptAct_LaunchSound_looped_399, logic_uScriptAct_LaunchSound_isFade_399 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_399.Play( logic_uScriptAct_LaunchSound_soundSource_399, logic_uScriptAct_LaunchSound_soundType_399, logic_uScriptAct_LaunchSound_volume_399, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_399, logic_uScriptAct_LaunchSound_inObject_399, logic_uScriptAct_LaunchSound_minPitch_399, logic_uScriptAct_LaunchSound_maxPitch_399, logic_uScriptAct_LaunchSound_looped_399, logic_uScriptAct_LaunchSound_isFade_399 );
    }
    
    /// <summary>
@@ -164,7 +159,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
       }
       
       logic_uScriptAct_LaunchSound_soundSource_400 = local_509_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_400.ChangeSound( logic_uScriptAct_LaunchSound_soundSource_400, (uScriptAct_LaunchSound.soundTypes)logic_uScriptAct_LaunchSound_soundType_400, logic_uScriptAct_LaunchSound_volume_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_inObject_400, logic_uScriptAct_LaunchSound_minPitch_400, logic_uScriptAct_LaunchSound_maxPitch_400, logic_uScriptAct_LaunchSound_looped_400, logic_uScriptAct_LaunchSound_isFade_400 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_400.ChangeSound( logic_uScriptAct_LaunchSound_soundSource_400, logic_uScriptAct_LaunchSound_soundType_400, logic_uScriptAct_LaunchSound_volume_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_400, logic_uScriptAct_LaunchSound_inObject_400, logic_uScriptAct_LaunchSound_minPitch_400, logic_uScriptAct_LaunchSound_maxPitch_400, logic_uScriptAct_LaunchSound_looped_400, logic_uScriptAct_LaunchSound_isFade_400 );
    }
    
    private void Relay_Stop_400()
@@ -175,7 +170,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
       }
       
       logic_uScriptAct_LaunchSound_soundSource_400 = local_509_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_400.Stop( logic_uScriptAct_LaunchSound_soundSource_400, (uScriptAct_LaunchSound.soundTypes)logic_uScriptAct_LaunchSound_soundType_400, logic_uScriptAct_LaunchSound_volume_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_inObject_400, logic_uScriptAct_LaunchSound_minPitch_400, logic_uScriptAct_LaunchSound_maxPitch_400, logic_uScriptAct_LaunchSound_looped_400, logic_uScriptAct_LaunchSound_isFade_400 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_400.Stop( logic_uScriptAct_LaunchSound_soundSource_400, logic_uScriptAct_LaunchSound_soundType_400, logic_uScriptAct_LaunchSound_volume_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_400, logic_uScriptAct_LaunchSound_inObject_400, logic_uScriptAct_LaunchSound_minPitch_400, logic_uScriptAct_LaunchSound_maxPitch_400, logic_uScriptAct_LaunchSound_looped_400, logic_uScriptAct_LaunchSound_isFade_400 );
    }
    
    /// <summary>
@@ -191,7 +186,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
       }
       
       logic_uScriptAct_LaunchSound_soundSource_400 = local_509_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_400.StopAllSounds( logic_uScriptAct_LaunchSound_soundSource_400, (uScriptAct_LaunchSound.soundTypes)logic_uScriptAct_LaunchSound_soundType_400, logic_uScriptAct_LaunchSound_volume_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_inObject_400, logic_uScriptAct_LaunchSound_minPitch_400, logic_uScriptAct_LaunchSound_maxPitch_400, logic_uScriptAct_LaunchSound_looped_400, logic_uScriptAct_LaunchSound_isFade_400 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_400.StopAllSounds( logic_uScriptAct_LaunchSound_soundSource_400, logic_uScriptAct_LaunchSound_soundType_400, logic_uScriptAct_LaunchSound_volume_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_400, logic_uScriptAct_LaunchSound_inObject_400, logic_uScriptAct_LaunchSound_minPitch_400, logic_uScriptAct_LaunchSound_maxPitch_400, logic_uScriptAct_LaunchSound_looped_400, logic_uScriptAct_LaunchSound_isFade_400 );
    }
    
    private void Relay_PauseAllSounds_400()
@@ -202,7 +197,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
       }
       
       logic_uScriptAct_LaunchSound_soundSource_400 = local_509_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_400.PauseAllSounds( logic_uScriptAct_LaunchSound_soundSource_400, (uScriptAct_LaunchSound.soundTypes)logic_uScriptAct_LaunchSound_soundType_400, logic_uScriptAct_LaunchSound_volume_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_inObject_400, logic_uScriptAct_LaunchSound_minPitch_400, logic_uScriptAct_LaunchSound_maxPitch_400, logic_uScriptAct_LaunchSound_looped_400, logic_uScriptAct_LaunchSound_isFade_400 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_400.PauseAllSounds( logic_uScriptAct_LaunchSound_soundSource_400, logic_uScriptAct_LaunchSound_soundType_400, logic_uScriptAct_LaunchSound_volume_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_400, logic_uScriptAct_LaunchSound_inObject_400, logic_uScriptAct_LaunchSound_minPitch_400, logic_uScriptAct_LaunchSound_maxPitch_400, logic_uScriptAct_LaunchSound_looped_400, logic_uScriptAct_LaunchSound_isFade_400 );
    }
    
    private void Relay_ResumeAllSounds_400()
@@ -213,7 +208,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
       }
       
       logic_uScriptAct_LaunchSound_soundSource_400 = local_509_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_400.ResumeAllSounds( logic_uScriptAct_LaunchSound_soundSource_400, (uScriptAct_LaunchSound.soundTypes)logic_uScriptAct_LaunchSound_soundType_400, logic_uScriptAct_LaunchSound_volume_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_inObject_400, logic_uScriptAct_LaunchSound_minPitch_400, logic_uScriptAct_LaunchSound_maxPitch_400, logic_uScriptAct_LaunchSound_looped_400, logic_uScriptAct_LaunchSound_isFade_400 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_400.ResumeAllSounds( logic_uScriptAct_LaunchSound_soundSource_400, logic_uScriptAct_LaunchSound_soundType_400, logic_uScriptAct_LaunchSound_volume_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_400, logic_uScriptAct_LaunchSound_inObject_400, logic_uScriptAct_LaunchSound_minPitch_400, logic_uScriptAct_LaunchSound_maxPitch_400, logic_uScriptAct_LaunchSound_looped_400, logic_uScriptAct_LaunchSound_isFade_400 );
    }
    
    /// <summary>
@@ -228,7 +223,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
       }
       
       logic_uScriptAct_LaunchSound_soundSource_400 = local_509_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_400.Play( logic_uScriptAct_LaunchSound_soundSource_400, (uScriptAct_LaunchSound.soundTypes)logic_uScriptAct_LaunchSound_soundType_400, logic_uScriptAct_LaunchSound_volume_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_inObject_400, logic_uScriptAct_LaunchSound_minPitch_400, logic_uScriptAct_LaunchSound_maxPitch_400, logic_uScriptAct_LaunchSound_looped_400, logic_uScriptAct_LaunchSound_isFade_400 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_400.Play( logic_uScriptAct_LaunchSound_soundSource_400, logic_uScriptAct_LaunchSound_soundType_400, logic_uScriptAct_LaunchSound_volume_400, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_400, logic_uScriptAct_LaunchSound_inObject_400, logic_uScriptAct_LaunchSound_minPitch_400, logic_uScriptAct_LaunchSound_maxPitch_400, logic_uScriptAct_LaunchSound_looped_400, logic_uScriptAct_LaunchSound_isFade_400 );
    }
    
    /// <summary>
@@ -469,9 +464,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
    
    private void Relay_In_431()
    {
-      // The stored int is cast to the notification enum. A value outside the enum's defined
-      // members is still passed through by the cast.
-      logic_uSctipAct_DestroyCurrentNotification_uSctipAct_DestroyCurrentNotification_431.In( (ManagerNotification.eNotificationType)logic_uSctipAct_DestroyCurrentNotification_notificationType_431 );
+      logic_uSctipAct_DestroyCurrentNotification_uSctipAct_DestroyCurrentNotification_431.In( logic_uSctipAct_DestroyCurrentNotification_notificationType_431 );
    }
    
    /// <summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Color3;
 public partial class S1E1_S01_draratia : uScriptLogic
 {
     /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-    [NodePath("Graphs")]
-	[FriendlyName("Untitled", "WaveTutorial")]
-	[Serializable]
 	public partial class S1E1_S01_draratia : uScriptLogic
 	{
         /// <summary>

@@ -1513,7 +1513,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
         logic_uScriptAct_Teleport_Destination_256 = null;
 
     /// <summary>
-    /// Damping and speed of zero pair with the INSTANT_ALIGNMENT state at node 272. The camera
+    /// Damping and speed of zero pair with the NORMAL state at node 272. The camera
     /// snaps into place rather than easing.
     /// </summary>
     float
@@ -1538,11 +1538,11 @@ public partial class S1E1_S01_draratia : uScriptLogic
         logic_uScriptAct_Teleport_Destination_270 = null;
 
     /// <summary>
-    /// INSTANT_ALIGNMENT makes the follow camera jump straight to its target. Node 528 uses the
+    /// NORMAL makes the follow camera jump straight to its target. Node 528 uses the
     /// same state.
     /// </summary>
     SmoothCameraFollow.SmoothCameraFollowStates
-        logic_uScriptAct_SetCameraSmoothFollowState_newState_272 = SmoothCameraFollow.SmoothCameraFollowStates.INSTANT_ALIGNMENT;
+        logic_uScriptAct_SetCameraSmoothFollowState_newState_272 = SmoothCameraFollow.SmoothCameraFollowStates.NORMAL;
 
     UnityEngine.GameObject
         logic_uScriptAct_Teleport_Destination_273 = null;
@@ -1578,11 +1578,11 @@ public partial class S1E1_S01_draratia : uScriptLogic
         logic_uScriptAct_SetPlayerConfig_targetEntity_300 = null;
 
     /// <summary>
-    /// Controller mode NONE with the staff equipped is what this player config applies unless
+    /// Controller mode Normal with the staff equipped is what this player config applies unless
     /// rebound.
     /// </summary>
     Controller.Mode
-        logic_uScriptAct_SetPlayerConfig_controllerMode_300 = Controller.Mode.NONE;
+        logic_uScriptAct_SetPlayerConfig_controllerMode_300 = Controller.Mode.Normal;
 
     bool
         logic_uScriptAct_SetPlayerConfig_staffEquipped_300 = (bool)true;
@@ -1604,7 +1604,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
         logic_uScriptAct_GoToCheckpoint_lastCheckpoint_311 = (bool)false;
 
     Notifications.NotificationType
-        logic_uScriptAct_LaunchNotification_notificationType_316 = Notifications.NotificationType.CROSS;
+        logic_uScriptAct_LaunchNotification_notificationType_316 = Notifications.NotificationType.Message;
 
     bool
         logic_uScriptAct_LaunchNotification_backgroundState_316 = (bool)false;
@@ -1626,7 +1626,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
         logic_uScriptAct_EnableEntity_gameObject_320 = null;
 
     Notifications.NotificationType
-        logic_uScriptAct_LaunchNotification_notificationType_328 = Notifications.NotificationType.RELOAD;
+        logic_uScriptAct_LaunchNotification_notificationType_328 = Notifications.NotificationType.Message;
 
     bool
         logic_uScriptAct_LaunchNotification_backgroundState_328 = (bool)false;
@@ -1635,14 +1635,14 @@ public partial class S1E1_S01_draratia : uScriptLogic
         logic_uScriptAct_SetPlayerConfig_targetEntity_329 = null;
 
     Controller.Mode
-        logic_uScriptAct_SetPlayerConfig_controllerMode_329 = Controller.Mode.NONE;
+        logic_uScriptAct_SetPlayerConfig_controllerMode_329 = Controller.Mode.Normal;
 
     /// <summary>
     /// This config keeps the staff as the current weapon while flagging the gun as equipped. The
     /// MP5 and P90 stay off.
     /// </summary>
     Entity.WeaponType
-        logic_uScriptAct_SetPlayerConfig_currentWeaponType_329 = Entity.WeaponType.STAFF;
+        logic_uScriptAct_SetPlayerConfig_currentWeaponType_329 = Entity.WeaponType.Staff;
 
     bool
         logic_uScriptAct_SetPlayerConfig_gunEquipped_329 = (bool)true;
@@ -1670,19 +1670,19 @@ public partial class S1E1_S01_draratia : uScriptLogic
         logic_uScriptAct_SetWeaponConfig_flashGrenadeNumber_331 = (int)0;
 
     Notifications.NotificationType
-        logic_uScriptAct_LaunchNotification_notificationType_332 = Notifications.NotificationType.GUN;
+        logic_uScriptAct_LaunchNotification_notificationType_332 = Notifications.NotificationType.Message;
 
     bool
         logic_uScriptAct_LaunchNotification_backgroundState_332 = (bool)false;
 
     Notifications.NotificationType
-        logic_uScriptAct_LaunchNotification_notificationType_333 = Notifications.NotificationType.WAITING;
+        logic_uScriptAct_LaunchNotification_notificationType_333 = Notifications.NotificationType.Message;
 
     bool
         logic_uScriptAct_LaunchNotification_backgroundState_333 = (bool)false;
 
     Notifications.NotificationType
-        logic_uScriptAct_LaunchNotification_notificationType_334 = Notifications.NotificationType.TARGETTED;
+        logic_uScriptAct_LaunchNotification_notificationType_334 = Notifications.NotificationType.Message;
 
     bool
         logic_uScriptAct_LaunchNotification_backgroundState_334 = (bool)false;
@@ -1713,7 +1713,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
         logic_uScriptCon_CompareBool_Bool_345 = (bool)false;
 
     Notifications.NotificationType
-        logic_uScriptAct_LaunchNotification_notificationType_346 = Notifications.NotificationType.TALKING;
+        logic_uScriptAct_LaunchNotification_notificationType_346 = Notifications.NotificationType.Message;
 
     bool
         logic_uScriptAct_LaunchNotification_backgroundState_346 = (bool)false;
@@ -1731,7 +1731,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
         logic_uScriptCon_CompareBool_Bool_354 = (bool)false;
 
     Notifications.NotificationType
-        logic_uScriptAct_LaunchNotification_notificationType_355 = Notifications.NotificationType.CIVIL;
+        logic_uScriptAct_LaunchNotification_notificationType_355 = Notifications.NotificationType.Message;
 
     bool
         logic_uScriptAct_LaunchNotification_backgroundState_355 = (bool)false;
@@ -1764,7 +1764,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
         logic_uScriptAct_SendNPCToPoint_NPCAgent_369 = null;
 
     Controller.Mode
-        logic_uScriptAct_SendNPCToPoint_controllerMode_369 = Controller.Mode.NONE;
+        logic_uScriptAct_SendNPCToPoint_controllerMode_369 = Controller.Mode.Normal;
 
     UnityEngine.GameObject
         logic_uScriptAct_SendNPCToPoint_Destination_369 = null;
@@ -1780,7 +1780,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
         logic_uScriptAct_SendNPCToPoint_SendTo_369 = (bool)true;
 
     Notifications.NotificationType
-        logic_uScriptAct_LaunchNotification_notificationType_374 = Notifications.NotificationType.OUTSIDE_SIGH;
+        logic_uScriptAct_LaunchNotification_notificationType_374 = Notifications.NotificationType.Message;
 
     bool
         logic_uScriptAct_LaunchNotification_backgroundState_374 = (bool)false;
@@ -1789,11 +1789,11 @@ public partial class S1E1_S01_draratia : uScriptLogic
         logic_uScriptAct_LaunchNotification_overrideNotification_374 = (bool)true;
 
     /// <summary>
-    /// This destroy-notification node targets only the FRIEND_LEAVING type. Node 431 clears the
+    /// This destroy-notification node targets only the Message type. Node 431 clears the
     /// same type.
     /// </summary>
     Notifications.NotificationType
-        logic_uSctipAct_DestroyCurrentNotification_notificationType_383 = Notifications.NotificationType.FRIEND_LEAVING;
+        logic_uSctipAct_DestroyCurrentNotification_notificationType_383 = Notifications.NotificationType.Message;
 
     bool
         logic_uScriptAct_Delay_DrivenDelay_384 = (bool)false;
@@ -1978,7 +1978,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
         logic_uScriptCon_CompareBool_Bool_425 = (bool)false;
 
     Notifications.NotificationType
-        logic_uSctipAct_DestroyCurrentNotification_notificationType_431 = Notifications.NotificationType.FRIEND_LEAVING;
+        logic_uSctipAct_DestroyCurrentNotification_notificationType_431 = Notifications.NotificationType.Message;
 
     UnityEngine.GameObject
         logic_uScriptAct_LaunchCombatWave_waveContainer_432 = null;
@@ -2229,7 +2229,7 @@ public partial class S1E1_S01_draratia : uScriptLogic
         logic_uScriptAct_AddFadeToBlack_showLoadingIcon_526 = (bool)false;
 
     SmoothCameraFollow.SmoothCameraFollowStates
-        logic_uScriptAct_RecolocateAfterCinematic_newState_528 = SmoothCameraFollow.SmoothCameraFollowStates.INSTANT_ALIGNMENT;
+        logic_uScriptAct_RecolocateAfterCinematic_newState_528 = SmoothCameraFollow.SmoothCameraFollowStates.NORMAL;
 
     float
         logic_uScriptAct_RecolocateAfterCinematic_damping_528 = (float)0,

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using UnityEngine;
 using Object=UnityEngine.Object;
 
-using uScript;
-using uScriptAct;
 
 public partial class S1E1_S03_temple2001_arrival : uScriptLogic
 {

@@ -25,7 +25,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
       logic_uScriptAct_LaunchSound_dummyPosition_713 = (UnityEngine.GameObject)local_715_UnityEngine_GameObject;
       // Every parameter except the two GameObjects is taken as it stands in the node's fields.
       // Changing volume, pitch range, looping or fade means setting those fields before this call.
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_713.Play(logic_uScriptAct_LaunchSound_soundSource_713, logic_uScriptAct_LaunchSound_soundType_713, logic_uScriptAct_LaunchSound_volume_713, logic_uScriptAct_LaunchSound_dummyPosition_713, (System.Object)logic_uScriptAct_LaunchSound_inObject_713, logic_uScriptAct_LaunchSound_minPitch_713, logic_uScriptAct_LaunchSound_maxPitch_713, logic_uScriptAct_LaunchSound_looped_713, logic_uScriptAct_LaunchSound_isFade_713);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_713.Play(logic_uScriptAct_LaunchSound_soundSource_713, logic_uScriptAct_LaunchSound_soundType_713, logic_uScriptAct_LaunchSound_volume_713, logic_uScriptAct_LaunchSound_dummyPosition_713, logic_uScriptAct_LaunchSound_inObject_713, logic_uScriptAct_LaunchSound_minPitch_713, logic_uScriptAct_LaunchSound_maxPitch_713, logic_uScriptAct_LaunchSound_looped_713, logic_uScriptAct_LaunchSound_isFade_713);
    }
 
    /// <summary>
@@ -97,7 +97,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_717_UnityEngine_GameObject_previous = local_717_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_dummyPosition_720 = (UnityEngine.GameObject)local_717_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_720.ChangeSound(logic_uScriptAct_LaunchSound_soundSource_720, logic_uScriptAct_LaunchSound_soundType_720, logic_uScriptAct_LaunchSound_volume_720, logic_uScriptAct_LaunchSound_dummyPosition_720, (System.Object)logic_uScriptAct_LaunchSound_inObject_720, logic_uScriptAct_LaunchSound_minPitch_720, logic_uScriptAct_LaunchSound_maxPitch_720, logic_uScriptAct_LaunchSound_looped_720, logic_uScriptAct_LaunchSound_isFade_720);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_720.ChangeSound(logic_uScriptAct_LaunchSound_soundSource_720, logic_uScriptAct_LaunchSound_soundType_720, logic_uScriptAct_LaunchSound_volume_720, logic_uScriptAct_LaunchSound_dummyPosition_720, logic_uScriptAct_LaunchSound_inObject_720, logic_uScriptAct_LaunchSound_minPitch_720, logic_uScriptAct_LaunchSound_maxPitch_720, logic_uScriptAct_LaunchSound_looped_720, logic_uScriptAct_LaunchSound_isFade_720);
    }
 
    /// <summary>
@@ -116,7 +116,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_717_UnityEngine_GameObject_previous = local_717_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_dummyPosition_720 = (UnityEngine.GameObject)local_717_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_720.Stop(logic_uScriptAct_LaunchSound_soundSource_720, logic_uScriptAct_LaunchSound_soundType_720, logic_uScriptAct_LaunchSound_volume_720, logic_uScriptAct_LaunchSound_dummyPosition_720, (System.Object)logic_uScriptAct_LaunchSound_inObject_720, logic_uScriptAct_LaunchSound_minPitch_720, logic_uScriptAct_LaunchSound_maxPitch_720, logic_uScriptAct_LaunchSound_looped_720, logic_uScriptAct_LaunchSound_isFade_720);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_720.Stop(logic_uScriptAct_LaunchSound_soundSource_720, logic_uScriptAct_LaunchSound_soundType_720, logic_uScriptAct_LaunchSound_volume_720, logic_uScriptAct_LaunchSound_dummyPosition_720, logic_uScriptAct_LaunchSound_inObject_720, logic_uScriptAct_LaunchSound_minPitch_720, logic_uScriptAct_LaunchSound_maxPitch_720, logic_uScriptAct_LaunchSound_looped_720, logic_uScriptAct_LaunchSound_isFade_720);
    }
 
    /// <summary>
@@ -135,7 +135,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_717_UnityEngine_GameObject_previous = local_717_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_dummyPosition_720 = (UnityEngine.GameObject)local_717_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_720.StopAllSounds(logic_uScriptAct_LaunchSound_soundSource_720, logic_uScriptAct_LaunchSound_soundType_720, logic_uScriptAct_LaunchSound_volume_720, logic_uScriptAct_LaunchSound_dummyPosition_720, (System.Object)logic_uScriptAct_LaunchSound_inObject_720, logic_uScriptAct_LaunchSound_minPitch_720, logic_uScriptAct_LaunchSound_maxPitch_720, logic_uScriptAct_LaunchSound_looped_720, logic_uScriptAct_LaunchSound_isFade_720);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_720.StopAllSounds(logic_uScriptAct_LaunchSound_soundSource_720, logic_uScriptAct_LaunchSound_soundType_720, logic_uScriptAct_LaunchSound_volume_720, logic_uScriptAct_LaunchSound_dummyPosition_720, logic_uScriptAct_LaunchSound_inObject_720, logic_uScriptAct_LaunchSound_minPitch_720, logic_uScriptAct_LaunchSound_maxPitch_720, logic_uScriptAct_LaunchSound_looped_720, logic_uScriptAct_LaunchSound_isFade_720);
    }
 
    /// <summary>
@@ -153,7 +153,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_717_UnityEngine_GameObject_previous = local_717_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_dummyPosition_720 = (UnityEngine.GameObject)local_717_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_720.PauseAllSounds(logic_uScriptAct_LaunchSound_soundSource_720, logic_uScriptAct_LaunchSound_soundType_720, logic_uScriptAct_LaunchSound_volume_720, logic_uScriptAct_LaunchSound_dummyPosition_720, (System.Object)logic_uScriptAct_LaunchSound_inObject_720, logic_uScriptAct_LaunchSound_minPitch_720, logic_uScriptAct_LaunchSound_maxPitch_720, logic_uScriptAct_LaunchSound_looped_720, logic_uScriptAct_LaunchSound_isFade_720);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_720.PauseAllSounds(logic_uScriptAct_LaunchSound_soundSource_720, logic_uScriptAct_LaunchSound_soundType_720, logic_uScriptAct_LaunchSound_volume_720, logic_uScriptAct_LaunchSound_dummyPosition_720, logic_uScriptAct_LaunchSound_inObject_720, logic_uScriptAct_LaunchSound_minPitch_720, logic_uScriptAct_LaunchSound_maxPitch_720, logic_uScriptAct_LaunchSound_looped_720, logic_uScriptAct_LaunchSound_isFade_720);
    }
 
    /// <summary>
@@ -171,7 +171,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_717_UnityEngine_GameObject_previous = local_717_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_dummyPosition_720 = (UnityEngine.GameObject)local_717_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_720.ResumeAllSounds(logic_uScriptAct_LaunchSound_soundSource_720, logic_uScriptAct_LaunchSound_soundType_720, logic_uScriptAct_LaunchSound_volume_720, logic_uScriptAct_LaunchSound_dummyPosition_720, (System.Object)logic_uScriptAct_LaunchSound_inObject_720, logic_uScriptAct_LaunchSound_minPitch_720, logic_uScriptAct_LaunchSound_maxPitch_720, logic_uScriptAct_LaunchSound_looped_720, logic_uScriptAct_LaunchSound_isFade_720);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_720.ResumeAllSounds(logic_uScriptAct_LaunchSound_soundSource_720, logic_uScriptAct_LaunchSound_soundType_720, logic_uScriptAct_LaunchSound_volume_720, logic_uScriptAct_LaunchSound_dummyPosition_720, logic_uScriptAct_LaunchSound_inObject_720, logic_uScriptAct_LaunchSound_minPitch_720, logic_uScriptAct_LaunchSound_maxPitch_720, logic_uScriptAct_LaunchSound_looped_720, logic_uScriptAct_LaunchSound_isFade_720);
    }
 
    /// <summary>
@@ -189,7 +189,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_717_UnityEngine_GameObject_previous = local_717_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_dummyPosition_720 = (UnityEngine.GameObject)local_717_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_720.Play(logic_uScriptAct_LaunchSound_soundSource_720, logic_uScriptAct_LaunchSound_soundType_720, logic_uScriptAct_LaunchSound_volume_720, logic_uScriptAct_LaunchSound_dummyPosition_720, (System.Object)logic_uScriptAct_LaunchSound_inObject_720, logic_uScriptAct_LaunchSound_minPitch_720, logic_uScriptAct_LaunchSound_maxPitch_720, logic_uScriptAct_LaunchSound_looped_720, logic_uScriptAct_LaunchSound_isFade_720);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_720.Play(logic_uScriptAct_LaunchSound_soundSource_720, logic_uScriptAct_LaunchSound_soundType_720, logic_uScriptAct_LaunchSound_volume_720, logic_uScriptAct_LaunchSound_dummyPosition_720, logic_uScriptAct_LaunchSound_inObject_720, logic_uScriptAct_LaunchSound_minPitch_720, logic_uScriptAct_LaunchSound_maxPitch_720, logic_uScriptAct_LaunchSound_looped_720, logic_uScriptAct_LaunchSound_isFade_720);
    }
 
    /// <summary>
@@ -231,7 +231,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_729_UnityEngine_GameObject_previous = local_729_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_soundSource_728 = (UnityEngine.GameObject)local_729_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.ChangeSound(logic_uScriptAct_LaunchSound_soundSource_728, logic_uScriptAct_LaunchSound_soundType_728, logic_uScriptAct_LaunchSound_volume_728, logic_uScriptAct_LaunchSound_dummyPosition_728, (System.Object)logic_uScriptAct_LaunchSound_inObject_728, logic_uScriptAct_LaunchSound_minPitch_728, logic_uScriptAct_LaunchSound_maxPitch_728, logic_uScriptAct_LaunchSound_looped_728, logic_uScriptAct_LaunchSound_isFade_728);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.ChangeSound(logic_uScriptAct_LaunchSound_soundSource_728, logic_uScriptAct_LaunchSound_soundType_728, logic_uScriptAct_LaunchSound_volume_728, logic_uScriptAct_LaunchSound_dummyPosition_728, logic_uScriptAct_LaunchSound_inObject_728, logic_uScriptAct_LaunchSound_minPitch_728, logic_uScriptAct_LaunchSound_maxPitch_728, logic_uScriptAct_LaunchSound_looped_728, logic_uScriptAct_LaunchSound_isFade_728);
       // Stop_739 follows only if the launch node raised Out during this call. If Out is false, 739
       // keeps its state.
       bool bKnownDelay = logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.Out;
@@ -249,7 +249,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_729_UnityEngine_GameObject_previous = local_729_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_soundSource_728 = (UnityEngine.GameObject)local_729_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.Stop(logic_uScriptAct_LaunchSound_soundSource_728, logic_uScriptAct_LaunchSound_soundType_728, logic_uScriptAct_LaunchSound_volume_728, logic_uScriptAct_LaunchSound_dummyPosition_728, (System.Object)logic_uScriptAct_LaunchSound_inObject_728, logic_uScriptAct_LaunchSound_minPitch_728, logic_uScriptAct_LaunchSound_maxPitch_728, logic_uScriptAct_LaunchSound_looped_728, logic_uScriptAct_LaunchSound_isFade_728);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.Stop(logic_uScriptAct_LaunchSound_soundSource_728, logic_uScriptAct_LaunchSound_soundType_728, logic_uScriptAct_LaunchSound_volume_728, logic_uScriptAct_LaunchSound_dummyPosition_728, logic_uScriptAct_LaunchSound_inObject_728, logic_uScriptAct_LaunchSound_minPitch_728, logic_uScriptAct_LaunchSound_maxPitch_728, logic_uScriptAct_LaunchSound_looped_728, logic_uScriptAct_LaunchSound_isFade_728);
       bool bKnownDelay = logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.Out;
       // This ordering keeps 739 from being stopped unless the action on 728 completed and
       // signalled Out.
@@ -266,7 +266,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_729_UnityEngine_GameObject_previous = local_729_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_soundSource_728 = (UnityEngine.GameObject)local_729_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.StopAllSounds(logic_uScriptAct_LaunchSound_soundSource_728, logic_uScriptAct_LaunchSound_soundType_728, logic_uScriptAct_LaunchSound_volume_728, logic_uScriptAct_LaunchSound_dummyPosition_728, (System.Object)logic_uScriptAct_LaunchSound_inObject_728, logic_uScriptAct_LaunchSound_minPitch_728, logic_uScriptAct_LaunchSound_maxPitch_728, logic_uScriptAct_LaunchSound_looped_728, logic_uScriptAct_LaunchSound_isFade_728);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.StopAllSounds(logic_uScriptAct_LaunchSound_soundSource_728, logic_uScriptAct_LaunchSound_soundType_728, logic_uScriptAct_LaunchSound_volume_728, logic_uScriptAct_LaunchSound_dummyPosition_728, logic_uScriptAct_LaunchSound_inObject_728, logic_uScriptAct_LaunchSound_minPitch_728, logic_uScriptAct_LaunchSound_maxPitch_728, logic_uScriptAct_LaunchSound_looped_728, logic_uScriptAct_LaunchSound_isFade_728);
       bool bKnownDelay = logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.Out;
       if (bKnownDelay) { Relay_Stop_739(); }
    }
@@ -282,7 +282,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_729_UnityEngine_GameObject_previous = local_729_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_soundSource_728 = (UnityEngine.GameObject)local_729_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.PauseAllSounds(logic_uScriptAct_LaunchSound_soundSource_728, logic_uScriptAct_LaunchSound_soundType_728, logic_uScriptAct_LaunchSound_volume_728, logic_uScriptAct_LaunchSound_dummyPosition_728, (System.Object)logic_uScriptAct_LaunchSound_inObject_728, logic_uScriptAct_LaunchSound_minPitch_728, logic_uScriptAct_LaunchSound_maxPitch_728, logic_uScriptAct_LaunchSound_looped_728, logic_uScriptAct_LaunchSound_isFade_728);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.PauseAllSounds(logic_uScriptAct_LaunchSound_soundSource_728, logic_uScriptAct_LaunchSound_soundType_728, logic_uScriptAct_LaunchSound_volume_728, logic_uScriptAct_LaunchSound_dummyPosition_728, logic_uScriptAct_LaunchSound_inObject_728, logic_uScriptAct_LaunchSound_minPitch_728, logic_uScriptAct_LaunchSound_maxPitch_728, logic_uScriptAct_LaunchSound_looped_728, logic_uScriptAct_LaunchSound_isFade_728);
       bool bKnownDelay = logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.Out;
       if (bKnownDelay) { Relay_Stop_739(); }
    }
@@ -297,7 +297,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_729_UnityEngine_GameObject_previous = local_729_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_soundSource_728 = (UnityEngine.GameObject)local_729_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.ResumeAllSounds(logic_uScriptAct_LaunchSound_soundSource_728, logic_uScriptAct_LaunchSound_soundType_728, logic_uScriptAct_LaunchSound_volume_728, logic_uScriptAct_LaunchSound_dummyPosition_728, (System.Object)logic_uScriptAct_LaunchSound_inObject_728, logic_uScriptAct_LaunchSound_minPitch_728, logic_uScriptAct_LaunchSound_maxPitch_728, logic_uScriptAct_LaunchSound_looped_728, logic_uScriptAct_LaunchSound_isFade_728);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.ResumeAllSounds(logic_uScriptAct_LaunchSound_soundSource_728, logic_uScriptAct_LaunchSound_soundType_728, logic_uScriptAct_LaunchSound_volume_728, logic_uScriptAct_LaunchSound_dummyPosition_728, logic_uScriptAct_LaunchSound_inObject_728, logic_uScriptAct_LaunchSound_minPitch_728, logic_uScriptAct_LaunchSound_maxPitch_728, logic_uScriptAct_LaunchSound_looped_728, logic_uScriptAct_LaunchSound_isFade_728);
       bool bKnownDelay = logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.Out;
       if (bKnownDelay) { Relay_Stop_739(); }
    }
@@ -313,7 +313,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_729_UnityEngine_GameObject_previous = local_729_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_soundSource_728 = (UnityEngine.GameObject)local_729_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.Play(logic_uScriptAct_LaunchSound_soundSource_728, logic_uScriptAct_LaunchSound_soundType_728, logic_uScriptAct_LaunchSound_volume_728, logic_uScriptAct_LaunchSound_dummyPosition_728, (System.Object)logic_uScriptAct_LaunchSound_inObject_728, logic_uScriptAct_LaunchSound_minPitch_728, logic_uScriptAct_LaunchSound_maxPitch_728, logic_uScriptAct_LaunchSound_looped_728, logic_uScriptAct_LaunchSound_isFade_728);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.Play(logic_uScriptAct_LaunchSound_soundSource_728, logic_uScriptAct_LaunchSound_soundType_728, logic_uScriptAct_LaunchSound_volume_728, logic_uScriptAct_LaunchSound_dummyPosition_728, logic_uScriptAct_LaunchSound_inObject_728, logic_uScriptAct_LaunchSound_minPitch_728, logic_uScriptAct_LaunchSound_maxPitch_728, logic_uScriptAct_LaunchSound_looped_728, logic_uScriptAct_LaunchSound_isFade_728);
       bool bKnownDelay = logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_728.Out;
       if (bKnownDelay) { Relay_Stop_739(); }
    }
@@ -352,7 +352,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_743_UnityEngine_GameObject_previous = local_743_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_dummyPosition_733 = (UnityEngine.GameObject)local_743_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_733.ChangeSound(logic_uScriptAct_LaunchSound_soundSource_733, logic_uScriptAct_LaunchSound_soundType_733, logic_uScriptAct_LaunchSound_volume_733, logic_uScriptAct_LaunchSound_dummyPosition_733, (System.Object)logic_uScriptAct_LaunchSound_inObject_733, logic_uScriptAct_LaunchSound_minPitch_733, logic_uScriptAct_LaunchSound_maxPitch_733, logic_uScriptAct_LaunchSound_looped_733, logic_uScriptAct_LaunchSound_isFade_733);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_733.ChangeSound(logic_uScriptAct_LaunchSound_soundSource_733, logic_uScriptAct_LaunchSound_soundType_733, logic_uScriptAct_LaunchSound_volume_733, logic_uScriptAct_LaunchSound_dummyPosition_733, logic_uScriptAct_LaunchSound_inObject_733, logic_uScriptAct_LaunchSound_minPitch_733, logic_uScriptAct_LaunchSound_maxPitch_733, logic_uScriptAct_LaunchSound_looped_733, logic_uScriptAct_LaunchSound_isFade_733);
    }
 
    /// <summary>
@@ -370,7 +370,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_743_UnityEngine_GameObject_previous = local_743_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_dummyPosition_733 = (UnityEngine.GameObject)local_743_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_733.Stop(logic_uScriptAct_LaunchSound_soundSource_733, logic_uScriptAct_LaunchSound_soundType_733, logic_uScriptAct_LaunchSound_volume_733, logic_uScriptAct_LaunchSound_dummyPosition_733, (System.Object)logic_uScriptAct_LaunchSound_inObject_733, logic_uScriptAct_LaunchSound_minPitch_733, logic_uScriptAct_LaunchSound_maxPitch_733, logic_uScriptAct_LaunchSound_looped_733, logic_uScriptAct_LaunchSound_isFade_733);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_733.Stop(logic_uScriptAct_LaunchSound_soundSource_733, logic_uScriptAct_LaunchSound_soundType_733, logic_uScriptAct_LaunchSound_volume_733, logic_uScriptAct_LaunchSound_dummyPosition_733, logic_uScriptAct_LaunchSound_inObject_733, logic_uScriptAct_LaunchSound_minPitch_733, logic_uScriptAct_LaunchSound_maxPitch_733, logic_uScriptAct_LaunchSound_looped_733, logic_uScriptAct_LaunchSound_isFade_733);
    }
 
    /// <summary>
@@ -388,7 +388,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_743_UnityEngine_GameObject_previous = local_743_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_dummyPosition_733 = (UnityEngine.GameObject)local_743_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_733.StopAllSounds(logic_uScriptAct_LaunchSound_soundSource_733, logic_uScriptAct_LaunchSound_soundType_733, logic_uScriptAct_LaunchSound_volume_733, logic_uScriptAct_LaunchSound_dummyPosition_733, (System.Object)logic_uScriptAct_LaunchSound_inObject_733, logic_uScriptAct_LaunchSound_minPitch_733, logic_uScriptAct_LaunchSound_maxPitch_733, logic_uScriptAct_LaunchSound_looped_733, logic_uScriptAct_LaunchSound_isFade_733);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_733.StopAllSounds(logic_uScriptAct_LaunchSound_soundSource_733, logic_uScriptAct_LaunchSound_soundType_733, logic_uScriptAct_LaunchSound_volume_733, logic_uScriptAct_LaunchSound_dummyPosition_733, logic_uScriptAct_LaunchSound_inObject_733, logic_uScriptAct_LaunchSound_minPitch_733, logic_uScriptAct_LaunchSound_maxPitch_733, logic_uScriptAct_LaunchSound_looped_733, logic_uScriptAct_LaunchSound_isFade_733);
    }
 
    /// <summary>
@@ -406,7 +406,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_743_UnityEngine_GameObject_previous = local_743_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_dummyPosition_733 = (UnityEngine.GameObject)local_743_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_733.PauseAllSounds(logic_uScriptAct_LaunchSound_soundSource_733, logic_uScriptAct_LaunchSound_soundType_733, logic_uScriptAct_LaunchSound_volume_733, logic_uScriptAct_LaunchSound_dummyPosition_733, (System.Object)logic_uScriptAct_LaunchSound_inObject_733, logic_uScriptAct_LaunchSound_minPitch_733, logic_uScriptAct_LaunchSound_maxPitch_733, logic_uScriptAct_LaunchSound_looped_733, logic_uScriptAct_LaunchSound_isFade_733);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_733.PauseAllSounds(logic_uScriptAct_LaunchSound_soundSource_733, logic_uScriptAct_LaunchSound_soundType_733, logic_uScriptAct_LaunchSound_volume_733, logic_uScriptAct_LaunchSound_dummyPosition_733, logic_uScriptAct_LaunchSound_inObject_733, logic_uScriptAct_LaunchSound_minPitch_733, logic_uScriptAct_LaunchSound_maxPitch_733, logic_uScriptAct_LaunchSound_looped_733, logic_uScriptAct_LaunchSound_isFade_733);
    }
 
    /// <summary>
@@ -424,7 +424,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_743_UnityEngine_GameObject_previous = local_743_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_dummyPosition_733 = (UnityEngine.GameObject)local_743_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_733.ResumeAllSounds(logic_uScriptAct_LaunchSound_soundSource_733, logic_uScriptAct_LaunchSound_soundType_733, logic_uScriptAct_LaunchSound_volume_733, logic_uScriptAct_LaunchSound_dummyPosition_733, (System.Object)logic_uScriptAct_LaunchSound_inObject_733, logic_uScriptAct_LaunchSound_minPitch_733, logic_uScriptAct_LaunchSound_maxPitch_733, logic_uScriptAct_LaunchSound_looped_733, logic_uScriptAct_LaunchSound_isFade_733);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_733.ResumeAllSounds(logic_uScriptAct_LaunchSound_soundSource_733, logic_uScriptAct_LaunchSound_soundType_733, logic_uScriptAct_LaunchSound_volume_733, logic_uScriptAct_LaunchSound_dummyPosition_733, logic_uScriptAct_LaunchSound_inObject_733, logic_uScriptAct_LaunchSound_minPitch_733, logic_uScriptAct_LaunchSound_maxPitch_733, logic_uScriptAct_LaunchSound_looped_733, logic_uScriptAct_LaunchSound_isFade_733);
    }
 
    /// <summary>
@@ -443,7 +443,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_743_UnityEngine_GameObject_previous = local_743_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_dummyPosition_733 = (UnityEngine.GameObject)local_743_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_733.Play(logic_uScriptAct_LaunchSound_soundSource_733, logic_uScriptAct_LaunchSound_soundType_733, logic_uScriptAct_LaunchSound_volume_733, logic_uScriptAct_LaunchSound_dummyPosition_733, (System.Object)logic_uScriptAct_LaunchSound_inObject_733, logic_uScriptAct_LaunchSound_minPitch_733, logic_uScriptAct_LaunchSound_maxPitch_733, logic_uScriptAct_LaunchSound_looped_733, logic_uScriptAct_LaunchSound_isFade_733);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_733.Play(logic_uScriptAct_LaunchSound_soundSource_733, logic_uScriptAct_LaunchSound_soundType_733, logic_uScriptAct_LaunchSound_volume_733, logic_uScriptAct_LaunchSound_dummyPosition_733, logic_uScriptAct_LaunchSound_inObject_733, logic_uScriptAct_LaunchSound_minPitch_733, logic_uScriptAct_LaunchSound_maxPitch_733, logic_uScriptAct_LaunchSound_looped_733, logic_uScriptAct_LaunchSound_isFade_733);
    }
 
    /// <summary>
@@ -457,7 +457,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_745_UnityEngine_GameObject_previous = local_745_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_soundSource_734 = (UnityEngine.GameObject)local_745_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_734.ChangeSound(logic_uScriptAct_LaunchSound_soundSource_734, logic_uScriptAct_LaunchSound_soundType_734, logic_uScriptAct_LaunchSound_volume_734, logic_uScriptAct_LaunchSound_dummyPosition_734, (System.Object)logic_uScriptAct_LaunchSound_inObject_734, logic_uScriptAct_LaunchSound_minPitch_734, logic_uScriptAct_LaunchSound_maxPitch_734, logic_uScriptAct_LaunchSound_looped_734, logic_uScriptAct_LaunchSound_isFade_734);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_734.ChangeSound(logic_uScriptAct_LaunchSound_soundSource_734, logic_uScriptAct_LaunchSound_soundType_734, logic_uScriptAct_LaunchSound_volume_734, logic_uScriptAct_LaunchSound_dummyPosition_734, logic_uScriptAct_LaunchSound_inObject_734, logic_uScriptAct_LaunchSound_minPitch_734, logic_uScriptAct_LaunchSound_maxPitch_734, logic_uScriptAct_LaunchSound_looped_734, logic_uScriptAct_LaunchSound_isFade_734);
    }
 
    /// <summary>
@@ -470,7 +470,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_745_UnityEngine_GameObject_previous = local_745_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_soundSource_734 = (UnityEngine.GameObject)local_745_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_734.Stop(logic_uScriptAct_LaunchSound_soundSource_734, logic_uScriptAct_LaunchSound_soundType_734, logic_uScriptAct_LaunchSound_volume_734, logic_uScriptAct_LaunchSound_dummyPosition_734, (System.Object)logic_uScriptAct_LaunchSound_inObject_734, logic_uScriptAct_LaunchSound_minPitch_734, logic_uScriptAct_LaunchSound_maxPitch_734, logic_uScriptAct_LaunchSound_looped_734, logic_uScriptAct_LaunchSound_isFade_734);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_734.Stop(logic_uScriptAct_LaunchSound_soundSource_734, logic_uScriptAct_LaunchSound_soundType_734, logic_uScriptAct_LaunchSound_volume_734, logic_uScriptAct_LaunchSound_dummyPosition_734, logic_uScriptAct_LaunchSound_inObject_734, logic_uScriptAct_LaunchSound_minPitch_734, logic_uScriptAct_LaunchSound_maxPitch_734, logic_uScriptAct_LaunchSound_looped_734, logic_uScriptAct_LaunchSound_isFade_734);
    }
 
    /// <summary>
@@ -483,7 +483,7 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_745_UnityEngine_GameObject_previous = local_745_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_soundSource_734 = (UnityEngine.GameObject)local_745_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_734.StopAllSounds(logic_uScriptAct_LaunchSound_soundSource_734, logic_uScriptAct_LaunchSound_soundType_734, logic_uScriptAct_LaunchSound_volume_734, logic_uScriptAct_LaunchSound_dummyPosition_734, (System.Object)logic_uScriptAct_LaunchSound_inObject_734, logic_uScriptAct_LaunchSound_minPitch_734, logic_uScriptAct_LaunchSound_maxPitch_734, logic_uScriptAct_LaunchSound_looped_734, logic_uScriptAct_LaunchSound_isFade_734);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_734.StopAllSounds(logic_uScriptAct_LaunchSound_soundSource_734, logic_uScriptAct_LaunchSound_soundType_734, logic_uScriptAct_LaunchSound_volume_734, logic_uScriptAct_LaunchSound_dummyPosition_734, logic_uScriptAct_LaunchSound_inObject_734, logic_uScriptAct_LaunchSound_minPitch_734, logic_uScriptAct_LaunchSound_maxPitch_734, logic_uScriptAct_LaunchSound_looped_734, logic_uScriptAct_LaunchSound_isFade_734);
    }
 
    /// <summary>
@@ -497,6 +497,6 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
          local_745_UnityEngine_GameObject_previous = local_745_UnityEngine_GameObject;
       }
       logic_uScriptAct_LaunchSound_soundSource_734 = (UnityEngine.GameObject)local_745_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_734.PauseAllSounds(logic_uScriptAct_LaunchSound_soundSource_734, logic_uScriptAct_LaunchSound_soundType_734, logic_uScriptAct_LaunchSound_volume_734, logic_uScriptAct_LaunchSound_dummyPosition_734, (System.Object)logic_uScriptAct_LaunchSound_inObject_734, logic_uScriptAct_LaunchSound_minPitch_734, logic_uScriptAct_LaunchSound_maxPitch_734, logic_uScriptAct_LaunchSound_looped_734, logic_uScriptAct_LaunchSound_isFade_734);
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_734.PauseAllSounds(logic_uScriptAct_LaunchSound_soundSource_734, logic_uScriptAct_LaunchSound_soundType_734, logic_uScriptAct_LaunchSound_volume_734, logic_uScriptAct_LaunchSound_dummyPosition_734, logic_uScriptAct_LaunchSound_inObject_734, logic_uScriptAct_LaunchSound_minPitch_734, logic_uScriptAct_LaunchSound_maxPitch_734, logic_uScriptAct_LaunchSound_looped_734, logic_uScriptAct_LaunchSound_isFade_734);
    }
 }

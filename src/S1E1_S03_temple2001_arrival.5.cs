@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
-[System.Serializable]
 public partial class S1E1_S03_temple2001_arrival : uScriptLogic
 {
 	/// <summary>

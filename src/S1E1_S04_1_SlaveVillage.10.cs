@@ -1,16 +1,3 @@
-using uScript_WorldActions;
-using uScript_MastersAPI;
-using uScript_Events;
-using uScript_Helpers;
-using uScript_Maths;
-using uScript_Mecanim;
-using uScript_Logic;
-using uScript_CharacterControllerLogic;
-using uScript_NonCinematicConversation;
-using uScript_LevelTemplate;
-using uScript_Video;
-using uScript_Objectives;
-using Overlord.uScriptRuntime;
 
 using System;
 using UnityEngine;

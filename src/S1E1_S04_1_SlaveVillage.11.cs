@@ -1,6 +1,4 @@
 using System;
-using Color3;
-using ProtoAgents;
 
 using UnityEngine;
 

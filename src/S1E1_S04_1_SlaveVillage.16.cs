@@ -1,5 +1,4 @@
 using UnityEngine;
-using AI;
 
 
 public partial class S1E1_S04_1_SlaveVillage : uScriptLogic

@@ -1,5 +1,4 @@
 using System;
-using Color3;
 using UnityEngine;
 
 

@@ -1,6 +1,5 @@
 using System;
 
-using uScript;
 using UnityEngine;
 
 public partial class S1E1_S04_1_SlaveVillage : uScriptLogic

@@ -21,7 +21,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
       this.logic_uScriptAct_LaunchSound_soundSource_640 = local_639_UnityEngine_GameObject;
       // All other arguments are node 640's stored settings. Only the sound source changes from
       // call to call.
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_640.Stop( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_640, logic_uScriptAct_LaunchSound_soundType_640, logic_uScriptAct_LaunchSound_volume_640, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_640, logic_uScriptAct_LaunchSound_inObject_640, logic_uScriptAct_LaunchSound_minPitch_640, logic_uScriptAct_LaunchSound_maxPitch_640, logic_uScriptAct_LaunchSound_looped_640, logic_uScriptAct_LaunchSound_isFade_640 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_640.Stop( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_640, logic_uScriptAct_LaunchSound_soundType_640, logic_uScriptAct_LaunchSound_volume_640, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_640, logic_uScriptAct_LaunchSound_inObject_640, logic_uScriptAct_LaunchSound_minPitch_640, logic_uScriptAct_LaunchSound_maxPitch_640, logic_uScriptAct_LaunchSound_looped_640, logic_uScriptAct_LaunchSound_isFade_640 );
    }
 
    /// <summary>
@@ -35,7 +35,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_639_UnityEngine_GameObject_previous = local_639_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_640 = local_639_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_640.StopAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_640, logic_uScriptAct_LaunchSound_soundType_640, logic_uScriptAct_LaunchSound_volume_640, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_640, logic_uScriptAct_LaunchSound_inObject_640, logic_uScriptAct_LaunchSound_minPitch_640, logic_uScriptAct_LaunchSound_maxPitch_640, logic_uScriptAct_LaunchSound_looped_640, logic_uScriptAct_LaunchSound_isFade_640 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_640.StopAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_640, logic_uScriptAct_LaunchSound_soundType_640, logic_uScriptAct_LaunchSound_volume_640, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_640, logic_uScriptAct_LaunchSound_inObject_640, logic_uScriptAct_LaunchSound_minPitch_640, logic_uScriptAct_LaunchSound_maxPitch_640, logic_uScriptAct_LaunchSound_looped_640, logic_uScriptAct_LaunchSound_isFade_640 );
    }
 
    /// <summary>
@@ -48,7 +48,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_639_UnityEngine_GameObject_previous = local_639_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_640 = local_639_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_640.PauseAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_640, logic_uScriptAct_LaunchSound_soundType_640, logic_uScriptAct_LaunchSound_volume_640, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_640, logic_uScriptAct_LaunchSound_inObject_640, logic_uScriptAct_LaunchSound_minPitch_640, logic_uScriptAct_LaunchSound_maxPitch_640, logic_uScriptAct_LaunchSound_looped_640, logic_uScriptAct_LaunchSound_isFade_640 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_640.PauseAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_640, logic_uScriptAct_LaunchSound_soundType_640, logic_uScriptAct_LaunchSound_volume_640, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_640, logic_uScriptAct_LaunchSound_inObject_640, logic_uScriptAct_LaunchSound_minPitch_640, logic_uScriptAct_LaunchSound_maxPitch_640, logic_uScriptAct_LaunchSound_looped_640, logic_uScriptAct_LaunchSound_isFade_640 );
    }
 
    /// <summary>
@@ -61,7 +61,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_639_UnityEngine_GameObject_previous = local_639_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_640 = local_639_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_640.ResumeAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_640, logic_uScriptAct_LaunchSound_soundType_640, logic_uScriptAct_LaunchSound_volume_640, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_640, logic_uScriptAct_LaunchSound_inObject_640, logic_uScriptAct_LaunchSound_minPitch_640, logic_uScriptAct_LaunchSound_maxPitch_640, logic_uScriptAct_LaunchSound_looped_640, logic_uScriptAct_LaunchSound_isFade_640 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_640.ResumeAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_640, logic_uScriptAct_LaunchSound_soundType_640, logic_uScriptAct_LaunchSound_volume_640, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_640, logic_uScriptAct_LaunchSound_inObject_640, logic_uScriptAct_LaunchSound_minPitch_640, logic_uScriptAct_LaunchSound_maxPitch_640, logic_uScriptAct_LaunchSound_looped_640, logic_uScriptAct_LaunchSound_isFade_640 );
    }
 
    /// <summary>
@@ -74,7 +74,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_639_UnityEngine_GameObject_previous = local_639_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_640 = local_639_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_640.Play( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_640, logic_uScriptAct_LaunchSound_soundType_640, logic_uScriptAct_LaunchSound_volume_640, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_640, logic_uScriptAct_LaunchSound_inObject_640, logic_uScriptAct_LaunchSound_minPitch_640, logic_uScriptAct_LaunchSound_maxPitch_640, logic_uScriptAct_LaunchSound_looped_640, logic_uScriptAct_LaunchSound_isFade_640 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_640.Play( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_640, logic_uScriptAct_LaunchSound_soundType_640, logic_uScriptAct_LaunchSound_volume_640, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_640, logic_uScriptAct_LaunchSound_inObject_640, logic_uScriptAct_LaunchSound_minPitch_640, logic_uScriptAct_LaunchSound_maxPitch_640, logic_uScriptAct_LaunchSound_looped_640, logic_uScriptAct_LaunchSound_isFade_640 );
    }
 
    /// <summary>
@@ -89,7 +89,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
       }
       // The source is refreshed from local_641 so that a reassigned object is used by this call.
       this.logic_uScriptAct_LaunchSound_soundSource_643 = local_641_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.ChangeSound( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_643, logic_uScriptAct_LaunchSound_soundType_643, logic_uScriptAct_LaunchSound_volume_643, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_643, logic_uScriptAct_LaunchSound_inObject_643, logic_uScriptAct_LaunchSound_minPitch_643, logic_uScriptAct_LaunchSound_maxPitch_643, logic_uScriptAct_LaunchSound_looped_643, logic_uScriptAct_LaunchSound_isFade_643 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.ChangeSound( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_643, logic_uScriptAct_LaunchSound_soundType_643, logic_uScriptAct_LaunchSound_volume_643, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_643, logic_uScriptAct_LaunchSound_inObject_643, logic_uScriptAct_LaunchSound_minPitch_643, logic_uScriptAct_LaunchSound_maxPitch_643, logic_uScriptAct_LaunchSound_looped_643, logic_uScriptAct_LaunchSound_isFade_643 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.Out )
       {
          // Out is read straight after the call, so this reacts only to the result of the
@@ -108,7 +108,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_641_UnityEngine_GameObject_previous = local_641_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_643 = local_641_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.Stop( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_643, logic_uScriptAct_LaunchSound_soundType_643, logic_uScriptAct_LaunchSound_volume_643, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_643, logic_uScriptAct_LaunchSound_inObject_643, logic_uScriptAct_LaunchSound_minPitch_643, logic_uScriptAct_LaunchSound_maxPitch_643, logic_uScriptAct_LaunchSound_looped_643, logic_uScriptAct_LaunchSound_isFade_643 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.Stop( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_643, logic_uScriptAct_LaunchSound_soundType_643, logic_uScriptAct_LaunchSound_volume_643, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_643, logic_uScriptAct_LaunchSound_inObject_643, logic_uScriptAct_LaunchSound_minPitch_643, logic_uScriptAct_LaunchSound_maxPitch_643, logic_uScriptAct_LaunchSound_looped_643, logic_uScriptAct_LaunchSound_isFade_643 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.Out )
       {
          // Same chain as ChangeSound: when Stop on node 643 reports Out, node 640's sound is
@@ -129,7 +129,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_641_UnityEngine_GameObject_previous = local_641_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_643 = local_641_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.StopAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_643, logic_uScriptAct_LaunchSound_soundType_643, logic_uScriptAct_LaunchSound_volume_643, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_643, logic_uScriptAct_LaunchSound_inObject_643, logic_uScriptAct_LaunchSound_minPitch_643, logic_uScriptAct_LaunchSound_maxPitch_643, logic_uScriptAct_LaunchSound_looped_643, logic_uScriptAct_LaunchSound_isFade_643 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.StopAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_643, logic_uScriptAct_LaunchSound_soundType_643, logic_uScriptAct_LaunchSound_volume_643, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_643, logic_uScriptAct_LaunchSound_inObject_643, logic_uScriptAct_LaunchSound_minPitch_643, logic_uScriptAct_LaunchSound_maxPitch_643, logic_uScriptAct_LaunchSound_looped_643, logic_uScriptAct_LaunchSound_isFade_643 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.Out )
       {
          // StopAllSounds on node 643 also leads to Stop on node 640 when Out is set. Removing this
@@ -149,7 +149,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_641_UnityEngine_GameObject_previous = local_641_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_643 = local_641_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.PauseAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_643, logic_uScriptAct_LaunchSound_soundType_643, logic_uScriptAct_LaunchSound_volume_643, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_643, logic_uScriptAct_LaunchSound_inObject_643, logic_uScriptAct_LaunchSound_minPitch_643, logic_uScriptAct_LaunchSound_maxPitch_643, logic_uScriptAct_LaunchSound_looped_643, logic_uScriptAct_LaunchSound_isFade_643 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.PauseAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_643, logic_uScriptAct_LaunchSound_soundType_643, logic_uScriptAct_LaunchSound_volume_643, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_643, logic_uScriptAct_LaunchSound_inObject_643, logic_uScriptAct_LaunchSound_minPitch_643, logic_uScriptAct_LaunchSound_maxPitch_643, logic_uScriptAct_LaunchSound_looped_643, logic_uScriptAct_LaunchSound_isFade_643 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.Out )
       {
          // Pausing node 643 does not pause node 640. On Out, node 640 gets a full Stop, so a later
@@ -169,7 +169,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_641_UnityEngine_GameObject_previous = local_641_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_643 = local_641_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.ResumeAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_643, logic_uScriptAct_LaunchSound_soundType_643, logic_uScriptAct_LaunchSound_volume_643, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_643, logic_uScriptAct_LaunchSound_inObject_643, logic_uScriptAct_LaunchSound_minPitch_643, logic_uScriptAct_LaunchSound_maxPitch_643, logic_uScriptAct_LaunchSound_looped_643, logic_uScriptAct_LaunchSound_isFade_643 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.ResumeAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_643, logic_uScriptAct_LaunchSound_soundType_643, logic_uScriptAct_LaunchSound_volume_643, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_643, logic_uScriptAct_LaunchSound_inObject_643, logic_uScriptAct_LaunchSound_minPitch_643, logic_uScriptAct_LaunchSound_maxPitch_643, logic_uScriptAct_LaunchSound_looped_643, logic_uScriptAct_LaunchSound_isFade_643 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.Out )
       {
          // Resuming node 643 also ends in Stop on node 640 when Out is set. The linked sound is
@@ -189,7 +189,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_641_UnityEngine_GameObject_previous = local_641_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_643 = local_641_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.Play( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_643, logic_uScriptAct_LaunchSound_soundType_643, logic_uScriptAct_LaunchSound_volume_643, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_643, logic_uScriptAct_LaunchSound_inObject_643, logic_uScriptAct_LaunchSound_minPitch_643, logic_uScriptAct_LaunchSound_maxPitch_643, logic_uScriptAct_LaunchSound_looped_643, logic_uScriptAct_LaunchSound_isFade_643 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.Play( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_643, logic_uScriptAct_LaunchSound_soundType_643, logic_uScriptAct_LaunchSound_volume_643, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_643, logic_uScriptAct_LaunchSound_inObject_643, logic_uScriptAct_LaunchSound_minPitch_643, logic_uScriptAct_LaunchSound_maxPitch_643, logic_uScriptAct_LaunchSound_looped_643, logic_uScriptAct_LaunchSound_isFade_643 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_643.Out )
       {
          // This is the path reached when a conversation starts. Playing local_641's sound stops
@@ -226,7 +226,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_650_UnityEngine_GameObject_previous = local_650_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_647 = local_650_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.ChangeSound( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_647, logic_uScriptAct_LaunchSound_soundType_647, logic_uScriptAct_LaunchSound_volume_647, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_647, logic_uScriptAct_LaunchSound_inObject_647, logic_uScriptAct_LaunchSound_minPitch_647, logic_uScriptAct_LaunchSound_maxPitch_647, logic_uScriptAct_LaunchSound_looped_647, logic_uScriptAct_LaunchSound_isFade_647 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.ChangeSound( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_647, logic_uScriptAct_LaunchSound_soundType_647, logic_uScriptAct_LaunchSound_volume_647, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_647, logic_uScriptAct_LaunchSound_inObject_647, logic_uScriptAct_LaunchSound_minPitch_647, logic_uScriptAct_LaunchSound_maxPitch_647, logic_uScriptAct_LaunchSound_looped_647, logic_uScriptAct_LaunchSound_isFade_647 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.Out )
       {
          // Node 647 is chained to node 652. When the ChangeSound call reports Out, the sound on
@@ -243,7 +243,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_650_UnityEngine_GameObject_previous = local_650_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_647 = local_650_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.Stop( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_647, logic_uScriptAct_LaunchSound_soundType_647, logic_uScriptAct_LaunchSound_volume_647, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_647, logic_uScriptAct_LaunchSound_inObject_647, logic_uScriptAct_LaunchSound_minPitch_647, logic_uScriptAct_LaunchSound_maxPitch_647, logic_uScriptAct_LaunchSound_looped_647, logic_uScriptAct_LaunchSound_isFade_647 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.Stop( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_647, logic_uScriptAct_LaunchSound_soundType_647, logic_uScriptAct_LaunchSound_volume_647, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_647, logic_uScriptAct_LaunchSound_inObject_647, logic_uScriptAct_LaunchSound_minPitch_647, logic_uScriptAct_LaunchSound_maxPitch_647, logic_uScriptAct_LaunchSound_looped_647, logic_uScriptAct_LaunchSound_isFade_647 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.Out )
       {
          // A Stop on node 647 that reports Out also stops node 652's sound on local_653.
@@ -259,7 +259,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_650_UnityEngine_GameObject_previous = local_650_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_647 = local_650_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.StopAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_647, logic_uScriptAct_LaunchSound_soundType_647, logic_uScriptAct_LaunchSound_volume_647, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_647, logic_uScriptAct_LaunchSound_inObject_647, logic_uScriptAct_LaunchSound_minPitch_647, logic_uScriptAct_LaunchSound_maxPitch_647, logic_uScriptAct_LaunchSound_looped_647, logic_uScriptAct_LaunchSound_isFade_647 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.StopAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_647, logic_uScriptAct_LaunchSound_soundType_647, logic_uScriptAct_LaunchSound_volume_647, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_647, logic_uScriptAct_LaunchSound_inObject_647, logic_uScriptAct_LaunchSound_minPitch_647, logic_uScriptAct_LaunchSound_maxPitch_647, logic_uScriptAct_LaunchSound_looped_647, logic_uScriptAct_LaunchSound_isFade_647 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.Out )
       {
          // On Out, StopAllSounds on node 647 is followed by Stop on node 652.
@@ -275,7 +275,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_650_UnityEngine_GameObject_previous = local_650_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_647 = local_650_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.PauseAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_647, logic_uScriptAct_LaunchSound_soundType_647, logic_uScriptAct_LaunchSound_volume_647, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_647, logic_uScriptAct_LaunchSound_inObject_647, logic_uScriptAct_LaunchSound_minPitch_647, logic_uScriptAct_LaunchSound_maxPitch_647, logic_uScriptAct_LaunchSound_looped_647, logic_uScriptAct_LaunchSound_isFade_647 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.PauseAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_647, logic_uScriptAct_LaunchSound_soundType_647, logic_uScriptAct_LaunchSound_volume_647, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_647, logic_uScriptAct_LaunchSound_inObject_647, logic_uScriptAct_LaunchSound_minPitch_647, logic_uScriptAct_LaunchSound_maxPitch_647, logic_uScriptAct_LaunchSound_looped_647, logic_uScriptAct_LaunchSound_isFade_647 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.Out )
       {
          // Pausing node 647 leads to a full Stop on node 652 when Out is set, not to a pause.
@@ -291,7 +291,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_650_UnityEngine_GameObject_previous = local_650_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_647 = local_650_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.ResumeAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_647, logic_uScriptAct_LaunchSound_soundType_647, logic_uScriptAct_LaunchSound_volume_647, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_647, logic_uScriptAct_LaunchSound_inObject_647, logic_uScriptAct_LaunchSound_minPitch_647, logic_uScriptAct_LaunchSound_maxPitch_647, logic_uScriptAct_LaunchSound_looped_647, logic_uScriptAct_LaunchSound_isFade_647 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.ResumeAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_647, logic_uScriptAct_LaunchSound_soundType_647, logic_uScriptAct_LaunchSound_volume_647, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_647, logic_uScriptAct_LaunchSound_inObject_647, logic_uScriptAct_LaunchSound_minPitch_647, logic_uScriptAct_LaunchSound_maxPitch_647, logic_uScriptAct_LaunchSound_looped_647, logic_uScriptAct_LaunchSound_isFade_647 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.Out )
       {
          // Resuming node 647 stops node 652 when Out is set. It does not resume it.
@@ -307,7 +307,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_650_UnityEngine_GameObject_previous = local_650_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_647 = local_650_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.Play( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_647, logic_uScriptAct_LaunchSound_soundType_647, logic_uScriptAct_LaunchSound_volume_647, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_647, logic_uScriptAct_LaunchSound_inObject_647, logic_uScriptAct_LaunchSound_minPitch_647, logic_uScriptAct_LaunchSound_maxPitch_647, logic_uScriptAct_LaunchSound_looped_647, logic_uScriptAct_LaunchSound_isFade_647 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.Play( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_647, logic_uScriptAct_LaunchSound_soundType_647, logic_uScriptAct_LaunchSound_volume_647, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_647, logic_uScriptAct_LaunchSound_inObject_647, logic_uScriptAct_LaunchSound_minPitch_647, logic_uScriptAct_LaunchSound_maxPitch_647, logic_uScriptAct_LaunchSound_looped_647, logic_uScriptAct_LaunchSound_isFade_647 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_647.Out )
       {
          // Reached when the conversation handled by node 649 ends. Playing local_650's sound stops
@@ -328,7 +328,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_646_UnityEngine_GameObject_previous = local_646_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_648 = local_646_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.ChangeSound( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_648, logic_uScriptAct_LaunchSound_soundType_648, logic_uScriptAct_LaunchSound_volume_648, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_648, logic_uScriptAct_LaunchSound_inObject_648, logic_uScriptAct_LaunchSound_minPitch_648, logic_uScriptAct_LaunchSound_maxPitch_648, logic_uScriptAct_LaunchSound_looped_648, logic_uScriptAct_LaunchSound_isFade_648 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.ChangeSound( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_648, logic_uScriptAct_LaunchSound_soundType_648, logic_uScriptAct_LaunchSound_volume_648, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_648, logic_uScriptAct_LaunchSound_inObject_648, logic_uScriptAct_LaunchSound_minPitch_648, logic_uScriptAct_LaunchSound_maxPitch_648, logic_uScriptAct_LaunchSound_looped_648, logic_uScriptAct_LaunchSound_isFade_648 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.Out )
       {
          // Node 648 is chained to node 655. When the ChangeSound call on local_646 reports Out,
@@ -345,7 +345,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_646_UnityEngine_GameObject_previous = local_646_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_648 = local_646_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.Stop( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_648, logic_uScriptAct_LaunchSound_soundType_648, logic_uScriptAct_LaunchSound_volume_648, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_648, logic_uScriptAct_LaunchSound_inObject_648, logic_uScriptAct_LaunchSound_minPitch_648, logic_uScriptAct_LaunchSound_maxPitch_648, logic_uScriptAct_LaunchSound_looped_648, logic_uScriptAct_LaunchSound_isFade_648 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.Stop( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_648, logic_uScriptAct_LaunchSound_soundType_648, logic_uScriptAct_LaunchSound_volume_648, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_648, logic_uScriptAct_LaunchSound_inObject_648, logic_uScriptAct_LaunchSound_minPitch_648, logic_uScriptAct_LaunchSound_maxPitch_648, logic_uScriptAct_LaunchSound_looped_648, logic_uScriptAct_LaunchSound_isFade_648 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.Out )
       {
          // A Stop on node 648 that reports Out also runs Relay_Stop_655.
@@ -361,7 +361,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_646_UnityEngine_GameObject_previous = local_646_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_648 = local_646_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.StopAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_648, logic_uScriptAct_LaunchSound_soundType_648, logic_uScriptAct_LaunchSound_volume_648, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_648, logic_uScriptAct_LaunchSound_inObject_648, logic_uScriptAct_LaunchSound_minPitch_648, logic_uScriptAct_LaunchSound_maxPitch_648, logic_uScriptAct_LaunchSound_looped_648, logic_uScriptAct_LaunchSound_isFade_648 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.StopAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_648, logic_uScriptAct_LaunchSound_soundType_648, logic_uScriptAct_LaunchSound_volume_648, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_648, logic_uScriptAct_LaunchSound_inObject_648, logic_uScriptAct_LaunchSound_minPitch_648, logic_uScriptAct_LaunchSound_maxPitch_648, logic_uScriptAct_LaunchSound_looped_648, logic_uScriptAct_LaunchSound_isFade_648 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.Out )
       {
          // On Out, StopAllSounds on node 648 is followed by Relay_Stop_655.
@@ -377,7 +377,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_646_UnityEngine_GameObject_previous = local_646_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_648 = local_646_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.PauseAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_648, logic_uScriptAct_LaunchSound_soundType_648, logic_uScriptAct_LaunchSound_volume_648, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_648, logic_uScriptAct_LaunchSound_inObject_648, logic_uScriptAct_LaunchSound_minPitch_648, logic_uScriptAct_LaunchSound_maxPitch_648, logic_uScriptAct_LaunchSound_looped_648, logic_uScriptAct_LaunchSound_isFade_648 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.PauseAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_648, logic_uScriptAct_LaunchSound_soundType_648, logic_uScriptAct_LaunchSound_volume_648, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_648, logic_uScriptAct_LaunchSound_inObject_648, logic_uScriptAct_LaunchSound_minPitch_648, logic_uScriptAct_LaunchSound_maxPitch_648, logic_uScriptAct_LaunchSound_looped_648, logic_uScriptAct_LaunchSound_isFade_648 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.Out )
       {
          // Pausing node 648 leads to Relay_Stop_655 when Out is set.
@@ -393,7 +393,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_646_UnityEngine_GameObject_previous = local_646_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_648 = local_646_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.ResumeAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_648, logic_uScriptAct_LaunchSound_soundType_648, logic_uScriptAct_LaunchSound_volume_648, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_648, logic_uScriptAct_LaunchSound_inObject_648, logic_uScriptAct_LaunchSound_minPitch_648, logic_uScriptAct_LaunchSound_maxPitch_648, logic_uScriptAct_LaunchSound_looped_648, logic_uScriptAct_LaunchSound_isFade_648 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.ResumeAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_648, logic_uScriptAct_LaunchSound_soundType_648, logic_uScriptAct_LaunchSound_volume_648, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_648, logic_uScriptAct_LaunchSound_inObject_648, logic_uScriptAct_LaunchSound_minPitch_648, logic_uScriptAct_LaunchSound_maxPitch_648, logic_uScriptAct_LaunchSound_looped_648, logic_uScriptAct_LaunchSound_isFade_648 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.Out )
       {
          // Resuming node 648 leads to Relay_Stop_655 when Out is set.
@@ -409,7 +409,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_646_UnityEngine_GameObject_previous = local_646_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_648 = local_646_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.Play( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_648, logic_uScriptAct_LaunchSound_soundType_648, logic_uScriptAct_LaunchSound_volume_648, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_648, logic_uScriptAct_LaunchSound_inObject_648, logic_uScriptAct_LaunchSound_minPitch_648, logic_uScriptAct_LaunchSound_maxPitch_648, logic_uScriptAct_LaunchSound_looped_648, logic_uScriptAct_LaunchSound_isFade_648 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.Play( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_648, logic_uScriptAct_LaunchSound_soundType_648, logic_uScriptAct_LaunchSound_volume_648, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_648, logic_uScriptAct_LaunchSound_inObject_648, logic_uScriptAct_LaunchSound_minPitch_648, logic_uScriptAct_LaunchSound_maxPitch_648, logic_uScriptAct_LaunchSound_looped_648, logic_uScriptAct_LaunchSound_isFade_648 );
       if ( logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_648.Out )
       {
          // Playing on node 648 is followed by Relay_Stop_655 when Out is set.
@@ -443,7 +443,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_653_UnityEngine_GameObject_previous = local_653_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_652 = local_653_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_652.ChangeSound( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_652, logic_uScriptAct_LaunchSound_soundType_652, logic_uScriptAct_LaunchSound_volume_652, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_652, logic_uScriptAct_LaunchSound_inObject_652, logic_uScriptAct_LaunchSound_minPitch_652, logic_uScriptAct_LaunchSound_maxPitch_652, logic_uScriptAct_LaunchSound_looped_652, logic_uScriptAct_LaunchSound_isFade_652 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_652.ChangeSound( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_652, logic_uScriptAct_LaunchSound_soundType_652, logic_uScriptAct_LaunchSound_volume_652, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_652, logic_uScriptAct_LaunchSound_inObject_652, logic_uScriptAct_LaunchSound_minPitch_652, logic_uScriptAct_LaunchSound_maxPitch_652, logic_uScriptAct_LaunchSound_looped_652, logic_uScriptAct_LaunchSound_isFade_652 );
    }
 
    /// <summary>
@@ -456,7 +456,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_653_UnityEngine_GameObject_previous = local_653_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_652 = local_653_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_652.Stop( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_652, logic_uScriptAct_LaunchSound_soundType_652, logic_uScriptAct_LaunchSound_volume_652, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_652, logic_uScriptAct_LaunchSound_inObject_652, logic_uScriptAct_LaunchSound_minPitch_652, logic_uScriptAct_LaunchSound_maxPitch_652, logic_uScriptAct_LaunchSound_looped_652, logic_uScriptAct_LaunchSound_isFade_652 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_652.Stop( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_652, logic_uScriptAct_LaunchSound_soundType_652, logic_uScriptAct_LaunchSound_volume_652, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_652, logic_uScriptAct_LaunchSound_inObject_652, logic_uScriptAct_LaunchSound_minPitch_652, logic_uScriptAct_LaunchSound_maxPitch_652, logic_uScriptAct_LaunchSound_looped_652, logic_uScriptAct_LaunchSound_isFade_652 );
    }
 
    /// <summary>
@@ -469,7 +469,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_653_UnityEngine_GameObject_previous = local_653_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_652 = local_653_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_652.StopAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_652, logic_uScriptAct_LaunchSound_soundType_652, logic_uScriptAct_LaunchSound_volume_652, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_652, logic_uScriptAct_LaunchSound_inObject_652, logic_uScriptAct_LaunchSound_minPitch_652, logic_uScriptAct_LaunchSound_maxPitch_652, logic_uScriptAct_LaunchSound_looped_652, logic_uScriptAct_LaunchSound_isFade_652 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_652.StopAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_652, logic_uScriptAct_LaunchSound_soundType_652, logic_uScriptAct_LaunchSound_volume_652, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_652, logic_uScriptAct_LaunchSound_inObject_652, logic_uScriptAct_LaunchSound_minPitch_652, logic_uScriptAct_LaunchSound_maxPitch_652, logic_uScriptAct_LaunchSound_looped_652, logic_uScriptAct_LaunchSound_isFade_652 );
    }
 
    /// <summary>
@@ -482,7 +482,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_653_UnityEngine_GameObject_previous = local_653_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_652 = local_653_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_652.PauseAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_652, logic_uScriptAct_LaunchSound_soundType_652, logic_uScriptAct_LaunchSound_volume_652, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_652, logic_uScriptAct_LaunchSound_inObject_652, logic_uScriptAct_LaunchSound_minPitch_652, logic_uScriptAct_LaunchSound_maxPitch_652, logic_uScriptAct_LaunchSound_looped_652, logic_uScriptAct_LaunchSound_isFade_652 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_652.PauseAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_652, logic_uScriptAct_LaunchSound_soundType_652, logic_uScriptAct_LaunchSound_volume_652, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_652, logic_uScriptAct_LaunchSound_inObject_652, logic_uScriptAct_LaunchSound_minPitch_652, logic_uScriptAct_LaunchSound_maxPitch_652, logic_uScriptAct_LaunchSound_looped_652, logic_uScriptAct_LaunchSound_isFade_652 );
    }
 
    /// <summary>
@@ -495,6 +495,6 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
          local_653_UnityEngine_GameObject_previous = local_653_UnityEngine_GameObject;
       }
       this.logic_uScriptAct_LaunchSound_soundSource_652 = local_653_UnityEngine_GameObject;
-      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_652.ResumeAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_652, logic_uScriptAct_LaunchSound_soundType_652, logic_uScriptAct_LaunchSound_volume_652, (UnityEngine.Transform)logic_uScriptAct_LaunchSound_dummyPosition_652, logic_uScriptAct_LaunchSound_inObject_652, logic_uScriptAct_LaunchSound_minPitch_652, logic_uScriptAct_LaunchSound_maxPitch_652, logic_uScriptAct_LaunchSound_looped_652, logic_uScriptAct_LaunchSound_isFade_652 );
+      logic_uScriptAct_LaunchSound_uScriptAct_LaunchSound_652.ResumeAllSounds( (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_soundSource_652, logic_uScriptAct_LaunchSound_soundType_652, logic_uScriptAct_LaunchSound_volume_652, (UnityEngine.GameObject)logic_uScriptAct_LaunchSound_dummyPosition_652, logic_uScriptAct_LaunchSound_inObject_652, logic_uScriptAct_LaunchSound_minPitch_652, logic_uScriptAct_LaunchSound_maxPitch_652, logic_uScriptAct_LaunchSound_looped_652, logic_uScriptAct_LaunchSound_isFade_652 );
    }
 }

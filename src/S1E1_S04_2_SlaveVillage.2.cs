@@ -732,7 +732,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
     uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_309 = new uScriptCon_CompareGameObjects();
     System.Boolean logic_uScriptCon_CompareGameObjects_Same_309 = true;
     System.Boolean logic_uScriptCon_CompareGameObjects_Different_309 = true;
-    uScriptAct_Particles logic_uScriptAct_Particles_uScriptAct_Particles_311 = new uScriptAct_Particles( );
+    uScriptAct_ParticleSystem logic_uScriptAct_Particles_uScriptAct_Particles_311 = new uScriptAct_ParticleSystem( );
     UnityEngine.GameObject[] logic_uScriptAct_Particles_Target_311 = new UnityEngine.GameObject[] {};
     bool logic_uScriptAct_Particles_Out_311 = true;
     uScriptAct_SetCameraTrigger logic_uScriptAct_SetCameraTrigger_uScriptAct_SetCameraTrigger_315 = new uScriptAct_SetCameraTrigger( );
@@ -1586,7 +1586,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
     System.Single logic_uScriptAct_LaunchSound_minPitch_708 = (float)1;
     System.Single logic_uScriptAct_LaunchSound_maxPitch_708 = (float)1;
     bool logic_uScriptAct_LaunchSound_Out_708 = true;
-    uScriptAct_Particles logic_uScriptAct_Particles_uScriptAct_Particles_713 = new uScriptAct_Particles( );
+    uScriptAct_ParticleSystem logic_uScriptAct_Particles_uScriptAct_Particles_713 = new uScriptAct_ParticleSystem( );
     UnityEngine.GameObject[] logic_uScriptAct_Particles_Target_713 = new UnityEngine.GameObject[] {};
     bool logic_uScriptAct_Particles_Out_713 = true;
     uScriptAct_LaunchConversation logic_uScriptAct_LaunchConversation_uScriptAct_LaunchConversation_714 = new uScriptAct_LaunchConversation( );

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using uScriptCode;
 using Color = UnityEngine.Color;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;

@@ -1094,9 +1094,9 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
     private bool logic_uScriptAct_Toggle_IgnoreChildren_284 = (bool)true;
     private bool logic_uScriptAct_Toggle_IgnoreChildren_287 = (bool)true;
     /// <summary>
-    /// The player controller is switched back to Character mode. The same mode is used at node 416.
+    /// The player controller is switched back to Normal mode. The same mode is used at node 416.
     /// </summary>
-    private Controller.Mode logic_uScriptAct_SetPlayerControllerMode_mode_294 = Controller.Mode.Character;
+    private Controller.Mode logic_uScriptAct_SetPlayerControllerMode_mode_294 = Controller.Mode.Normal;
     private UnityEngine.GameObject logic_uScriptAct_RemoveInventoryItem_Item_297 = null;
     private bool logic_uScriptAct_Toggle_IgnoreChildren_300 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchConversation_conver_302 = null;
@@ -1111,10 +1111,10 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
     private UnityEngine.GameObject logic_uScriptAct_SetCameraTrigger_trigger_315 = null;
     private UnityEngine.GameObject logic_uScriptAct_SetPlayerConfig_targetEntity_317 = null;
     /// <summary>
-    /// The weapon type starts as Unknown and every equipped flag is false. Unless these are
+    /// The weapon type starts as None and every equipped flag is false. Unless these are
     /// overridden, node 317 strips the player's loadout.
     /// </summary>
-    private Entity.WeaponType logic_uScriptAct_SetPlayerConfig_currentWeaponType_317 = Entity.WeaponType.Unknown;
+    private Entity.WeaponType logic_uScriptAct_SetPlayerConfig_currentWeaponType_317 = Entity.WeaponType.None;
     private bool logic_uScriptAct_SetPlayerConfig_gunEquipped_317 = (bool)false;
     private bool logic_uScriptAct_SetPlayerConfig_mp5Equipped_317 = (bool)false;
     private bool logic_uScriptAct_SetPlayerConfig_p90Equipped_317 = (bool)false;
@@ -1138,10 +1138,10 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
     /// </summary>
     private EntityVelocity logic_uScriptAct_SendNPCToPoint_velocity_328 = EntityVelocity.Walk;
     /// <summary>
-    /// Controller mode None leaves the NPC's current controller mode unchanged, unlike the
-    /// Character setting used for the player.
+    /// The NPC walks to its point in the Normal controller mode, the mode also used for the
+    /// player.
     /// </summary>
-    private Controller.Mode logic_uScriptAct_SendNPCToPoint_controllerMode_328 = Controller.Mode.None;
+    private Controller.Mode logic_uScriptAct_SendNPCToPoint_controllerMode_328 = Controller.Mode.Normal;
     private UnityEngine.GameObject logic_uScriptAct_SendNPCToPoint_Destination_328 = null;
     private bool logic_uScriptAct_SendNPCToPoint_DrivenSendTo_328 = false;
     private bool logic_uScriptAct_SendNPCToPoint_SendTo_328 = (bool)false;
@@ -1172,10 +1172,10 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
     private bool logic_uScriptAct_AddFadeToBlack_showLoadingIcon_362 = (bool)false;
     private bool logic_uScriptAct_Delay_DrivenDelay_365 = false;
     /// <summary>
-    /// This is an Important notification that overrides any notification already showing, with its
+    /// This is a Message notification that overrides any notification already showing, with its
     /// background panel on.
     /// </summary>
-    private Notifications.NotificationType logic_uScriptAct_LaunchNotification_notificationType_367 = Notifications.NotificationType.Important;
+    private Notifications.NotificationType logic_uScriptAct_LaunchNotification_notificationType_367 = Notifications.NotificationType.Message;
     private bool logic_uScriptAct_LaunchNotification_backgroundState_367 = (bool)true;
     private bool logic_uScriptAct_LaunchNotification_overrideNotification_367 = (bool)true;
     private bool logic_uScriptAct_Delay_DrivenDelay_368 = false;
@@ -1200,21 +1200,21 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
     private bool logic_uScriptAct_Delay_DrivenDelay_406 = false;
     private bool logic_uScriptAct_Toggle_IgnoreChildren_408 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_SetCameraTrigger_trigger_411 = null;
-    private Controller.Mode logic_uScriptAct_SetPlayerControllerMode_mode_416 = Controller.Mode.Character;
+    private Controller.Mode logic_uScriptAct_SetPlayerControllerMode_mode_416 = Controller.Mode.Normal;
     private UnityEngine.GameObject logic_uScriptAct_SendNPCToPoint_NPCAgent_423 = null;
     /// <summary>
     /// Nodes 423, 427 and 428 send their NPCs at a run. Nodes 427 and 428 have SendTo true, so they
     /// start moving as soon as they are triggered.
     /// </summary>
     private EntityVelocity logic_uScriptAct_SendNPCToPoint_velocity_423 = EntityVelocity.Run;
-    private Controller.Mode logic_uScriptAct_SendNPCToPoint_controllerMode_423 = Controller.Mode.None;
+    private Controller.Mode logic_uScriptAct_SendNPCToPoint_controllerMode_423 = Controller.Mode.Normal;
     private UnityEngine.GameObject logic_uScriptAct_SendNPCToPoint_Destination_423 = null;
     private bool logic_uScriptAct_SendNPCToPoint_DrivenSendTo_423 = false;
     private bool logic_uScriptAct_SendNPCToPoint_SendTo_423 = (bool)false;
     private bool logic_uScriptAct_Delay_DrivenDelay_426 = false;
     private UnityEngine.GameObject logic_uScriptAct_SendNPCToPoint_NPCAgent_427 = null;
     private EntityVelocity logic_uScriptAct_SendNPCToPoint_velocity_427 = EntityVelocity.Run;
-    private Controller.Mode logic_uScriptAct_SendNPCToPoint_controllerMode_427 = Controller.Mode.None;
+    private Controller.Mode logic_uScriptAct_SendNPCToPoint_controllerMode_427 = Controller.Mode.Normal;
     private UnityEngine.GameObject logic_uScriptAct_SendNPCToPoint_Destination_427 = null;
     private bool logic_uScriptAct_SendNPCToPoint_DrivenSendTo_427 = (bool)false;
     private bool logic_uScriptAct_SendNPCToPoint_SendTo_427 = (bool)true;
@@ -1306,15 +1306,15 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
     private UnityEngine.GameObject logic_uScriptAct_DestroyCurrentStealthMinigame_JaffaNPC_538 = null;
     private UnityEngine.GameObject logic_uScriptAct_ChangeWeapon_entityGameObject_545 = null;
     /// <summary>
-    /// ChangeWeapon starts at Unknown for nodes 545, 549 and 561. Each node needs its weapon type
-    /// bound, or it switches to Unknown.
+    /// ChangeWeapon starts at None for nodes 545, 549 and 561. Each node needs its weapon type
+    /// bound, or it switches to None.
     /// </summary>
-    private Entity.WeaponType logic_uScriptAct_ChangeWeapon_weapontType_545 = Entity.WeaponType.Unknown;
+    private Entity.WeaponType logic_uScriptAct_ChangeWeapon_weapontType_545 = Entity.WeaponType.None;
     private bool logic_uScriptAct_Delay_DrivenDelay_547 = false;
     private UnityEngine.GameObject logic_uScriptAct_ChangeWeapon_entityGameObject_549 = null;
-    private Entity.WeaponType logic_uScriptAct_ChangeWeapon_weapontType_549 = Entity.WeaponType.Unknown;
+    private Entity.WeaponType logic_uScriptAct_ChangeWeapon_weapontType_549 = Entity.WeaponType.None;
     private UnityEngine.GameObject logic_uScriptAct_ChangeWeapon_entityGameObject_561 = null;
-    private Entity.WeaponType logic_uScriptAct_ChangeWeapon_weapontType_561 = Entity.WeaponType.Unknown;
+    private Entity.WeaponType logic_uScriptAct_ChangeWeapon_weapontType_561 = Entity.WeaponType.None;
     private bool logic_uScriptAct_Toggle_IgnoreChildren_565 = (bool)true;
     private bool logic_uScriptAct_SetObjective_showNotification_567 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_EnableEntity_gameObject_568 = null;
@@ -1325,83 +1325,83 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
     /// Sound nodes whose inObject is true play from their sound source object. The music cues, such
     /// as node 640, set inObject false so they play free of any object.
     /// </summary>
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_577 = (ESoundType)ESoundType.GenericFab;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_577 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_577 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_577 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_581 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_581 = (ESoundType)ESoundType.Element_Metal_PipeImpact_Heavy_01;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_581 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_581 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_581 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_587 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_587 = (ESoundType)ESoundType.EleSpec_RockBreaking_Whole_B_3D;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_587 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_587 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_587 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_589 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_589 = (ESoundType)ESoundType.Element_Metal_PipeImpact_Light_00;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_589 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_589 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_589 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_593 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_593 = (ESoundType)ESoundType.Element_Metal_PipeImpact_Heavy_01;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_593 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_593 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_593 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_594 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_594 = (ESoundType)ESoundType.Element_Metal_PipeImpact_Light_00;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_594 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_594 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_594 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_600 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_600 = (ESoundType)ESoundType.Element_Metal_PipeImpact_Heavy_01;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_600 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_600 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_600 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_601 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_601 = (ESoundType)ESoundType.Element_Metal_PipeImpact_Heavy_01;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_601 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_601 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_601 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_602 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_602 = (ESoundType)ESoundType.EleSpec_RockBreaking_Whole_B_3D;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_602 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_602 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_602 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_603 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_603 = (ESoundType)ESoundType.Element_Metal_PipeImpact_Light_00;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_603 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_603 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_603 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_609 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_609 = (ESoundType)ESoundType.EleSpec_RockBreaking_Whole_B_3D;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_609 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_609 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_609 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_620 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_620 = (ESoundType)ESoundType.Element_Metal_PipeImpact_Heavy_01;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_620 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_620 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_620 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_623 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_623 = (ESoundType)ESoundType.Element_Metal_PipeImpact_Medium_01;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_623 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_623 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_623 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_624 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_624 = (ESoundType)ESoundType.Element_Metal_PipeImpact_Medium_00;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_624 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_624 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_624 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_626 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_626 = (ESoundType)ESoundType.Element_Metal_PipeImpact_Medium_01;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_626 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_626 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_626 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_628 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_628 = (ESoundType)ESoundType.Element_Metal_PipeImpact_Medium_00;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_628 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_628 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_628 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_631 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_631 = (ESoundType)ESoundType.EleSpec_RockBreaking_Whole_B_3D;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_631 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_631 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_631 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_632 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_632 = (ESoundType)ESoundType.EleSpec_RockBreaking_Whole_B_3D;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_632 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_632 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_632 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_636 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_636 = (ESoundType)ESoundType.GenericFab;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_636 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_636 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_636 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_640 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_640 = (ESoundType)ESoundType.Music_AlchemyNumberDefeat;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_640 = (ESoundType)ESoundType.Music;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_640 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_640 = (bool)false;
     /// <summary>
@@ -1410,15 +1410,15 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
     /// </summary>
     private bool logic_uScriptAct_LaunchSound_isFade_640 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_643 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_643 = (ESoundType)ESoundType.GenericFab;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_643 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_643 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_643 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_647 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_647 = (ESoundType)ESoundType.EleSpec_Sewers_Labyrinth_FlareSpam_Loop_3D;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_647 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_647 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_647 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_648 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_648 = (ESoundType)ESoundType.PuzMech_SandTemple_HatchMechanism_OpenClosing_Loop_3D;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_648 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_648 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_648 = (bool)true;
     /// <summary>
@@ -1427,30 +1427,30 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
     /// </summary>
     private bool logic_uScriptAct_LaunchSound_looped_648 = (bool)false;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_652 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_652 = (ESoundType)ESoundType.GenericFab;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_652 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_652 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_652 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_655 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_655 = (ESoundType)ESoundType.Music_AlchemyNumberDefeat;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_655 = (ESoundType)ESoundType.Music;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_655 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_655 = (bool)false;
     private bool logic_uScriptAct_LaunchSound_isFade_655 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_661 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_661 = (ESoundType)ESoundType.PuzMech_SandTemple_HatchMechanism_OpenClosing_Loop_3D;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_661 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_661 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_661 = (bool)true;
     private bool logic_uScriptAct_LaunchSound_looped_661 = (bool)false;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_663 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_663 = (ESoundType)ESoundType.GenericFab;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_663 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_663 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_663 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_667 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_667 = (ESoundType)ESoundType.Music_AlchemyNumberDefeat;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_667 = (ESoundType)ESoundType.Music;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_667 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_667 = (bool)false;
     private bool logic_uScriptAct_LaunchSound_isFade_667 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_668 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_668 = (ESoundType)ESoundType.EleSpec_Sewers_Labyrinth_FlareSpam_Loop_3D;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_668 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_668 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_668 = (bool)true;
     /// <summary>
@@ -1460,48 +1460,48 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
     private bool logic_uScriptAct_LaunchSound_looped_668 = (bool)true;
     private bool logic_uScriptAct_LaunchSound_isFade_668 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_672 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_672 = (ESoundType)ESoundType.GenericFab;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_672 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_672 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_672 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_673 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_673 = (ESoundType)ESoundType.Music_AlchemyNumberMusicLoop_SpecialNumberSelection;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_673 = (ESoundType)ESoundType.Music;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_673 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_673 = (bool)false;
     private bool logic_uScriptAct_LaunchSound_isFade_673 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_675 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_675 = (ESoundType)ESoundType.GenericFab;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_675 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_675 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_675 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_677 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_677 = (ESoundType)ESoundType.Music_AlchemyNumberDefeat;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_677 = (ESoundType)ESoundType.Music;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_677 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_677 = (bool)false;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_686 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_686 = (ESoundType)ESoundType.GenericFab;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_686 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_686 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_686 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_687 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_687 = (ESoundType)ESoundType.Music_AlchemyNumberDefeat;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_687 = (ESoundType)ESoundType.Music;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_687 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_687 = (bool)false;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_690 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_690 = (ESoundType)ESoundType.EleSpec_Sewers_Labyrinth_FlareSpam_Loop_3D;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_690 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_690 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_690 = (bool)true;
     private bool logic_uScriptAct_LaunchSound_isFade_690 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_692 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_692 = (ESoundType)ESoundType.PuzMech_SandTemple_HatchMechanism_OpenClosing_Loop_3D;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_692 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_692 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_692 = (bool)true;
     private bool logic_uScriptAct_LaunchSound_looped_692 = (bool)false;
     private bool logic_uScriptAct_LaunchSound_isFade_692 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_694 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_694 = (ESoundType)ESoundType.EleSpec_Sewers_Labyrinth_FlareSpam_Loop_3D;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_694 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_694 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_694 = (bool)true;
     private bool logic_uScriptAct_LaunchSound_isFade_694 = (bool)true;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_soundSource_696 = null;
-    private ESoundType logic_uScriptAct_LaunchSound_soundType_696 = (ESoundType)ESoundType.EleSpec_IgneousFlame_Sewers_Labyrinth_StageTwo_3D;
+    private ESoundType logic_uScriptAct_LaunchSound_soundType_696 = (ESoundType)ESoundType.FX;
     private UnityEngine.GameObject logic_uScriptAct_LaunchSound_dummyPosition_696 = null;
     private bool logic_uScriptAct_LaunchSound_inObject_696 = (bool)true;
     private bool logic_uScriptAct_LaunchSound_looped_696 = (bool)false;
@@ -1541,7 +1541,7 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
     private UnityEngine.GameObject logic_uScriptAct_RemoveInventoryItem_Item_738 = null;
     private UnityEngine.GameObject logic_uScriptAct_SendNPCToPoint_NPCAgent_739 = null;
     private EntityVelocity logic_uScriptAct_SendNPCToPoint_velocity_739 = EntityVelocity.Walk;
-    private Controller.Mode logic_uScriptAct_SendNPCToPoint_controllerMode_739 = Controller.Mode.None;
+    private Controller.Mode logic_uScriptAct_SendNPCToPoint_controllerMode_739 = Controller.Mode.Normal;
     private UnityEngine.GameObject logic_uScriptAct_SendNPCToPoint_Destination_739 = null;
     private bool logic_uScriptAct_SendNPCToPoint_DrivenSendTo_739 = false;
     private bool logic_uScriptAct_SendNPCToPoint_SendTo_739 = (bool)false;
@@ -1555,10 +1555,10 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
     private UnityEngine.GameObject logic_uScriptAct_SetCameraTrigger_trigger_760 = null;
     private UnityEngine.GameObject logic_uScriptAct_TeleportOnGround_Destination_763 = null;
     /// <summary>
-    /// After this cinematic the camera goes back to the Follow state. No other recolocate node in
+    /// After this cinematic the camera goes back to the NORMAL state. No other recolocate node in
     /// this graph sets a new state.
     /// </summary>
-    private SmoothCameraFollow.SmoothCameraFollowStates logic_uScriptAct_RecolocateAfterCinematic_newState_767 = SmoothCameraFollow.SmoothCameraFollowStates.Follow;
+    private SmoothCameraFollow.SmoothCameraFollowStates logic_uScriptAct_RecolocateAfterCinematic_newState_767 = SmoothCameraFollow.SmoothCameraFollowStates.NORMAL;
     private UnityEngine.GameObject logic_uScriptAct_RecolocateAfterCinematic_Destination_767 = null;
     private UnityEngine.GameObject logic_uScriptAct_RecolocateAfterCinematic_TargetPlayer_767 = null;
     private UnityEngine.GameObject logic_uScriptAct_RecolocateAfterCinematic_DestinationPlayer_767 = null;

@@ -7,11 +7,7 @@ using UnityEngine;
 /// it to one node in the graph, so fields that share a suffix belong together and must be renamed
 /// or removed as a group.
 /// </summary>
-[NodePath("Graphs")]
-
-[System.Serializable]
-[FriendlyNameAttribute("Untitled", "")]
-public class S1E1_S04_3_SlaveVillage : uScriptLogic
+public partial class S1E1_S04_3_SlaveVillage : uScriptLogic
 {
     /// <summary>
     /// Fields named local_ hold graph variables that several nodes read or write. String locals

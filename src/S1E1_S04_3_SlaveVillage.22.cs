@@ -1,6 +1,3 @@
-[System.Serializable]
-[FriendlyName("Untitled","")]
-[NodePath("Graphs")]
 public partial class S1E1_S04_3_SlaveVillage : uScriptLogic
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Color3 = uScriptRuntime.Color3;
 
 public partial class S1E1_S04_3_SlaveVillage  : uScriptLogic {
    /// <summary>

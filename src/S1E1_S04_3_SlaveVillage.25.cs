@@ -1,8 +1,5 @@
 using UnityEngine;
 using System;
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class S1E1_S04_3_SlaveVillage : uScriptLogic
 {
    /// <summary>

@@ -1,8 +1,4 @@
 using System;
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
-
-[System.Serializable]
 public partial class S1E1_S04_3_SlaveVillage : uScriptLogic
 {
    /// <summary>

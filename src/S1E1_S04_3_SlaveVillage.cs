@@ -1,6 +1,4 @@
 using System;
-using Color3;
-using Util;
 using Vectrosity;
 
 using System.Runtime.Serialization.Formatters;

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class S1E1_S04_SlaveVillage_Zone01 : uScriptLogic {
 
 

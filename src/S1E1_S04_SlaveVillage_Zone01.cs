@@ -59,10 +59,10 @@ public partial class S1E1_S04_SlaveVillage_Zone01 : uScriptLogic {
    private bool logic_uScriptAct_LaunchNonCinematicDialog_activateTouchableWhenFinish_7 = (bool)false;
    private bool logic_uScriptAct_LaunchNonCinematicDialog_activateTouchableWhenFinish_10 = (bool)true;
    /// <summary>
-   /// Suffix 12 starts in Controller.Mode.Cinematic. Suffix 248 does too, while the SetPlayerConfig
-   /// group at 253 uses Controller.Mode.Follower. Changing one of these does not change the others.
+   /// Suffix 12 starts in Controller.Mode.NormalSlave. Suffix 248 does too, while the SetPlayerConfig
+   /// group at 253 uses Controller.Mode.NormalSlave. Changing one of these does not change the others.
    /// </summary>
-   private Controller.Mode logic_uScriptAct_SetPlayerControllerMode_mode_12 = (Controller.Mode)(Controller.Mode.Cinematic);
+   private Controller.Mode logic_uScriptAct_SetPlayerControllerMode_mode_12 = (Controller.Mode)(Controller.Mode.NormalSlave);
    private GameObject logic_uScriptAct_LaunchConversation_conver_17 = new GameObject();
    private GameObject local_11_UnityEngine_GameObject = default(GameObject);
    
@@ -559,9 +559,9 @@ public partial class S1E1_S04_SlaveVillage_Zone01 : uScriptLogic {
    private int event_UnityEngine_GameObject_TimesToTrigger_244 = (int)1;
    private GameObject event_UnityEngine_GameObject_GameObject_244 = default(GameObject);
    /// <summary>
-   /// Suffix 248 sets the controller mode to Cinematic, the same default as suffix 12.
+   /// Suffix 248 sets the controller mode to NormalSlave, the same default as suffix 12.
    /// </summary>
-   private Controller.Mode logic_uScriptAct_SetPlayerControllerMode_mode_248 = (Controller.Mode)(Controller.Mode.Cinematic);
+   private Controller.Mode logic_uScriptAct_SetPlayerControllerMode_mode_248 = (Controller.Mode)(Controller.Mode.NormalSlave);
    private int event_UnityEngine_GameObject_TimesToTrigger_246 = (int)1;
    private GameObject event_UnityEngine_GameObject_GameObject_246 = default(GameObject);
    private GameObject logic_uScriptAct_LaunchConversation_conver_250 = new GameObject();
@@ -611,13 +611,13 @@ public partial class S1E1_S04_SlaveVillage_Zone01 : uScriptLogic {
    
    /// <summary>
    /// The fields with suffix 253 configure the player together. The target entity starts null. Mode
-   /// is Follower, the current weapon is Mp5, and the staff is unequipped. If you change the weapon
+   /// is NormalSlave, the current weapon is MP5, and the staff is unequipped. If you change the weapon
    /// type here, also check the SetWeaponConfig group at suffix 631, which loads bullets only for
    /// the mp5 and p90.
    /// </summary>
    private GameObject logic_uScriptAct_SetPlayerConfig_targetEntity_253 = default(GameObject);
-   private Controller.Mode logic_uScriptAct_SetPlayerConfig_controllerMode_253 = (Controller.Mode)(Controller.Mode.Follower);
-   private Entity.WeaponType logic_uScriptAct_SetPlayerConfig_currentWeaponType_253 = (Entity.WeaponType)(Entity.WeaponType.Mp5);
+   private Controller.Mode logic_uScriptAct_SetPlayerConfig_controllerMode_253 = (Controller.Mode)(Controller.Mode.NormalSlave);
+   private Entity.WeaponType logic_uScriptAct_SetPlayerConfig_currentWeaponType_253 = (Entity.WeaponType)(Entity.WeaponType.MP5);
    private bool logic_uScriptAct_SetPlayerConfig_staffEquipped_253 = (bool)false;
    private int event_UnityEngine_GameObject_TimesToTrigger_254 = (int)1;
    private GameObject event_UnityEngine_GameObject_GameObject_254 = default(GameObject);

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using ArrayExtensions;
-using ExtensionMethods;
 
 public partial class S1E1_S04_SlaveVillage_Zone02 : uScriptLogic
 {

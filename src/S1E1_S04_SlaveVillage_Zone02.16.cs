@@ -2,10 +2,7 @@ using System;
 using UnityEngine;
 using Random = UnityEngine.Random;
 
-[NodePath("Graphs")]
 
-[FriendlyNameAttribute("Sniper01", "")]
-[Serializable]
 public partial class S1E1_S04_SlaveVillage_Zone02 : uScriptLogic
 {
     private void Relay_Toggle_360()

@@ -280,7 +280,7 @@ public partial class S1E1_S04_SlaveVillage_Zone02 : uScriptLogic {
 	private uScriptAct_ChangePatrolState logic_uScriptAct_ChangePatrolState_uScriptAct_ChangePatrolState_202 = new uScriptAct_ChangePatrolState( );
 	private System.Boolean logic_uScriptAct_ChangePatrolState_state_202 = (bool)true;
 	private bool logic_uScriptAct_ChangePatrolState_Out_202 = true;
-	private uScriptAct_Particles logic_uScriptAct_Particles_uScriptAct_Particles_204 = new uScriptAct_Particles( );
+	private uScriptAct_ParticleSystem logic_uScriptAct_Particles_uScriptAct_Particles_204 = new uScriptAct_ParticleSystem( );
 	private UnityEngine.GameObject[] logic_uScriptAct_Particles_Target_204 = new UnityEngine.GameObject[] {};
 	private bool logic_uScriptAct_Particles_Out_204 = true;
 	private uScriptAct_LaunchConversation logic_uScriptAct_LaunchConversation_uScriptAct_LaunchConversation_209 = new uScriptAct_LaunchConversation( );

@@ -542,12 +542,12 @@ bool logic_uScriptAct_LaunchNonCinematicDialog_activateTouchableWhenFinish_127 =
 bool logic_uScriptAct_LaunchNonCinematicDialog_activateTouchableWhenFinish_131 = (bool) true;
 bool logic_uScriptAct_Toggle_IgnoreChildren_132 = (bool) false;
 /// <summary>
-/// Node 135's controller mode starts as Controller.Mode.noController, while node 141's starts as
-/// Controller.Mode.full. Swapping these two values swaps which node gets which controller mode.
+/// Node 135's controller mode starts as Controller.Mode.Stealth, while node 141's starts as
+/// Controller.Mode.NormalSlave. Swapping these two values swaps which node gets which controller mode.
 /// </summary>
-Controller.Mode logic_uScriptAct_SetPlayerControllerMode_mode_135 = Controller.Mode.noController;
+Controller.Mode logic_uScriptAct_SetPlayerControllerMode_mode_135 = Controller.Mode.Stealth;
 bool logic_uScriptAct_Toggle_IgnoreChildren_137 = (bool) false;
-Controller.Mode logic_uScriptAct_SetPlayerControllerMode_mode_141 = Controller.Mode.full;
+Controller.Mode logic_uScriptAct_SetPlayerControllerMode_mode_141 = Controller.Mode.NormalSlave;
 bool logic_uScriptAct_Toggle_IgnoreChildren_142 = (bool) false;
 bool logic_uScriptAct_LaunchNonCinematicDialog_activateHeadLookWhenFinish_146 = (bool) true;
 bool logic_uScriptAct_LaunchNonCinematicDialog_activateTouchableWhenFinish_146 = (bool) true;
@@ -621,15 +621,15 @@ bool logic_uScriptAct_Delay_DrivenDelay_274 = (bool) false;
 UnityEngine.GameObject logic_uScriptAct_LaunchConversation_conver_284 = default(UnityEngine.GameObject);
 UnityEngine.GameObject logic_uScriptAct_SendNPCToPoint_NPCAgent_287 = default(UnityEngine.GameObject);
 /// <summary>
-/// All three SendNPCToPoint nodes (287, 288 and 310) default to EntityVelocity.Running. Their
+/// All three SendNPCToPoint nodes (287, 288 and 310) default to EntityVelocity.Run. Their
 /// DrivenSendTo and SendTo flags start false.
 /// </summary>
-EntityVelocity logic_uScriptAct_SendNPCToPoint_velocity_287 = EntityVelocity.Running;
+EntityVelocity logic_uScriptAct_SendNPCToPoint_velocity_287 = EntityVelocity.Run;
 UnityEngine.GameObject logic_uScriptAct_SendNPCToPoint_Destination_287 = default(UnityEngine.GameObject);
 bool logic_uScriptAct_SendNPCToPoint_DrivenSendTo_287 = (bool) false;
 bool logic_uScriptAct_SendNPCToPoint_SendTo_287 = (bool) false;
 UnityEngine.GameObject logic_uScriptAct_SendNPCToPoint_NPCAgent_288 = default(UnityEngine.GameObject);
-EntityVelocity logic_uScriptAct_SendNPCToPoint_velocity_288 = EntityVelocity.Running;
+EntityVelocity logic_uScriptAct_SendNPCToPoint_velocity_288 = EntityVelocity.Run;
 UnityEngine.GameObject logic_uScriptAct_SendNPCToPoint_Destination_288 = default(UnityEngine.GameObject);
 bool logic_uScriptAct_SendNPCToPoint_DrivenSendTo_288 = (bool) false;
 bool logic_uScriptAct_SendNPCToPoint_SendTo_288 = (bool) false;
@@ -644,7 +644,7 @@ bool logic_uScriptAct_Delay_DrivenDelay_297 = (bool) false;
 bool logic_uScriptAct_Delay_DrivenDelay_300 = (bool) false;
 UnityEngine.GameObject logic_uScriptAct_ChangePatrolState_gameObject_307 = default(UnityEngine.GameObject);
 UnityEngine.GameObject logic_uScriptAct_SendNPCToPoint_NPCAgent_310 = default(UnityEngine.GameObject);
-EntityVelocity logic_uScriptAct_SendNPCToPoint_velocity_310 = EntityVelocity.Running;
+EntityVelocity logic_uScriptAct_SendNPCToPoint_velocity_310 = EntityVelocity.Run;
 UnityEngine.GameObject logic_uScriptAct_SendNPCToPoint_Destination_310 = default(UnityEngine.GameObject);
 bool logic_uScriptAct_SendNPCToPoint_DrivenSendTo_310 = (bool) false;
 bool logic_uScriptAct_SendNPCToPoint_SendTo_310 = (bool) false;

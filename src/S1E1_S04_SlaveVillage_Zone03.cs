@@ -2,8 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Events;
 using System.Xml.Serialization;
-using Color3;
-using Color = Color3.Color;
 
 [System.Serializable]
 [FriendlyNameAttribute("Untitled", "")]

@@ -7,9 +7,6 @@ using UnityEngine;
 
 
 
-[FriendlyName("Untitled", "")]
-[NodePathAttribute("Graphs")]
-[Serializable]
 public partial class S1E1_S04_slaveMine_Zona03 : uScriptLogic
 {
 	/// <summary>
@@ -53,7 +50,7 @@ public partial class S1E1_S04_slaveMine_Zona03 : uScriptLogic
 	uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_33 = new uScriptAct_Destroy( );
 	UnityEngine.GameObject[] logic_uScriptAct_Destroy_Target_33 = new UnityEngine.GameObject[] {};
 	bool logic_uScriptAct_Destroy_Out_33 = true;
-	uScriptAct_Particles logic_uScriptAct_Particles_uScriptAct_Particles_37 = new uScriptAct_Particles( );
+	uScriptAct_ParticleSystem logic_uScriptAct_Particles_uScriptAct_Particles_37 = new uScriptAct_ParticleSystem( );
 	UnityEngine.GameObject[] logic_uScriptAct_Particles_Target_37 = new UnityEngine.GameObject[] {};
 	bool logic_uScriptAct_Particles_Out_37 = true;
 	/// <summary>
@@ -72,7 +69,7 @@ public partial class S1E1_S04_slaveMine_Zona03 : uScriptLogic
 	/// </summary>
 	System.Boolean logic_uScriptAct_Delay_Immediate_38 = (bool) true;
 	bool logic_uScriptAct_Delay_AfterDelay_38 = true;
-	uScriptAct_Particles logic_uScriptAct_Particles_uScriptAct_Particles_39 = new uScriptAct_Particles( );
+	uScriptAct_ParticleSystem logic_uScriptAct_Particles_uScriptAct_Particles_39 = new uScriptAct_ParticleSystem( );
 	UnityEngine.GameObject[] logic_uScriptAct_Particles_Target_39 = new UnityEngine.GameObject[] {};
 	bool logic_uScriptAct_Particles_Out_39 = true;
 	uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_40 = new uScriptAct_Delay( );
@@ -146,10 +143,10 @@ public partial class S1E1_S04_slaveMine_Zona03 : uScriptLogic
 	bool logic_uScrtptAct_ActivateCameraTrigger_Out_82 = true;
 	uScrtptAct_ActivateCameraTrigger logic_uScrtptAct_ActivateCameraTrigger_uScrtptAct_ActivateCameraTrigger_83 = new uScrtptAct_ActivateCameraTrigger( );
 	bool logic_uScrtptAct_ActivateCameraTrigger_Out_83 = true;
-	uScriptAct_Particles logic_uScriptAct_Particles_uScriptAct_Particles_84 = new uScriptAct_Particles( );
+	uScriptAct_ParticleSystem logic_uScriptAct_Particles_uScriptAct_Particles_84 = new uScriptAct_ParticleSystem( );
 	UnityEngine.GameObject[] logic_uScriptAct_Particles_Target_84 = new UnityEngine.GameObject[] {};
 	bool logic_uScriptAct_Particles_Out_84 = true;
-	uScriptAct_Particles logic_uScriptAct_Particles_uScriptAct_Particles_85 = new uScriptAct_Particles( );
+	uScriptAct_ParticleSystem logic_uScriptAct_Particles_uScriptAct_Particles_85 = new uScriptAct_ParticleSystem( );
 	UnityEngine.GameObject[] logic_uScriptAct_Particles_Target_85 = new UnityEngine.GameObject[] {};
 	bool logic_uScriptAct_Particles_Out_85 = true;
 	uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_86 = new uScriptAct_Delay( );
@@ -190,7 +187,7 @@ public partial class S1E1_S04_slaveMine_Zona03 : uScriptLogic
 	System.Single logic_uScriptAct_Delay_Duration_111 = (float) 8;
 	System.Boolean logic_uScriptAct_Delay_Immediate_111 = (bool) true;
 	bool logic_uScriptAct_Delay_AfterDelay_111 = true;
-	uScriptAct_Particles logic_uScriptAct_Particles_uScriptAct_Particles_113 = new uScriptAct_Particles( );
+	uScriptAct_ParticleSystem logic_uScriptAct_Particles_uScriptAct_Particles_113 = new uScriptAct_ParticleSystem( );
 	UnityEngine.GameObject[] logic_uScriptAct_Particles_Target_113 = new UnityEngine.GameObject[] {};
 	bool logic_uScriptAct_Particles_Out_113 = true;
 	uScrtptAct_ActivateCameraTrigger logic_uScrtptAct_ActivateCameraTrigger_uScrtptAct_ActivateCameraTrigger_117 = new uScrtptAct_ActivateCameraTrigger( );
@@ -204,7 +201,7 @@ public partial class S1E1_S04_slaveMine_Zona03 : uScriptLogic
 	/// one-unit delays. Each keeps its own instance and flags, so retiming one leaves the rest
 	/// unchanged.
 	/// </summary>
-	uScriptAct_Particles logic_uScriptAct_Particles_uScriptAct_Particles_121 = new uScriptAct_Particles( );
+	uScriptAct_ParticleSystem logic_uScriptAct_Particles_uScriptAct_Particles_121 = new uScriptAct_ParticleSystem( );
 	UnityEngine.GameObject[] logic_uScriptAct_Particles_Target_121 = new UnityEngine.GameObject[] {};
 	bool logic_uScriptAct_Particles_Out_121 = true;
 	uScriptAct_Teleport logic_uScriptAct_Teleport_uScriptAct_Teleport_123 = new uScriptAct_Teleport( );
@@ -217,7 +214,7 @@ public partial class S1E1_S04_slaveMine_Zona03 : uScriptLogic
 	System.Single logic_uScriptAct_Delay_Duration_125 = (float) 9;
 	System.Boolean logic_uScriptAct_Delay_Immediate_125 = (bool) true;
 	bool logic_uScriptAct_Delay_AfterDelay_125 = true;
-	uScriptAct_Particles logic_uScriptAct_Particles_uScriptAct_Particles_127 = new uScriptAct_Particles( );
+	uScriptAct_ParticleSystem logic_uScriptAct_Particles_uScriptAct_Particles_127 = new uScriptAct_ParticleSystem( );
 	UnityEngine.GameObject[] logic_uScriptAct_Particles_Target_127 = new UnityEngine.GameObject[] {};
 	bool logic_uScriptAct_Particles_Out_127 = true;
 	uScrtptAct_ActivateCameraTrigger logic_uScrtptAct_ActivateCameraTrigger_uScrtptAct_ActivateCameraTrigger_131 = new uScrtptAct_ActivateCameraTrigger( );
@@ -226,7 +223,7 @@ public partial class S1E1_S04_slaveMine_Zona03 : uScriptLogic
 	System.Single logic_uScriptAct_Delay_Duration_134 = (float) 3;
 	System.Boolean logic_uScriptAct_Delay_Immediate_134 = (bool) true;
 	bool logic_uScriptAct_Delay_AfterDelay_134 = true;
-	uScriptAct_Particles logic_uScriptAct_Particles_uScriptAct_Particles_135 = new uScriptAct_Particles( );
+	uScriptAct_ParticleSystem logic_uScriptAct_Particles_uScriptAct_Particles_135 = new uScriptAct_ParticleSystem( );
 	UnityEngine.GameObject[] logic_uScriptAct_Particles_Target_135 = new UnityEngine.GameObject[] {};
 	bool logic_uScriptAct_Particles_Out_135 = true;
 	uScriptAct_Teleport logic_uScriptAct_Teleport_uScriptAct_Teleport_138 = new uScriptAct_Teleport( );

@@ -14,10 +14,9 @@ using System;
    private bool m_RegisteredForEvents = false;
 
    /// <summary>
-   /// Starts as Undefined rather than a chosen execution mode, so no mode is assumed before one is
-   /// set.
+   /// Starts empty: no debug break is waiting to be resumed.
    /// </summary>
-   ContinueExecution m_ContinueExecution = ContinueExecution.Undefined;
+   ContinueExecution m_ContinueExecution = null;
    private bool m_Breakpoint = false;
 
    /// <summary>
@@ -102,11 +101,11 @@ using System;
    /// </summary>
    UnityEngine.GameObject logic_uScriptAct_SetPlayerConfig_targetEntity_0 = default(UnityEngine.GameObject);
    /// <summary>
-   /// The player setup defaults are Direct controller mode, the Hand weapon type and no staff. The
+   /// The player setup defaults are the slave's normal controller mode, no weapon and no staff. The
    /// weapon setup with suffix 3 also leaves the staff unequipped.
    /// </summary>
-   Controller.Mode logic_uScriptAct_SetPlayerConfig_controllerMode_0 = Controller.Mode.Direct;
-   Entity.WeaponType logic_uScriptAct_SetPlayerConfig_currentWeaponType_0 = Entity.WeaponType.Hand;
+   Controller.Mode logic_uScriptAct_SetPlayerConfig_controllerMode_0 = Controller.Mode.NormalSlave;
+   Entity.WeaponType logic_uScriptAct_SetPlayerConfig_currentWeaponType_0 = Entity.WeaponType.None;
    bool logic_uScriptAct_SetPlayerConfig_staffEquipped_0 = (bool)false;
    UnityEngine.GameObject logic_uScriptAct_LaunchConversation_conver_2 = default(UnityEngine.GameObject);
    bool logic_uScriptAct_SetWeaponConfig_staffEquipped_3 = (bool)false;
@@ -144,9 +143,9 @@ using System;
    bool logic_uScriptAct_Delay_DrivenDelay_26 = (bool)false;
    bool logic_uScriptAct_Delay_DrivenDelay_31 = (bool)false;
    /// <summary>
-   /// The notification type is BAD. Both the background state and the override flag start false.
+   /// The notification type is Message. Both the background state and the override flag start false.
    /// </summary>
-   Notifications.NotificationType logic_uScriptAct_LaunchNotification_notificationType_33 = Notifications.NotificationType.BAD;
+   Notifications.NotificationType logic_uScriptAct_LaunchNotification_notificationType_33 = Notifications.NotificationType.Message;
    bool logic_uScriptAct_LaunchNotification_backgroundState_33 = (bool)false;
    bool logic_uScriptAct_LaunchNotification_overrideNotification_33 = (bool)false;
    UnityEngine.GameObject logic_uScriptAct_ShowWeapon_gameObject_35 = default(UnityEngine.GameObject);

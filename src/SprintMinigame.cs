@@ -39,7 +39,7 @@ public class SprintMinigame : MonoBehaviour {
 	private Animation anim = null;
 	private CombatAnimationSet cAnimationSet = null;
 	
-	private Entity.WeaponType currentWeaponType = Entity.WeaponType.Unarmed;
+	private Entity.WeaponType currentWeaponType = Entity.WeaponType.None;
 	
 	private string minigameName = string.Empty;
 	
@@ -168,7 +168,7 @@ public class SprintMinigame : MonoBehaviour {
 		if(Global.Instance.gameManager.ProfileManager.CTutorialInformation.bSprintGameTutorial == false)
 		{
 		    Singleton<LoadSaveDataManager>.Instance.SaveTutorialInformation(-1, "sprintGameTutorial", true);
-		    Global.Instance.gameManager.HUDManager.AddOverlayMessage("Tutorial", "$Tutorial_TapRun" , Notifications.NotificationType.Message, true, 5.0f);
+		    Global.Instance.gameManager.HUDManager.AddOverlayMessage("Tutorial", "$Tutorial_TapRun" , Notifications.NotificationType.Message, true, 5.0f, true);
 		}
 		
 		tutorialSprintPanel.gameObject.SetActive(false);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using VectorLine = Vectrosity.VectorLine;
 
 /// <summary>
 /// One parsed piece of tagged dialogue text: either a markup tag with its attributes or a plain

@@ -582,7 +582,7 @@ public class VisionSense : MonoBehaviour
 			GameObject go = Global.Instance.gameParams.fadeToBlack;
 				
 			go.GetComponent<FadeToBlack>().enabled = true;
-			go.GetComponent<FadeToBlack>().Initialize(Color.black, 0, 0.2f, 1.5f, 0.5f);
+			go.GetComponent<FadeToBlack>().Initialize(Color.black, 0, 0.2f, 1.5f, 0.5f, 0f);
 			
 			// Update waits on this flag to run ResetState after the countdown.
 			goToCheckpoint = true;
@@ -594,7 +594,7 @@ public class VisionSense : MonoBehaviour
 				GameObject go = Global.Instance.gameParams.fadeToBlack;
 				
 				go.GetComponent<FadeToBlack>().enabled = true;
-				go.GetComponent<FadeToBlack>().Initialize(Color.black, 0, 0.1f, 0.5f, 0.5f);
+				go.GetComponent<FadeToBlack>().Initialize(Color.black, 0, 0.1f, 0.5f, 0.5f, 0f);
 			
 				goToCheckpoint = true;
 			}

@@ -60,6 +60,6 @@ public class uScriptAct_AddFadeToBlack : uScriptLogic
 
         // Alpha starts at 0. The four durations run in order: stay transparent, fade to black,
         // hold black, fade back to transparent.
-        fadeToBlack.GetComponent<FadeToBlack>().Initialize(new Color(rColor,gColor, bColor, 0), transparentTimeInSeconds, fadeToBlackTimeInSeconds, blackTimeInSeconds, fadeToTransparentTimeInSeconds,0);
+        fadeToBlack.GetComponent<FadeToBlack>().Initialize(new Color32((byte)rColor, (byte)gColor, (byte)bColor, 0), transparentTimeInSeconds, fadeToBlackTimeInSeconds, blackTimeInSeconds, fadeToTransparentTimeInSeconds,0);
   }
 }

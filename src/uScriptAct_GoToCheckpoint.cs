@@ -29,7 +29,7 @@ public class uScriptAct_GoToCheckpoint : uScriptLogic
 		}
 		// Profile checkpoint data is loaded after the restart message is sent, whichever branch
 		// ran.
-		Singleton<LoadSaveDataManager>.Instance.LoadProfileCheckpointInformation();
+		Singleton<LoadSaveDataManager>.Instance.LoadProfileCheckpointInformation(-1);
 	}
 
 }

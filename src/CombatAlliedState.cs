@@ -1,0 +1,8 @@
+public enum CombatAlliedState
+{
+	GoToPoint,
+	PutOnCover,
+	Cover,
+	Attack,
+	Death
+}

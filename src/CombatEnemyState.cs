@@ -1,0 +1,11 @@
+public enum CombatEnemyState
+{
+	None,
+	GoToPoint,
+	PutOnCover,
+	Cover,
+	Attack,
+	Death,
+	GrenadeState,
+	HurtWhileGoToPoint
+}

@@ -1,0 +1,10 @@
+public enum CombatPlayerState
+{
+	None,
+	GoToPoint,
+	PutOnCover,
+	Cover,
+	Attack,
+	Death,
+	CombatEnd
+}

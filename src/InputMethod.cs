@@ -1,0 +1,6 @@
+public enum InputMethod
+{
+	Keyboard,
+	Pad,
+	VirtualPad
+}

@@ -1,0 +1,11 @@
+public enum PlayerCanyonStates
+{
+	ENTER_LEFT,
+	ENTER_RIGHT,
+	EXIT_LEFT,
+	EXIT_RIGHT,
+	STEP_LEFT,
+	STEP_RIGHT,
+	TURNING_LEFT,
+	TURNING_RIGHT
+}

@@ -1,0 +1,10 @@
+public enum PlayerCardioGameStates
+{
+	ENTER,
+	IDLE,
+	CARDIACMASSAGE,
+	EXIT,
+	FAIL,
+	RESET,
+	TUTORIAL
+}

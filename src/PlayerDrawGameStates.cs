@@ -1,0 +1,10 @@
+public enum PlayerDrawGameStates
+{
+	ENTER,
+	IDLE,
+	PULLUP,
+	EXIT,
+	FAIL,
+	RESET,
+	TUTORIAL
+}

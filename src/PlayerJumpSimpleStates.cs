@@ -1,0 +1,6 @@
+public enum PlayerJumpSimpleStates
+{
+	ENTER_JUMP,
+	JUMPING,
+	EXIT
+}

@@ -1,0 +1,13 @@
+public enum PlayerWallHugGameStates
+{
+	ENTER,
+	IDLE,
+	STEP,
+	TURN,
+	EXIT,
+	FALLING,
+	RECOVER,
+	DEAD,
+	CHECKPOINT,
+	TUTORIAL
+}

@@ -1,0 +1,8 @@
+public enum PlayerWallHugStates
+{
+	ENTER,
+	IDLE,
+	STEP,
+	TURN,
+	EXIT
+}

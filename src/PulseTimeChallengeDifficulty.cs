@@ -1,0 +1,9 @@
+/// <summary>
+/// Difficulty of one pulse time challenge.
+/// </summary>
+public enum PulseTimeChallengeDifficulty
+{
+	EASY,
+	MEDIUM,
+	HARD
+}

@@ -1,0 +1,8 @@
+public enum SquadTaskState
+{
+	None,
+	Follow,
+	Attack,
+	GoTo,
+	Wait
+}

@@ -1,0 +1,11 @@
+// Stands in for the MobileAppTracking plug-in's MATSampleScript: the session start is written to
+// the log with its argument; nothing is sent anywhere.
+using UnityEngine;
+
+public class MATSampleScript : MonoBehaviour
+{
+	public static void onStartSession(bool existingUser)
+	{
+		Debug.Log("MATSampleScript.onStartSession(" + existingUser + ")");
+	}
+}

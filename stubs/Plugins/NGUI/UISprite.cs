@@ -1,0 +1,14 @@
+// Stands in for NGUI's UISprite: a widget showing one sprite of an atlas, chosen by name.
+using UnityEngine;
+
+public class UISprite : UIWidget
+{
+	[SerializeField]
+	private string mSpriteName = "";
+
+	public string spriteName
+	{
+		get { return mSpriteName; }
+		set { mSpriteName = value ?? ""; }
+	}
+}

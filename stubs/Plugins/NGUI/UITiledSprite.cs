@@ -1,0 +1,4 @@
+// Stands in for NGUI's UITiledSprite: a sprite repeated to fill its size.
+public class UITiledSprite : UISlicedSprite
+{
+}

@@ -1,0 +1,24 @@
+// Stands in for uScript's stock node uScriptAct_AddInt: adds up every int of A and B, giving the
+// sum as an int and as a float.
+public class uScriptAct_AddInt : uScriptLogic
+{
+	public bool Out
+	{
+		get { return true; }
+	}
+
+	public void In(int[] A, int[] B, out int IntResult, out float FloatResult)
+	{
+		int sum = 0;
+		foreach (int a in A)
+		{
+			sum += a;
+		}
+		foreach (int b in B)
+		{
+			sum += b;
+		}
+		IntResult = sum;
+		FloatResult = sum;
+	}
+}

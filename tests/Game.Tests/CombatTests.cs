@@ -1,0 +1,326 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+// A combat of a level: the player with CombatPlayer behind a cover, an enemy spawn point with an enemy
+// cover and its hiding points, the combat HUD, and a wave container whose wave comes from the enemy
+// templates. The wave is launched through the graph's node and played frame by frame.
+public class CombatTests : IDisposable
+{
+	static readonly string PrefsDir = Path.Combine(Path.GetTempPath(), "combat-tests-" + Guid.NewGuid().ToString("N"));
+
+	readonly List<string> events = new List<string>();
+	CombatPlayer player;
+	GameObject waveContainer;
+
+	public CombatTests()
+	{
+		Environment.SetEnvironmentVariable("PLAYERPREFS_DIR", PrefsDir);
+		PlayerPrefs.DeleteAll();
+		Engine.Reset();
+	}
+
+	public void Dispose()
+	{
+		Engine.Reset();
+	}
+
+	static GameObject Point(string name, Vector3 position, Transform parent = null)
+	{
+		GameObject go = new GameObject(name);
+		if (parent != null) go.transform.parent = parent;
+		go.transform.position = position;
+		go.AddComponent<MeshRenderer>();
+		return go;
+	}
+
+	static GameObject Panel(string prefab)
+	{
+		GameObject panel = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("GUI/Combat/" + prefab));
+		panel.name = prefab;
+		panel.transform.parent = TestLevel.Camera2D.transform;
+		return panel;
+	}
+
+	// The level with one combat: enemies of the given template come in at the spawn point and take
+	// the hiding point ten metres in front of the player's cover.
+	void BuildCombat(params string[] enemyTemplates)
+	{
+		TestLevel.Build(true, p =>
+		{
+			p.GetComponent<Entity>().currentWeaponType = Entity.WeaponType.MP5;
+			CombatPlayer combatPlayer = p.AddComponent<CombatPlayer>();
+			combatPlayer.damagePrefab = (GameObject)Resources.Load("Particles/FX_Blood");
+			CapsuleCollider body = p.AddComponent<CapsuleCollider>();
+			body.center = new Vector3(0, 0.9f, 0);
+			body.height = 1.8f;
+			body.radius = 0.3f;
+			combatPlayer.combatCollider = body;
+		}, () =>
+		{
+			TestLevel.MainCamera.gameObject.AddComponent<SmoothCameraFollow>();
+			TestLevel.Params.MovementCameraDummy.AddComponent<SmoothLookAt>();
+			TestLevel.Params.MovementCameraDummy.transform.position = new Vector3(0, 1.2f, -2);
+			TestLevel.Params.fadeToBlack.AddComponent<FadeToBlack>().enabled = false;
+			TestLevel.Params.CombatCoverButton = Panel("CombatCoverButton");
+			TestLevel.Params.CombatBulletCounterButton = Panel("CombatBulletCounter");
+			TestLevel.Params.CombatChooseWeapon = Panel("CombatChooseWeapon");
+			TestLevel.Params.CombatChooseMainWeapon = Panel("CombatChooseMainWeapon");
+
+			GameObject cover = TestLevel.Inactive("PlayerCover_01");
+			CombatPlayerCover playerCover = cover.AddComponent<CombatPlayerCover>();
+			playerCover.coverCamera = new GameObject("CoverCamera").transform;
+			playerCover.coverCamera.position = new Vector3(0, 1.2f, -2);
+			playerCover.attackCamera = new GameObject("AttackCamera").transform;
+			playerCover.attackCamera.position = new Vector3(0, 1.8f, -2);
+			playerCover.grenadeCamera = new GameObject("GrenadeCamera").transform;
+			playerCover.grenadeCamera.position = new Vector3(0, 2.5f, -3);
+			playerCover.deathCamera = new GameObject("DeathCamera").transform;
+			playerCover.deathCamera.position = new Vector3(0, 4, -4);
+			GameObject playerPoint = Point("PlayerPoint_01", Vector3.zero, cover.transform);
+			playerPoint.AddComponent<CombatHidingPlayerPoint>().coverEnterType = CoverEnterType.None;
+			playerCover.playerPoint = playerPoint.transform;
+			playerCover.delayStartCameraAttack = 0;
+			cover.SetActive(true);
+
+			GameObject enemyCoverObject = TestLevel.Inactive("EnemyCover_01");
+			CombatEnemyCover enemyCover = enemyCoverObject.AddComponent<CombatEnemyCover>();
+			for (int i = 0; i < enemyTemplates.Length; i++)
+			{
+				GameObject hiding = Point("HidingPoint_0" + (i + 1), new Vector3(3 * i, 0, 10), enemyCoverObject.transform);
+				hiding.AddComponent<CombatHidingPoint>();
+				Point("CoverNormal", new Vector3(3 * i, 0, 10), hiding.transform).AddComponent<CombatHidingPoint>();
+				enemyCover.hidingPoints.Add(hiding.GetComponent<CombatHidingPoint>());
+			}
+			enemyCoverObject.SetActive(true);
+			GameObject spawn = new GameObject("SpawnPoint_01");
+			spawn.transform.position = new Vector3(0, 0, 14);
+			spawn.AddComponent<CombatSpawnPoint>().enemyCovers.Add(enemyCover);
+
+			EnemyWaveHolder wave = ScriptableObject.CreateInstance<EnemyWaveHolder>();
+			for (int i = 0; i < enemyTemplates.Length; i++)
+			{
+				EnemyWave enemy = new EnemyWave();
+				enemy.WaveNumber = 1;
+				enemy.WaveInitial = true;
+				enemy.TimingMin = 0;
+				enemy.TimingMax = 0.1f;
+				enemy.SpawnPoint = "SpawnPoint_01";
+				enemy.HidingPoint = "HidingPoint_0" + (i + 1);
+				enemy.EnemyType = enemyTemplates[i];
+				wave.content.Add(enemy);
+			}
+			waveContainer = new GameObject("Wave_01");
+			WaveContainer container = waveContainer.AddComponent<WaveContainer>();
+			container.wave = wave;
+			container.playerCover = playerCover;
+			uScript_CombatEvents combatEvents = waveContainer.AddComponent<uScript_CombatEvents>();
+			combatEvents.OnCombatBegin += (s, a) => events.Add("begin");
+			combatEvents.OnCombatPreFinish += (s, a) => events.Add("prefinish");
+			combatEvents.OnCombatFinish += (s, a) => events.Add("finish");
+		});
+		player = TestLevel.Player.GetComponent<CombatPlayer>();
+		Engine.Step(2);
+
+		// The level's graph sets the player's weapons up before its first combat.
+		player.SetPlayerConfig();
+		player.SetWeaponConfig(true, 60, 0, 2, 0);
+		Engine.Step(1);
+	}
+
+	void Launch()
+	{
+		new uScriptAct_LaunchCombatWave().In(waveContainer);
+	}
+
+	List<CombatEnemy> Enemies()
+	{
+		List<CombatEnemy> list = new List<CombatEnemy>();
+		foreach (GameObject go in Global.Instance.combatManager.enemyListInWave)
+			list.Add(go.GetComponent<CombatEnemy>());
+		return list;
+	}
+
+	// Stands up from the cover with the HUD's stand-up button and waits until the player can fire.
+	void StandUp()
+	{
+		Global.Instance.gameParams.CombatCoverButton.transform.Find("CoverButton").gameObject.SendMessage("OnClick");
+		Assert.True(TestLevel.StepUntil(() => Global.Instance.combatManager.canFire, 120), "the player never stood up to fire");
+	}
+
+	// Taps the screen where the camera sees a point of the enemy.
+	void TapAt(Vector3 world)
+	{
+		Vector3 screen = Global.Instance.gameManager.CameraManager.CurrentCamera.WorldToScreenPoint(world);
+		Engine.Tap(screen.x, screen.y);
+		Engine.Step(3);
+	}
+
+	static float LifeShown(CombatEnemy enemy)
+	{
+		return enemy.enemyLifeBar.GetComponent<CombatEnemyLife>().lifeBar.fillAmount;
+	}
+
+	[Fact]
+	public void LaunchingAWave_SpawnsItsEnemiesFromTheTemplatesAndTheyTakeTheirCover()
+	{
+		BuildCombat("Enemy_Jaffa_Easy", "Enemy_Jaffa_Medium_Without_Drop");
+		Launch();
+
+		Assert.Contains("begin", events);
+		Assert.True(TestLevel.StepUntil(() => Enemies().Count == 2, 30), "the wave's enemies never came");
+		List<CombatEnemy> enemies = Enemies();
+		Assert.StartsWith("EnemyCombat_Easy", enemies[0].enemyTypeName);
+		Assert.StartsWith("EnemyCombat_Medium", enemies[1].enemyTypeName);
+		Assert.True(TestLevel.StepUntil(() => enemies.TrueForAll(e => e.enemyState == CombatEnemyState.Cover || e.enemyState == CombatEnemyState.Attack), 300),
+			"the enemies never took their cover: " + enemies[0].enemyState + ", " + enemies[1].enemyState);
+		Assert.True(TestLevel.Flat(enemies[0].transform.position, new Vector3(0, 0, 10)) < 0.3f);
+		Assert.True(TestLevel.Flat(enemies[1].transform.position, new Vector3(3, 0, 10)) < 0.3f);
+		Assert.Equal(CombatHidingState.Busy, GameObject.Find("HidingPoint_01").GetComponent<CombatHidingPoint>().combatHidingState);
+		// The player is behind the cover.
+		Assert.Equal(CombatPlayerState.Cover, player.playerState);
+	}
+
+	[Fact]
+	public void TappingAnEnemy_ShootsIt_SpendsAmmunition_AndAnEmptyClipIsReloadedInCover()
+	{
+		BuildCombat("Enemy_Jaffa_Boss_1");
+		Launch();
+		Assert.True(TestLevel.StepUntil(() => Enemies().Count == 1 && Enemies()[0].enemyState != CombatEnemyState.GoToPoint && Enemies()[0].enemyState != CombatEnemyState.None, 300));
+		CombatEnemy enemy = Enemies()[0];
+		AutoFire mp5 = player.mp5Weapon.GetComponent<AutoFire>();
+		CombatBulletCounter counter = Global.Instance.gameParams.CombatBulletCounterButton.GetComponent<CombatBulletCounter>();
+		Assert.Equal(Entity.WeaponType.MP5, player.entityWeaponType);
+		Assert.Equal(60f, mp5.playerCurrentBulletsTotal);
+		Assert.Equal(30f, counter.currentBulletsForClip);
+
+		StandUp();
+		TapAt(enemy.transform.position + new Vector3(0, 0.8f, 0));
+		Assert.Equal(59f, mp5.playerCurrentBulletsTotal);
+		Assert.Equal(29f, counter.currentBulletsForClip);
+		Assert.True(LifeShown(enemy) < 1f, "the shot didn't hurt the enemy");
+
+		// The clip is emptied; the next tap only asks for a reload.
+		bool reloadAsked = false;
+		waveContainer.AddComponent<ReloadListener>().Heard = () => reloadAsked = true;
+		for (int i = 0; i < 40 && counter.currentBulletsForClip > 0; i++)
+			TapAt(enemy.transform.position + new Vector3(0, 0.8f, 0));
+		Assert.Equal(0f, counter.currentBulletsForClip);
+		Assert.Equal(30f, mp5.playerCurrentBulletsTotal);
+		TapAt(enemy.transform.position + new Vector3(0, 0.8f, 0));
+		Assert.True(reloadAsked);
+		Assert.Equal(30f, mp5.playerCurrentBulletsTotal);
+
+		// Back in cover the weapon reloads.
+		Global.Instance.gameParams.CombatCoverButton.transform.Find("CoverButton").gameObject.SendMessage("OnClick");
+		Assert.True(TestLevel.StepUntil(() => counter.currentBulletsForClip == 30f, 300), "the clip was never reloaded: " + counter.currentBulletsForClip);
+		Assert.Equal(CombatPlayerState.Cover, player.playerState);
+	}
+
+	[Fact]
+	public void AHeadShot_TakesMoreLifeThanABodyShot_AndEnemiesDie()
+	{
+		BuildCombat("Enemy_Jaffa_Hard", "Enemy_Jaffa_Hard");
+		Launch();
+		Assert.True(TestLevel.StepUntil(() => Enemies().Count == 2 && Enemies().TrueForAll(e => e.enemyState != CombatEnemyState.GoToPoint && e.enemyState != CombatEnemyState.None), 300));
+		CombatEnemy first = Enemies()[0], second = Enemies()[1];
+		StandUp();
+
+		TestLevel.StepUntil(() => false, 5);
+		TapAt(first.transform.position + new Vector3(0, 0.8f, 0));
+		TapAt(second.transform.position + new Vector3(0, 1.75f, 0));
+		float afterBody = LifeShown(first), afterHead = LifeShown(second);
+		Assert.True(afterBody < 1f, "the body shot did nothing");
+		Assert.True(afterHead < afterBody, "head " + afterHead + ", body " + afterBody);
+
+		for (int i = 0; i < 60 && first.enemyState != CombatEnemyState.Death; i++)
+			TapAt(first.transform.position + new Vector3(0, 1.75f, 0));
+		Assert.Equal(CombatEnemyState.Death, first.enemyState);
+		Assert.Equal(0f, LifeShown(first));
+	}
+
+	[Fact]
+	public void WhenTheLastEnemyDies_TheWaveEnds_AndTheCombatEventsReachTheGraph()
+	{
+		BuildCombat("Enemy_Jaffa_Easy_Without_Drop");
+		Launch();
+		Assert.True(TestLevel.StepUntil(() => Enemies().Count == 1 && Enemies()[0].enemyState != CombatEnemyState.GoToPoint && Enemies()[0].enemyState != CombatEnemyState.None, 300));
+		CombatEnemy enemy = Enemies()[0];
+		StandUp();
+
+		for (int i = 0; i < 60 && enemy.enemyState != CombatEnemyState.Death; i++)
+			TapAt(enemy.transform.position + new Vector3(0, 1.75f, 0));
+		Assert.Equal(CombatEnemyState.Death, enemy.enemyState);
+
+		Assert.True(TestLevel.StepUntil(() => events.Contains("finish"), 600), "the combat never ended: " + string.Join(",", events));
+		Assert.Equal(new[] { "begin", "prefinish", "finish" }, events.ToArray());
+		Assert.False(Global.Instance.combatManager.isInCombat);
+		Assert.Empty(Global.Instance.combatManager.enemyList);
+		Assert.False(enemy.gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void ThePlayer_IsSafeInCover_HurtWhenStanding_AndDiesAndTheCombatRestarts()
+	{
+		BuildCombat("Enemy_Jaffa_Easy_Standing");
+		Launch();
+		Assert.True(TestLevel.StepUntil(() => Enemies().Count == 1 && Enemies()[0].enemyState == CombatEnemyState.Attack, 300));
+		CombatEnemy enemy = Enemies()[0];
+		bool hurt = false;
+		waveContainer.AddComponent<HurtListener>().Heard = () => hurt = true;
+
+		// In cover the enemy's shots can't hurt the player.
+		TestLevel.StepUntil(() => false, 300);
+		Assert.False(hurt);
+		Assert.Equal(CombatPlayerState.Cover, player.playerState);
+
+		// Standing up, the enemy's aim improves until its shots hit, and the player dies.
+		StandUp();
+		Assert.True(TestLevel.StepUntil(() => hurt, 1800), "the player was never hurt");
+		Assert.True(TestLevel.StepUntil(() => player.playerState == CombatPlayerState.Death, 3600), "the player never died");
+		GameObject dead = Global.Instance.gameParams.NotificationsDeadPanel;
+		Assert.True(dead.activeSelf);
+		Assert.Equal(Singleton<LocalizationManager>.Instance.GetLocalizedEntry("$PlayerDeadInGame"), dead.transform.Find("Text").GetComponent<UILabel>().text);
+
+		// The combat starts over from its checkpoint: the player is back in cover and the wave comes
+		// again.
+		events.Clear();
+		Assert.True(TestLevel.StepUntil(() => events.Contains("begin"), 600), "the combat never restarted");
+		Assert.True(TestLevel.StepUntil(() => player.playerState == CombatPlayerState.Cover && Enemies().Count == 1, 600));
+		Assert.True(Global.Instance.combatManager.isInCombat);
+	}
+
+	[Fact]
+	public void ADartKillingThePlayer_ShowsTheDeathMessage_AndRestartsFromTheCheckpoint()
+	{
+		TestLevel.Build(false, null, () => TestLevel.Params.fadeToBlack.AddComponent<FadeToBlack>().enabled = false);
+		string restartedAt = null;
+		Global.Instance.gameManager.gameObject.AddComponent<uScript_LevelStartFromCheckpoint>().OnLevelStartFromCheckpoint += (s, a) => restartedAt = a.TriggerCheckpointName;
+		Global.Instance.gameManager.currentCheckpointTrigger = "Checkpoint_02";
+		Engine.Step(2);
+
+		PlayerDamageManager damage = TestLevel.Player.AddComponent<PlayerDamageManager>();
+		damage.Initialize();
+		damage.GetDamage(150, PlayerDamageManager.DamageType.DAMAGE_DART);
+
+		Assert.True(TestLevel.StepUntil(() => Global.Instance.gameParams.NotificationsDeadPanel.activeSelf, 60), "no death message");
+		Assert.True(TestLevel.StepUntil(() => restartedAt != null, 600), "the checkpoint restart was never sent");
+		Assert.Equal("Checkpoint_02", restartedAt);
+	}
+}
+
+// Listens on the wave container as the level's graph does for the combat's one-off events.
+public class ReloadListener : MonoBehaviour
+{
+	public Action Heard;
+	void OnReload() { if (Heard != null) Heard(); }
+}
+
+public class HurtListener : MonoBehaviour
+{
+	public Action Heard;
+	void OnFirstTimeHurt() { if (Heard != null) Heard(); }
+}

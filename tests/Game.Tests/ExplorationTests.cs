@@ -1,0 +1,397 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+// A small level made of the game's own components, as a scene of the game holds them: the managers,
+// the cameras (a 3D one and the 2D HUD camera under a UIRoot), the ground, the player and the objects
+// a test adds. Objects are built inactive and switched on in the order the scene's Awake calls need.
+static class TestLevel
+{
+	public static GameParams Params;
+	public static GameObject Player;
+	public static Camera MainCamera;
+	public static Camera Camera2D;
+	public static CombatManager Combat;
+
+	// The 2D camera sits far from the level, so the HUD taps can't hit the world.
+	static readonly Vector3 UIPosition = new Vector3(1000, 1000, 0);
+
+	public static void Build(bool combat, Action<GameObject> addToPlayer = null, Action addToScene = null)
+	{
+		Global.LoadedScene = "TestLevel";
+
+		GameObject uiRoot = new GameObject("UIRoot");
+		uiRoot.transform.position = UIPosition;
+		uiRoot.AddComponent<UIRoot>();
+		GameObject cam2D = new GameObject("Camera2D");
+		// The camera manager leaves the cameras of the "HUD" layer on.
+		cam2D.layer = LayerMask.NameToLayer("HUD");
+		cam2D.transform.parent = uiRoot.transform;
+		cam2D.transform.localPosition = Vector3.zero;
+		Camera2D = cam2D.AddComponent<Camera>();
+		Camera2D.orthographic = true;
+		Camera2D.orthographicSize = 1;
+		Camera2D.nearClipPlane = -10;
+		Camera2D.farClipPlane = 10;
+		Camera2D.cullingMask = 1 << GameParams.hudLayer;
+
+		GameObject mainCamera = new GameObject("Main Camera");
+		mainCamera.tag = "MainCamera";
+		mainCamera.transform.position = new Vector3(0, 1.5f, -8);
+		MainCamera = mainCamera.AddComponent<Camera>();
+		MainCamera.cullingMask = ~(1 << GameParams.hudLayer);
+
+		GameObject cameraDummy = new GameObject("MovementCameraDummy");
+		GameObject arrow = new GameObject("ArrowWallHud");
+		new GameObject("AnimationSetup").AddComponent<Animation>();
+
+		GameObject ground = new GameObject("Ground");
+		ground.layer = GameParams.groundLayer;
+		BoxCollider groundBox = ground.AddComponent<BoxCollider>();
+		groundBox.center = new Vector3(0, -0.5f, 0);
+		groundBox.size = new Vector3(200, 1, 200);
+
+		GameObject paramsObject = Inactive("GameParams");
+		Params = paramsObject.AddComponent<GameParams>();
+		Params.camera2D = Camera2D;
+		Params.MovementCameraDummy = cameraDummy;
+		Params.arrowWallHud = arrow;
+		Params.iconPrefab = (GameObject)Resources.Load("GUI/InteractiveMarker");
+		Params.fadeToBlack = new GameObject("FadeToBlack");
+		Params.allCameras = new Camera[] { MainCamera, Camera2D };
+		Params.NotificationsMessagePanel = NotificationPanel("NotificationsMessagePanel");
+		Params.NotificationsMessage2Panel = NotificationPanel("NotificationsMessage2Panel");
+		Params.NotificationsQuestPanel = NotificationPanel("NotificationsQuestPanel");
+		Params.NotificationsTitlePanel = NotificationPanel("NotificationsTitlePanel");
+		Params.NotificationsDeadPanel = NotificationPanel("NotificationsDeadPanel");
+
+		GameObject combatObject = Inactive("CombatManager");
+		Combat = combatObject.AddComponent<CombatManager>();
+		Combat.sceneWithCombat = combat;
+		// One enemy of each kind is cached: enough for the waves of the tests.
+		Combat.TutorialEnemyNumber = 0;
+		Combat.EasyEnemyNumber = 2;
+		Combat.EasyEnemyNumber_01 = 2;
+		Combat.EasyEnemyNumber_02 = 2;
+		Combat.MediumEnemyNumber = 0;
+		Combat.MediumEnemyNumber_01 = 0;
+		Combat.MediumEnemyNumber_02 = 0;
+		Combat.HardEnemyNumber = 0;
+		Combat.BossEnemyNumber = 0;
+		GameObject combatCamera = new GameObject("CombatCamera");
+		Combat.combatCamera = combatCamera.AddComponent<Camera>();
+		combatCamera.SetActive(false);
+		GameObject combatMovement = new GameObject("CombatMovementParent");
+		combatMovement.AddComponent<Animation>();
+		Combat.combatMovementDummy = new GameObject("CombatMovementDummy");
+		Combat.combatMovementDummy.transform.parent = combatMovement.transform;
+
+		Player = Inactive("Player");
+		Player.layer = GameParams.PlayerLayer;
+		GameObject model = new GameObject("Model");
+		model.transform.parent = Player.transform;
+		model.AddComponent<Animation>();
+		GameObject body = new GameObject("Body");
+		body.transform.parent = model.transform;
+		body.AddComponent<SkinnedMeshRenderer>();
+		new GameObject("Dummy_HandR").transform.parent = model.transform;
+		GameObject dummies = new GameObject("Dummies");
+		dummies.transform.parent = Player.transform;
+		GameObject visualDummy = new GameObject("VisualDummy");
+		visualDummy.transform.parent = dummies.transform;
+		visualDummy.AddComponent<ReLocateDummy>().dummyType = ReLocateDummy.DummyTypes.VISUAL;
+		GameObject movementDummy = new GameObject("MovementDummy");
+		movementDummy.transform.parent = dummies.transform;
+		movementDummy.AddComponent<ReLocateDummy>().dummyType = ReLocateDummy.DummyTypes.MOVEMENT;
+		Player.AddComponent<CharacterController>();
+		Entity entity = Player.AddComponent<Entity>();
+		entity.modelObject = model;
+		entity.entityName = "Zenlebex";
+		entity.playerAudioListener = Player.AddComponent<AudioListener>();
+		Player.AddComponent<CinematicMovement>();
+		Player.AddComponent<PlayerController>();
+		if (addToPlayer != null) addToPlayer(Player);
+		Params.activePlayer = Player;
+		Params.Player = Player;
+
+		if (addToScene != null) addToScene();
+
+		GameObject managers = Inactive("GameManagers");
+		managers.AddComponent<GameManager>();
+
+		paramsObject.SetActive(true);
+		uiRoot.SetActive(true);
+		combatObject.SetActive(true);
+		Player.SetActive(true);
+		managers.SetActive(true);
+	}
+
+	// The HUD's notification panels, as the level's 2D camera holds them.
+	static GameObject NotificationPanel(string name)
+	{
+		GameObject panel = new GameObject(name);
+		panel.SetActive(false);
+		panel.transform.parent = Camera2D.transform;
+		new GameObject("Text").AddComponent<UILabel>().transform.parent = panel.transform;
+		new GameObject("Background").AddComponent<UISlicedSprite>().transform.parent = panel.transform;
+		panel.AddComponent<Notifications>();
+		return panel;
+	}
+
+	public static GameObject Inactive(string name)
+	{
+		GameObject go = new GameObject(name);
+		go.SetActive(false);
+		return go;
+	}
+
+	// The screen point (in pixels) where the HUD shows a marker: the camera's view of the icon dummy.
+	public static Vector2 MarkerScreenPoint(InteractiveEntity entity)
+	{
+		Vector3 viewport = MainCamera.WorldToViewportPoint(entity.iconDummy.position);
+		return new Vector2(viewport.x * Screen.width, viewport.y * Screen.height);
+	}
+
+	// Steps frames until the condition holds (or the limit runs out); returns whether it held.
+	public static bool StepUntil(Func<bool> condition, int maxFrames = 600)
+	{
+		for (int i = 0; i < maxFrames; i++)
+		{
+			if (condition()) return true;
+			Engine.Step();
+		}
+		return condition();
+	}
+
+	public static float Flat(Vector3 a, Vector3 b)
+	{
+		return Vector2.Distance(new Vector2(a.x, a.z), new Vector2(b.x, b.z));
+	}
+}
+
+public class ExplorationTests : IDisposable
+{
+	static readonly string PrefsDir = Path.Combine(Path.GetTempPath(), "exploration-tests-" + Guid.NewGuid().ToString("N"));
+
+	public ExplorationTests()
+	{
+		Environment.SetEnvironmentVariable("PLAYERPREFS_DIR", PrefsDir);
+		PlayerPrefs.DeleteAll();
+		Engine.Reset();
+	}
+
+	public void Dispose()
+	{
+		Engine.Reset();
+	}
+
+	// An interactive object at (0,0,4) whose player spot is one unit in front of it.
+	static T AddEntity<T>(string name, Vector3 position) where T : InteractiveEntity
+	{
+		GameObject go = TestLevel.Inactive(name);
+		go.transform.position = position;
+		go.AddComponent<MeshRenderer>();
+		GameObject icon = new GameObject("IconDummy");
+		icon.transform.parent = go.transform;
+		icon.transform.localPosition = new Vector3(0, 1, 0);
+		GameObject goTo = new GameObject("GoToDummy");
+		goTo.transform.parent = go.transform;
+		goTo.transform.localPosition = new Vector3(0, 0, -1);
+		T entity = go.AddComponent<T>();
+		entity.iconDummy = icon.transform;
+		entity.goToDummy = goTo.transform;
+		go.SetActive(true);
+		return entity;
+	}
+
+	// Taps the entity's marker once it shows, as a player's finger does.
+	static void TapMarker(InteractiveEntity entity)
+	{
+		Assert.True(TestLevel.StepUntil(() => entity.markerIcon != null && entity.markerIcon.activeSelf, 120), "the marker never showed");
+		Engine.Step(2);
+		Vector2 point = TestLevel.MarkerScreenPoint(entity);
+		Engine.Tap(point.x, point.y);
+	}
+
+	[Fact]
+	public void VirtualPad_DraggingUp_WalksThePlayerForward()
+	{
+		TestLevel.Build(false);
+		Engine.Step(5);
+		Vector3 start = TestLevel.Player.transform.position;
+
+		// A finger pressed on the left half of the screen and pulled up: the pad's stick points
+		// forward, into the screen.
+		Engine.Touch(new Vector2(200, 200), TouchPhase.Began);
+		Engine.Step();
+		for (int i = 0; i < 60; i++)
+		{
+			Engine.Touch(new Vector2(200, 200 + Mathf.Min(10 * (i + 1), 150)), TouchPhase.Moved);
+			Engine.Step();
+		}
+
+		Vector3 end = TestLevel.Player.transform.position;
+		Assert.True(end.z - start.z > 1f, "the player moved from " + start + " to " + end);
+		Assert.True(Mathf.Abs(end.x - start.x) < 0.5f);
+	}
+
+	[Fact]
+	public void TappingAPickupsMarker_WalksThePlayerThereAndTakesIt()
+	{
+		TestLevel.Build(false);
+		PickableEntity pickup = AddEntity<PickableEntity>("Pickup_Torch", new Vector3(0, 0, 4));
+		pickup.ItemId = 1;
+		// The level's graph adds the item when the entity reports the touch.
+		uScript_EntityInteract interact = pickup.gameObject.AddComponent<uScript_EntityInteract>();
+		interact.OnEntityTouch += (sender, args) => new uScriptAct_AddInventoryItem().In(pickup.gameObject, 1, 1, false);
+
+		TapMarker(pickup);
+
+		ItemType torch = ItemType.GetType(1);
+		Assert.True(TestLevel.StepUntil(() => Global.Instance.gameManager.playerInventory.HasItem(torch)), "the torch was never taken");
+		Assert.True(TestLevel.Flat(TestLevel.Player.transform.position, new Vector3(0, 0, 3)) <= pickup.selectedDistance + 0.01f,
+			"the player took it from " + TestLevel.Player.transform.position);
+	}
+
+	[Fact]
+	public void TappingSomeonesMarker_StartsTheirConversation()
+	{
+		TestLevel.Build(false);
+		GameObject conversationObject = new GameObject("Conv_Guard");
+		Conversation conversation = conversationObject.AddComponent<Conversation>();
+		ConversationBranch branch = ScriptableObject.CreateInstance<ConversationBranch>();
+		branch.InitBranch(conversation);
+		branch.cutscene.duration = 1f;
+		conversation.MainBranch = branch;
+		bool started = false;
+		conversationObject.AddComponent<uScript_ConversationMessage>().OnConvStart += (s, a) => started = true;
+		TalkableEntity guard = AddEntity<TalkableEntity>("NPC_Guard", new Vector3(1, 0, 4));
+		guard.currentConversation = conversation;
+		bool touched = false;
+		guard.gameObject.AddComponent<uScript_EntityInteract>().OnEntityTouch += (s, a) => touched = true;
+
+		TapMarker(guard);
+
+		Assert.True(TestLevel.StepUntil(() => started), "the conversation never started");
+		Assert.True(touched);
+		Assert.True(Global.Instance.gameManager.IsInCinematic);
+		Assert.True(TestLevel.Flat(TestLevel.Player.transform.position, new Vector3(1, 0, 3)) <= guard.selectedDistance + 0.01f);
+	}
+
+	[Fact]
+	public void TappingStairs_TheLadderIsClimbedUpAndLeftAtTheTop()
+	{
+		TestLevel.Build(false);
+		StairsEntity stairs = AddEntity<StairsEntity>("Ladder", new Vector3(0, 0, 4));
+		stairs.LadderStepsCount = 2;
+		stairs.navigationType = NavigationType.AUTOMATIC_ROUTE;
+		GameObject up = new GameObject("IconUp");
+		up.transform.parent = stairs.transform;
+		up.transform.localPosition = new Vector3(0, 5, 0);
+		stairs.iconDummyUp = up.transform;
+		bool enteredDown = false, leftUp = false;
+		uScript_LadderEvents ladderEvents = stairs.gameObject.AddComponent<uScript_LadderEvents>();
+		ladderEvents.OnLadderStartDown += (s, a) => enteredDown = true;
+		ladderEvents.OnLadderEndUp += (s, a) => leftUp = true;
+		PlayerController controller = TestLevel.Player.GetComponent<PlayerController>();
+
+		TapMarker(stairs);
+		Assert.True(TestLevel.StepUntil(() => controller.playerState == PlayerState.Stairs), "the stairs were never entered");
+		Assert.True(enteredDown);
+
+		// Swipes up climb the rungs and leave at the top.
+		Assert.True(TestLevel.StepUntil(() =>
+		{
+			if (!controller.LadderMove.isClimbing) Engine.Drag(300, 200, 300, 500, 3);
+			return leftUp;
+		}, 900), "the ladder was never left at the top");
+		Assert.Equal(PlayerState.Navigation, controller.playerState);
+	}
+
+	[Fact]
+	public void WalkingIntoACameraTrigger_SwitchesToItsCamera()
+	{
+		CameraTrigger trigger = null;
+		Camera camera = null;
+		TestLevel.Build(false, null, () =>
+		{
+			GameObject zone = new GameObject("CameraZone");
+			GameObject triggerObject = TestLevel.Inactive("CameraTrigger_01");
+			triggerObject.transform.parent = zone.transform;
+			triggerObject.transform.position = new Vector3(0, 1, 3);
+			triggerObject.layer = GameParams.triggerLayer;
+			BoxCollider box = triggerObject.AddComponent<BoxCollider>();
+			box.isTrigger = true;
+			box.size = new Vector3(4, 2, 2);
+			GameObject triggerCamera = new GameObject("TriggerCamera");
+			triggerCamera.transform.position = new Vector3(5, 3, 3);
+			camera = triggerCamera.AddComponent<Camera>();
+			trigger = triggerObject.AddComponent<CameraTrigger>();
+			trigger.camera = camera;
+			TestLevel.Params.cameraTriggers = new CameraTrigger[] { trigger };
+			triggerObject.SetActive(true);
+		});
+		Engine.Step(3);
+		Assert.Equal(TestLevel.MainCamera, Global.Instance.gameManager.CameraManager.CurrentCamera);
+
+		// The player walks into the trigger with the pad.
+		Engine.Touch(new Vector2(200, 200), TouchPhase.Began);
+		Engine.Step();
+		bool switched = TestLevel.StepUntil(() =>
+		{
+			Engine.Touch(new Vector2(200, 350), TouchPhase.Moved);
+			return Global.Instance.gameManager.CameraManager.CurrentCamera == camera;
+		}, 240);
+
+		Assert.True(switched, "the player got to " + TestLevel.Player.transform.position + " and the camera stayed " + Global.Instance.gameManager.CameraManager.CurrentCamera.name);
+		Assert.Equal(trigger, Global.Instance.gameManager.CameraManager.LastTrigger);
+	}
+
+	[Fact]
+	public void APatrol_WalksItsRouteFromPointToPoint()
+	{
+		TestLevel.Build(false);
+		GameObject route = TestLevel.Inactive("PatrolRoute");
+		Vector3[] points = { new Vector3(5, 0, 0), new Vector3(5, 0, 6), new Vector3(-2, 0, 6) };
+		for (int i = 0; i < points.Length; i++)
+		{
+			GameObject point = new GameObject("Point" + i);
+			point.transform.parent = route.transform;
+			point.transform.position = points[i];
+			PatrolPoint patrolPoint = point.AddComponent<PatrolPoint>();
+			patrolPoint.velocity = EntityVelocity.Walk;
+			patrolPoint.controllerMode = Controller.Mode.Normal;
+			patrolPoint.waitTime = 0;
+			patrolPoint.needFace = false;
+		}
+		PatrolRoute patrolRoute = route.AddComponent<PatrolRoute>();
+		route.SetActive(true);
+
+		GameObject guard = TestLevel.Inactive("Guard");
+		guard.transform.position = new Vector3(5, 0, -1);
+		GameObject model = new GameObject("Model");
+		model.transform.parent = guard.transform;
+		model.AddComponent<Animation>();
+		new GameObject("Dummy_HandR").transform.parent = model.transform;
+		guard.AddComponent<CharacterController>();
+		Entity entity = guard.AddComponent<Entity>();
+		entity.modelObject = model;
+		entity.entityName = "Jaffa";
+		guard.AddComponent<CinematicMovement>();
+		PatrolController patrol = guard.AddComponent<PatrolController>();
+		patrol.patrolRoute = patrolRoute;
+		guard.SetActive(true);
+		Engine.Step(2);
+		patrol.StartPatrol = true;
+
+		foreach (Vector3 point in points)
+		{
+			Vector3 target = point;
+			Assert.True(TestLevel.StepUntil(() => TestLevel.Flat(guard.transform.position, target) < 0.3f, 600),
+				"the guard never reached " + target + ", it is at " + guard.transform.position);
+		}
+	}
+}
