@@ -313,6 +313,6 @@ public class CardioGame : MonoBehaviour {
 
     public void DestroyGame()
     {
-        DestroyObject(this.gameObject);
+        setUnsetState();
     }
 }

@@ -802,8 +802,8 @@ public class CombatManager : MonoBehaviour
                fingerPosition = new Vector3(fingerPosition.x, fingerPosition.y - randomAccuracy);
                 break;
             case 4:
-                accuracyVector = new Vector3(hitInfoGeneralPoint.x + randomAccuracy, hitInfoGeneralPoint.y + accuracy, hitInfoGeneralPoint.z);
-                fingerPosition = new Vector3(fingerPosition.x + randomAccuracy, fingerPosition.y + accuracy);
+                accuracyVector = new Vector3(hitInfoGeneralPoint.x + randomAccuracy, hitInfoGeneralPoint.y + randomAccuracy, hitInfoGeneralPoint.z);
+                fingerPosition = new Vector3(fingerPosition.x + randomAccuracy, fingerPosition.y + randomAccuracy);
                 break;
             case 5:
                 accuracyVector = new Vector3(hitInfoGeneralPoint.x + randomAccuracy, hitInfoGeneralPoint.y - randomAccuracy, hitInfoGeneralPoint.z);

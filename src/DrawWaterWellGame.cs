@@ -365,7 +365,7 @@ public class DrawWaterWellGame : MonoBehaviour
 
 	public void DestroyGame()
 	{
-		GameObject.Destroy (this.gameObject);
+		setUnsetState();
 	}
 
 }

@@ -33,6 +33,8 @@ public class PlayerCardioGameMovement
     {
 		myPulseTimeGameList = pulseTimeGameList;
         lifeToWin = LifeToWin;
+        cardiacMassageNumber = 0;
+        currentLife = 0f;
 		
 		myPlayer.previousControllerMode = myPlayer.transform.gameObject.GetComponent<PlayerAnimationController>().Controller.MovementMode;
 		myPlayer.transform.gameObject.GetComponent<PlayerAnimationController>().Controller.MovementMode = Controller.Mode.CardioGame;

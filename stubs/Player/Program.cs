@@ -1,6 +1,6 @@
 // The host's part: plays the engine's role for the game's scripts (see README). It builds each scene's
 // root objects that carry the game's scripts, runs frames, feeds input from commands on standard input
-// and prints the scene, the log (as it happens) and the labels that show.
+// and prints the scene, the log (as it happens), the labels that show and the sounds that play.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -32,7 +32,7 @@ static class Program
 		{ "S1E1_S05_slaveVillage2001_escape",         new[] { "Scenes/Level", "S1E1_S05_slaveVillage2001_escape: S1E1_S05_slaveVillage2001_escape_Component", "S1E1_S04_slaveMine_Zona03: S1E1_S04_slaveMine_Zona03_Component", "S1E1_S04_slaveMine_Zona04: S1E1_S04_slaveMine_Zona04_Component", "S1E1_S05_slaveVillageStealth_Zona03: S1E1_S05_slaveVillageStealth_Zona03_Component" } },
 		{ "S1E1_S06_temple2001_escape",               new[] { "Scenes/Level", "S1E1_S06_temple2001_escape: S1E1_S06_temple2001_escape_Component" } },
 		{ "S1E1_S07_cheyenne2001_briefing2",          new[] { "Scenes/Level" } },
-		{ "S1E1_Credits",                             new[] { "Scenes/Level" } },
+		{ "S1E1_Credits",                             new[] { "Scenes/Level", "Scenes/Credits" } },
 	};
 	static readonly string[] DefaultRoots = { "Scenes/Level" };
 
@@ -59,9 +59,10 @@ static class Program
 					case "drag": Engine.Drag(F(w[1]), F(w[2]), F(w[3]), F(w[4]), 10); Frames(12); break;
 					case "key": Engine.KeyDown((KeyCode)Enum.Parse(typeof(KeyCode), w[1], true)); Frames(1); break;
 					case "click": Click(string.Join(" ", w.Skip(1))); Frames(1); break;
+					case "slide": Slide(w[1], F(w[2])); Frames(1); break;
 					case "scene": Load(w[1]); break;
 					case "quit": Application.Quit(); break;
-					default: Console.WriteLine("? commands: frames N, tap X Y, drag X1 Y1 X2 Y2, key NAME, click OBJECTNAME, scene NAME, quit"); break;
+					default: Console.WriteLine("? commands: frames N, tap X Y, drag X1 Y1 X2 Y2, key NAME, click OBJECTNAME, slide OBJECTNAME VALUE, scene NAME, quit"); break;
 				}
 			}
 			catch (Exception e) { Console.WriteLine("[Player] " + e.Message); }
@@ -72,9 +73,14 @@ static class Program
 
 	static float F(string s) { return float.Parse(s, System.Globalization.CultureInfo.InvariantCulture); }
 
+	// The engine draws a scene only after its first frame (Start, Update): a scene that has just been
+	// built runs that frame before it is shown.
+	static bool sceneBuilt;
+
 	static void Frames(int n)
 	{
-		for (int i = 0; i < n && !Engine.QuitRequested; i++) Engine.Step(1);
+		for (int i = 0; i < n && !Engine.QuitRequested; i++) { sceneBuilt = false; Engine.Step(1); }
+		if (sceneBuilt && !Engine.QuitRequested) { sceneBuilt = false; Engine.Step(1); }
 	}
 
 	// Loads a scene as the game's own loaders do: the game records the scene it goes to.
@@ -82,11 +88,13 @@ static class Program
 	{
 		Global.LoadedScene = scene;
 		Engine.LoadScene(scene);
+		Frames(0);
 	}
 
 	static void BuildScene(string scene)
 	{
 		Console.WriteLine("== scene " + scene);
+		sceneBuilt = true;
 		string[] roots;
 		if (!SceneRoots.TryGetValue(scene, out roots)) roots = DefaultRoots;
 		foreach (string root in roots)
@@ -117,12 +125,35 @@ static class Program
 		else go.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
 	}
 
-	// What the screen shows: the scene and the text of the labels that are active and enabled.
+	// Moves a slider's thumb to a value (0 to 1), as a finger dragging it does.
+	static void Slide(string objectName, float value)
+	{
+		GameObject go = GameObject.Find(objectName);
+		if (go == null) Console.WriteLine("[Player] no object " + objectName);
+		else go.SendMessage("OnSlide", value, SendMessageOptions.DontRequireReceiver);
+	}
+
+	// What the screen shows: the scene, the text of the labels that are active and enabled and whose
+	// camera is on (the game switches its 2D cameras: the HUD's in play, the pause menu's while paused),
+	// and the sounds that play.
 	static void Show()
 	{
 		Console.WriteLine("-- " + Application.loadedLevelName);
 		foreach (UILabel label in UnityEngine.Object.FindObjectsOfType<UILabel>())
-			if (label.enabled && label.text.Length > 0) Console.WriteLine("   [" + label.name + "] " + label.text);
+			if (label.enabled && label.text.Length > 0 && CameraOn(label.transform)) Console.WriteLine("   [" + label.name + "] " + label.text);
+		foreach (AudioSource source in UnityEngine.Object.FindObjectsOfType<AudioSource>())
+			if (source.isPlaying && source.clip != null && source.volume > 0f) Console.WriteLine("   (sound) " + source.clip.name + ", volume " + source.volume.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+	}
+
+	// Whether the camera above an object (if any) is on.
+	static bool CameraOn(Transform t)
+	{
+		for (; t != null; t = t.parent)
+		{
+			Camera camera = t.GetComponent<Camera>();
+			if (camera != null) return camera.enabled;
+		}
+		return true;
 	}
 
 	// A phone that has the game installed holds its expansion files where the downloader looks.

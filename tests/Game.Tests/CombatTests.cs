@@ -61,8 +61,6 @@ public class CombatTests : IDisposable
 			combatPlayer.combatCollider = body;
 		}, () =>
 		{
-			TestLevel.MainCamera.gameObject.AddComponent<SmoothCameraFollow>();
-			TestLevel.Params.MovementCameraDummy.AddComponent<SmoothLookAt>();
 			TestLevel.Params.MovementCameraDummy.transform.position = new Vector3(0, 1.2f, -2);
 			TestLevel.Params.fadeToBlack.AddComponent<FadeToBlack>().enabled = false;
 			TestLevel.Params.CombatCoverButton = Panel("CombatCoverButton");
@@ -173,13 +171,17 @@ public class CombatTests : IDisposable
 		Assert.Contains("begin", events);
 		Assert.True(TestLevel.StepUntil(() => Enemies().Count == 2, 30), "the wave's enemies never came");
 		List<CombatEnemy> enemies = Enemies();
+		enemies.Sort((a, b) => string.CompareOrdinal(a.enemyTypeName, b.enemyTypeName));
 		Assert.StartsWith("EnemyCombat_Easy", enemies[0].enemyTypeName);
 		Assert.StartsWith("EnemyCombat_Medium", enemies[1].enemyTypeName);
 		Assert.True(TestLevel.StepUntil(() => enemies.TrueForAll(e => e.enemyState == CombatEnemyState.Cover || e.enemyState == CombatEnemyState.Attack), 300),
 			"the enemies never took their cover: " + enemies[0].enemyState + ", " + enemies[1].enemyState);
-		Assert.True(TestLevel.Flat(enemies[0].transform.position, new Vector3(0, 0, 10)) < 0.3f);
-		Assert.True(TestLevel.Flat(enemies[1].transform.position, new Vector3(3, 0, 10)) < 0.3f);
+		foreach (CombatEnemy enemy in enemies)
+			Assert.True(TestLevel.Flat(enemy.transform.position, new Vector3(0, 0, 10)) < 0.3f || TestLevel.Flat(enemy.transform.position, new Vector3(3, 0, 10)) < 0.3f,
+				enemy.name + " is at " + enemy.transform.position);
+		Assert.True(TestLevel.Flat(enemies[0].transform.position, enemies[1].transform.position) > 1f);
 		Assert.Equal(CombatHidingState.Busy, GameObject.Find("HidingPoint_01").GetComponent<CombatHidingPoint>().combatHidingState);
+		Assert.Equal(CombatHidingState.Busy, GameObject.Find("HidingPoint_02").GetComponent<CombatHidingPoint>().combatHidingState);
 		// The player is behind the cover.
 		Assert.Equal(CombatPlayerState.Cover, player.playerState);
 	}
@@ -206,11 +208,12 @@ public class CombatTests : IDisposable
 		// The clip is emptied; the next tap only asks for a reload.
 		bool reloadAsked = false;
 		waveContainer.AddComponent<ReloadListener>().Heard = () => reloadAsked = true;
+		// The rest of the clip goes into the sky above the enemy.
 		for (int i = 0; i < 40 && counter.currentBulletsForClip > 0; i++)
-			TapAt(enemy.transform.position + new Vector3(0, 0.8f, 0));
+			TapAt(enemy.transform.position + new Vector3(0, 6, 0));
 		Assert.Equal(0f, counter.currentBulletsForClip);
 		Assert.Equal(30f, mp5.playerCurrentBulletsTotal);
-		TapAt(enemy.transform.position + new Vector3(0, 0.8f, 0));
+		TapAt(enemy.transform.position + new Vector3(0, 6, 0));
 		Assert.True(reloadAsked);
 		Assert.Equal(30f, mp5.playerCurrentBulletsTotal);
 
@@ -229,17 +232,39 @@ public class CombatTests : IDisposable
 		CombatEnemy first = Enemies()[0], second = Enemies()[1];
 		StandUp();
 
-		TestLevel.StepUntil(() => false, 5);
-		TapAt(first.transform.position + new Vector3(0, 0.8f, 0));
-		TapAt(second.transform.position + new Vector3(0, 1.75f, 0));
-		float afterBody = LifeShown(first), afterHead = LifeShown(second);
-		Assert.True(afterBody < 1f, "the body shot did nothing");
-		Assert.True(afterHead < afterBody, "head " + afterHead + ", body " + afterBody);
+		// Shots can go wide (the weapon's accuracy), so each one is fired until it lands.
+		for (int i = 0; i < 10 && LifeShown(first) == 1f; i++)
+			TapAt(first.transform.position + new Vector3(0, 0.8f, 0));
+		for (int i = 0; i < 10 && LifeShown(second) == 1f; i++)
+			TapAt(second.transform.position + new Vector3(0, 1.75f, 0));
+		float bodyDamage = 1f - LifeShown(first), headDamage = 1f - LifeShown(second);
+		Assert.True(bodyDamage > 0f, "the body shot never landed");
+		Assert.True(headDamage > 2 * bodyDamage, "head " + headDamage + ", body " + bodyDamage);
 
 		for (int i = 0; i < 60 && first.enemyState != CombatEnemyState.Death; i++)
 			TapAt(first.transform.position + new Vector3(0, 1.75f, 0));
 		Assert.Equal(CombatEnemyState.Death, first.enemyState);
 		Assert.Equal(0f, LifeShown(first));
+	}
+
+	// A weapon at full accuracy puts every shot where the finger is: none may go wide.
+	[Fact]
+	public void AShotAtFullAccuracy_AlwaysLands()
+	{
+		BuildCombat("Enemy_Jaffa_Boss_1");
+		Launch();
+		Assert.True(TestLevel.StepUntil(() => Enemies().Count == 1 && Enemies()[0].enemyState != CombatEnemyState.GoToPoint && Enemies()[0].enemyState != CombatEnemyState.None, 300));
+		CombatEnemy enemy = Enemies()[0];
+		StandUp();
+		Global.Instance.combatManager.accuracyMin = 1f;
+		Global.Instance.combatManager.accuracyMax = 1f;
+
+		for (int shot = 0; shot < 20; shot++)
+		{
+			float before = LifeShown(enemy);
+			TapAt(enemy.transform.position + new Vector3(0, 0.8f, 0));
+			Assert.True(LifeShown(enemy) < before, "shot " + shot + " went wide");
+		}
 	}
 
 	[Fact]
@@ -265,10 +290,9 @@ public class CombatTests : IDisposable
 	[Fact]
 	public void ThePlayer_IsSafeInCover_HurtWhenStanding_AndDiesAndTheCombatRestarts()
 	{
-		BuildCombat("Enemy_Jaffa_Easy_Standing");
+		BuildCombat("Enemy_Jaffa_Boss_1", "Enemy_Jaffa_Hard", "Enemy_Jaffa_Hard");
 		Launch();
-		Assert.True(TestLevel.StepUntil(() => Enemies().Count == 1 && Enemies()[0].enemyState == CombatEnemyState.Attack, 300));
-		CombatEnemy enemy = Enemies()[0];
+		Assert.True(TestLevel.StepUntil(() => Enemies().Count == 3 && Enemies().Exists(e => e.enemyState == CombatEnemyState.Attack), 300));
 		bool hurt = false;
 		waveContainer.AddComponent<HurtListener>().Heard = () => hurt = true;
 
@@ -289,7 +313,7 @@ public class CombatTests : IDisposable
 		// again.
 		events.Clear();
 		Assert.True(TestLevel.StepUntil(() => events.Contains("begin"), 600), "the combat never restarted");
-		Assert.True(TestLevel.StepUntil(() => player.playerState == CombatPlayerState.Cover && Enemies().Count == 1, 600));
+		Assert.True(TestLevel.StepUntil(() => player.playerState == CombatPlayerState.Cover && Enemies().Count == 3, 600));
 		Assert.True(Global.Instance.combatManager.isInCombat);
 	}
 

@@ -44,7 +44,10 @@ static class TestLevel
 		MainCamera = mainCamera.AddComponent<Camera>();
 		MainCamera.cullingMask = ~(1 << GameParams.hudLayer);
 
+		// The level's camera follows the movement dummy, which the camera scripts move and aim.
+		mainCamera.AddComponent<SmoothCameraFollow>();
 		GameObject cameraDummy = new GameObject("MovementCameraDummy");
+		cameraDummy.AddComponent<SmoothLookAt>();
 		GameObject arrow = new GameObject("ArrowWallHud");
 		new GameObject("AnimationSetup").AddComponent<Animation>();
 
@@ -71,16 +74,16 @@ static class TestLevel
 		GameObject combatObject = Inactive("CombatManager");
 		Combat = combatObject.AddComponent<CombatManager>();
 		Combat.sceneWithCombat = combat;
-		// One enemy of each kind is cached: enough for the waves of the tests.
+		// A few enemies of each kind are cached: enough for the waves of the tests.
 		Combat.TutorialEnemyNumber = 0;
 		Combat.EasyEnemyNumber = 2;
 		Combat.EasyEnemyNumber_01 = 2;
 		Combat.EasyEnemyNumber_02 = 2;
-		Combat.MediumEnemyNumber = 0;
-		Combat.MediumEnemyNumber_01 = 0;
-		Combat.MediumEnemyNumber_02 = 0;
-		Combat.HardEnemyNumber = 0;
-		Combat.BossEnemyNumber = 0;
+		Combat.MediumEnemyNumber = 1;
+		Combat.MediumEnemyNumber_01 = 1;
+		Combat.MediumEnemyNumber_02 = 1;
+		Combat.HardEnemyNumber = 3;
+		Combat.BossEnemyNumber = 1;
 		GameObject combatCamera = new GameObject("CombatCamera");
 		Combat.combatCamera = combatCamera.AddComponent<Camera>();
 		combatCamera.SetActive(false);
@@ -348,6 +351,65 @@ public class ExplorationTests : IDisposable
 
 		Assert.True(switched, "the player got to " + TestLevel.Player.transform.position + " and the camera stayed " + Global.Instance.gameManager.CameraManager.CurrentCamera.name);
 		Assert.Equal(trigger, Global.Instance.gameManager.CameraManager.LastTrigger);
+	}
+
+	// A rail camera: once its trigger is entered, the camera runs along the rail as the player goes
+	// from the rail's initial point to its final one, and its field of view blends between the two
+	// camera nodes.
+	[Fact]
+	public void ARailCamera_FollowsThePlayersProgressAlongItsRail()
+	{
+		MoveCameraThroughPathAction rail = null;
+		TestLevel.Build(false, null, () =>
+		{
+			GameObject zone = new GameObject("RailZone");
+			GameObject triggerObject = TestLevel.Inactive("CameraOnRails_01");
+			triggerObject.transform.parent = zone.transform;
+			triggerObject.transform.position = new Vector3(0, 1, 10);
+			BoxCollider box = triggerObject.AddComponent<BoxCollider>();
+			box.isTrigger = true;
+			box.size = new Vector3(6, 2, 16);
+			CameraTrigger trigger = triggerObject.AddComponent<CameraTrigger>();
+			trigger.camera = TestLevel.MainCamera;
+			GameObject path = new GameObject("RailPath");
+			iTweenPath tweenPath = path.AddComponent<iTweenPath>();
+			tweenPath.nodes.Add(new Vector3(4, 3, 2));
+			tweenPath.nodes.Add(new Vector3(4, 3, 18));
+			rail = triggerObject.AddComponent<MoveCameraThroughPathAction>();
+			rail.targetCamera = TestLevel.MainCamera;
+			rail.tweenPath = tweenPath;
+			rail.lookAt = TestLevel.Player;
+			rail.movementCameraDummy = TestLevel.Params.MovementCameraDummy;
+			rail.targetInitialPoint = new GameObject("RailStart");
+			rail.targetInitialPoint.AddComponent<MeshRenderer>();
+			rail.targetInitialPoint.transform.position = new Vector3(0, 0, 2);
+			rail.targetFinalPoint = new GameObject("RailEnd");
+			rail.targetFinalPoint.AddComponent<MeshRenderer>();
+			rail.targetFinalPoint.transform.position = new Vector3(0, 0, 18);
+			rail.firstCameraNode = ScriptableObject.CreateInstance<NodeCameraOnRails>();
+			rail.firstCameraNode.FOV = 60;
+			rail.lastCameraNode = ScriptableObject.CreateInstance<NodeCameraOnRails>();
+			rail.lastCameraNode.FOV = 40;
+			TestLevel.Params.cameraTriggers = new CameraTrigger[] { trigger };
+			triggerObject.SetActive(true);
+		});
+		Engine.Step(3);
+
+		// The player walks up the rail with the pad, to its middle.
+		Engine.Touch(new Vector2(200, 200), TouchPhase.Began);
+		Engine.Step();
+		Assert.True(TestLevel.StepUntil(() =>
+		{
+			Engine.Touch(new Vector2(200, 350), TouchPhase.Moved);
+			return TestLevel.Player.transform.position.z >= 10;
+		}, 300));
+		Engine.Touch(new Vector2(200, 350), TouchPhase.Ended);
+		Engine.Step(120);
+
+		float progress = (TestLevel.Player.transform.position.z - 2) / 16;
+		Vector3 dummy = TestLevel.Params.MovementCameraDummy.transform.position;
+		Assert.True(Vector3.Distance(dummy, new Vector3(4, 3, 2 + 16 * progress)) < 0.2f, "the camera is at " + dummy + " for a progress of " + progress);
+		Assert.True(Mathf.Abs(TestLevel.MainCamera.fieldOfView - Mathf.Lerp(60, 40, progress)) < 0.5f, "field of view " + TestLevel.MainCamera.fieldOfView);
 	}
 
 	[Fact]
