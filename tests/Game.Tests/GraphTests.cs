@@ -385,4 +385,123 @@ public class GraphTests : IDisposable
 	{
 		graph.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(graph, value);
 	}
+
+	// A character that cinematics move: an Entity over a model that plays its animations, on a
+	// controller that moves it.
+	static GameObject CinematicCharacter(string name)
+	{
+		GameObject character = new GameObject(name);
+		character.SetActive(false);
+		GameObject model = new GameObject("Mesh_" + name);
+		model.transform.parent = character.transform;
+		model.AddComponent<Animation>();
+		character.AddComponent<CharacterController>();
+		character.AddComponent<CinematicMovement>();
+		character.AddComponent<Controller>();
+		Entity entity = character.AddComponent<Entity>();
+		entity.modelObject = model;
+		character.SetActive(true);
+		return character;
+	}
+
+	[Fact]
+	public void SlaveVillage2_RestartsAtItsCheckpoints_ThenSavesAndLoadsPartThreeAtTheLastCue()
+	{
+		GameObject ending = null;
+		S1E1_S04_2_SlaveVillage_Component graph = StartLevel<S1E1_S04_2_SlaveVillage_Component>("S1E1_S04.2_slaveVillage2001_exploration", () =>
+		{
+			ending = new GameObject("LastConversation");
+		}, wrapper =>
+		{
+			// The names of the graph's scene objects are lost; the test hands it the conversation
+			// whose cue ends the level.
+			Set(wrapper.ExposedVariables, "local_360_UnityEngine_GameObject", ending);
+		});
+
+		// Level start and checkpoint restarts reach the graph through GameManagers.
+		Assert.NotNull(GameObject.Find("GameManagers").GetComponent<uScript_LevelStartFromCheckpoint>());
+		Assert.NotNull(GameObject.Find("GameManagers").GetComponent<uScript_MinigameEvents>());
+
+		Say("LastConversation", "FadeToBlack");
+		Steps(3);
+		Assert.Equal("S1E1_S04.2_slaveVillage2001_exploration", Application.loadedLevelName);
+
+		Say("LastConversation", "FadeToBlackStart");
+		Assert.Equal(58, Progress());
+		Assert.Equal("S1E1_S04.2_slaveVillage2001_exploration", Application.loadedLevelName);
+		Steps(3);
+		Assert.Equal("S1E1_S04.3_slaveVillage2001_exploration", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void SlaveVillage3_ConfiguresTheSlave_ThenSavesAndLoadsTheEscapeAfterThePyramids()
+	{
+		GameObject player = null;
+		StartLevel<S1E1_S04_3_SlaveVillage_Component>("S1E1_S04.3_slaveVillage2001_exploration", () =>
+		{
+			player = CinematicCharacter("Player_Zenlebex");
+			// The prophet speaks as the level starts.
+			CinematicCharacter("NPC_SlaveProphet").GetComponent<Entity>().modelObject.animation.AddClip(new AnimationClip(), "Anim_Misc_prophetSpeaking");
+			CinematicCharacter("NPC_JaffaTerrace");
+			CinematicCharacter("NPC_JaffaProphet01");
+			CinematicCharacter("NPC_JaffaProphet02");
+			new GameObject("Cin_PyramidsEnd");
+		});
+
+		// Level start (its handler was missing) puts the player in the slave's controller mode.
+		Assert.Equal(Controller.Mode.NormalSlave, player.GetComponent<Entity>().entityControllerMode);
+
+		Say("Cin_PyramidsEnd", "FadeToBlackStart");
+		Assert.Equal(68, Progress());
+		Steps(3);
+		Assert.Equal("S1E1_S05_slaveVillage2001_escape", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void Escape_StartsWithTheEntranceCinematic_ThenSavesAndLoadsTheTempleAfterTheSecondQTEs()
+	{
+		GameObject player = null;
+		StartLevel<S1E1_S05_slaveVillage2001_escape_Component>("S1E1_S05_slaveVillage2001_escape", () =>
+		{
+			player = CinematicCharacter("Player_Zenlebex_Slave");
+			new GameObject("Cin_Entrance");
+			new GameObject("QTEGroup01");
+			new GameObject("QTEGroup02");
+		});
+
+		// Level start takes the player's weapons away and hooks the entrance cinematic.
+		Assert.Equal(Entity.WeaponType.None, player.GetComponent<Entity>().currentWeaponType);
+		Assert.NotNull(GameObject.Find("Cin_Entrance").GetComponent<uScript_ConversationMessage>());
+
+		// A cue of another name leaves the level running.
+		Say("QTEGroup02", "FadeInOut");
+		Assert.Equal(0, Progress());
+
+		Say("QTEGroup02", "FadeToBlackStart");
+		Assert.Equal(75, Progress());
+		Assert.Equal("S1E1_S05_slaveVillage2001_escape", Application.loadedLevelName);
+		Steps(3);
+		Assert.Equal("S1E1_S06_temple2001_escape", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void TempleEscape_ArmsTheTeam_ThenSavesAndLoadsTheBriefingAfterTheFinalCinematic()
+	{
+		StartLevel<S1E1_S06_temple2001_escape_Component>("S1E1_S06_temple2001_escape", () =>
+		{
+			CinematicCharacter("NPC_Tealc");
+			CinematicCharacter("NPC_Carter");
+			new GameObject("Cin05_Final");
+		});
+
+		// Level start gives Teal'c the staff and Carter the MP5, both in combat mode.
+		Assert.Equal(Entity.WeaponType.Staff, GameObject.Find("NPC_Tealc").GetComponent<Entity>().currentWeaponType);
+		Assert.Equal(Entity.WeaponType.MP5, GameObject.Find("NPC_Carter").GetComponent<Entity>().currentWeaponType);
+		Assert.Equal(Controller.Mode.Combat, GameObject.Find("NPC_Carter").GetComponent<Entity>().entityControllerMode);
+
+		Say("Cin05_Final", "FadeToBlackStart");
+		Assert.Equal(90, Progress());
+		Steps(3);
+		Assert.Equal("S1E1_S07_cheyenne2001_briefing2", Application.loadedLevelName);
+	}
 }
