@@ -71,16 +71,6 @@ public class Cutscene : MonoBehaviour
 		return null;
 	}
 
-	public CutsceneGroup AddGroup(GameObject target)
-	{
-		CutsceneGroup group = ScriptableObject.CreateInstance<CutsceneGroup>();
-		group.name = target != null ? target.name : "Group " + groups.Count;
-		group.Target = target;
-		group.Owner = this;
-		groups.Add(group);
-		return group;
-	}
-
 	public void RemoveGroup(CutsceneGroup group)
 	{
 		groups.Remove(group);

@@ -46,15 +46,6 @@ public class CutsceneGroup : ScriptableObject
 		return null;
 	}
 
-	public CutsceneTrack AddTrack(CutsceneTrackType trackType)
-	{
-		CutsceneTrack track = ScriptableObject.CreateInstance<CutsceneTrack>();
-		track.TrackType = trackType;
-		track.ParentGroup = this;
-		tracks.Add(track);
-		return track;
-	}
-
 	/// <summary>
 	/// A group whose target is an entity.
 	/// </summary>

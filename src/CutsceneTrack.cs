@@ -43,18 +43,6 @@ public class CutsceneTrack : ScriptableObject
 		return null;
 	}
 
-	/// <summary>
-	/// Adds the action in start order and makes this track its parent.
-	/// </summary>
-	public void AddAction(CutsceneAction action)
-	{
-		action.ParentTrack = this;
-		int index = 0;
-		while(index < actions.Count && actions[index].StartSecond <= action.StartSecond)
-			index++;
-		actions.Insert(index, action);
-	}
-
 	public void RemoveAction(CutsceneAction action)
 	{
 		actions.Remove(action);

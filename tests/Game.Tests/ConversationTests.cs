@@ -103,13 +103,33 @@ public class ConversationTests : IDisposable
 		return branch;
 	}
 
+	// A cutscene's groups, tracks and actions are scene data (serialized fields): the test fills them
+	// in as the editor would, one group and track for the action.
+	internal static void AddAction(Cutscene cutscene, CutsceneTrackType trackType, CutsceneAction action)
+	{
+		CutsceneGroup group = ScriptableObject.CreateInstance<CutsceneGroup>();
+		group.Owner = cutscene;
+		CutsceneTrack track = ScriptableObject.CreateInstance<CutsceneTrack>();
+		track.TrackType = trackType;
+		track.ParentGroup = group;
+		action.ParentTrack = track;
+		Serialized<CutsceneAction>(track, "actions").Add(action);
+		Serialized<CutsceneTrack>(group, "tracks").Add(track);
+		Serialized<CutsceneGroup>(cutscene, "groups").Add(group);
+	}
+
+	static List<T> Serialized<T>(object owner, string field)
+	{
+		return (List<T>)owner.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(owner);
+	}
+
 	static void AddEvent(Cutscene cutscene, float second, string message, int forceAfterScene)
 	{
 		CutsceneEventAction action = (CutsceneEventAction)CutsceneAction.BuildAction(CutsceneActionType.Event);
 		action.Message = message;
 		action.ForceAfterScene = forceAfterScene;
 		action.StartSecond = second;
-		cutscene.AddGroup(null).AddTrack(CutsceneTrackType.Generic).AddAction(action);
+		AddAction(cutscene, CutsceneTrackType.Generic, action);
 	}
 
 	static void Launch(Conversation conversation)
@@ -172,7 +192,7 @@ public class ConversationTests : IDisposable
 		line.Entry = entry;
 		line.StartSecond = 0.2f;
 		line.DurationSeconds = 0.5f;
-		cutscene.AddGroup(null).AddTrack(CutsceneTrackType.Text).AddAction(line);
+		AddAction(cutscene, CutsceneTrackType.Text, line);
 		TextParserManager subtitles = Singleton<TextParserManager>.Instance;
 
 		Launch(conversation);
@@ -293,7 +313,7 @@ public class ConversationTests : IDisposable
 		qte.DurationSeconds = 2f;
 		qte.ConversationCorrected = "1.1";
 		qte.ConversationFailed = "1.2";
-		main.cutscene.AddGroup(null).AddTrack(CutsceneTrackType.Generic).AddAction(qte);
+		AddAction(main.cutscene, CutsceneTrackType.Generic, qte);
 		NewBranch(conversation, main, "", "", "escaped");
 		NewBranch(conversation, main, "", "checkpoint", "caught");
 		Launcher launcher = new GameObject("NeutralizeGuard").AddComponent<Launcher>();

@@ -571,7 +571,7 @@ public class TraversalTests : IDisposable
 		qte.DurationSeconds = 2f;
 		qte.ConversationCorrected = "1.1";
 		qte.ConversationFailed = "1.2";
-		main.cutscene.AddGroup(null).AddTrack(CutsceneTrackType.Generic).AddAction(qte);
+		ConversationTests.AddAction(main.cutscene, CutsceneTrackType.Generic, qte);
 		conversation.MainBranch = main;
 		main.ChildBranches.Add(Branch(conversation, ""));
 		main.ChildBranches.Add(Branch(conversation, "checkpoint"));
