@@ -18,7 +18,6 @@ namespace UnityEngine
         public Object objectReferenceParameter;
         public float time;
         public SendMessageOptions messageOptions = SendMessageOptions.RequireReceiver;
-        public AnimationState animationState { get; internal set; }
     }
 
     public sealed class AnimationClip : Object
@@ -28,14 +27,8 @@ namespace UnityEngine
         internal readonly List<AnimationEvent> m_events = new List<AnimationEvent>();
         public AnimationClip() { }
         public float length { get { return m_length; } set { m_length = value; } }
-        public float frameRate = 30f;
         public WrapMode wrapMode;
-        public bool legacy = true;
-        public Bounds localBounds;
         public void AddEvent(AnimationEvent evt) { m_events.Add(evt); m_events.Sort((a, b) => a.time.CompareTo(b.time)); }
-        public AnimationEvent[] events { get { return m_events.ToArray(); } set { m_events.Clear(); if (value != null) foreach (AnimationEvent e in value) AddEvent(e); } }
-        public void ClearCurves() { }
-        public void SetCurve(string relativePath, Type type, string propertyName, AnimationCurve curve) { }
     }
 
     public class TrackedReference
@@ -69,9 +62,6 @@ namespace UnityEngine
             get { return length > 0 ? m_time / length : 0f; }
             set { m_time = value * length; }
         }
-        public void AddMixingTransform(Transform mix) { }
-        public void AddMixingTransform(Transform mix, bool recursive) { }
-        public void RemoveMixingTransform(Transform mix) { }
         internal AnimationState() { speed = 1f; weight = 0f; }
 
         internal WrapMode EffectiveWrap
@@ -89,9 +79,7 @@ namespace UnityEngine
         public AnimationClip clip;
         public bool playAutomatically = true;
         public WrapMode wrapMode = WrapMode.Default;
-        public bool animatePhysics;
         public AnimationCullingType cullingType = AnimationCullingType.AlwaysAnimate;
-        public Bounds localBounds;
         [NonSerialized] List<AnimationState> m_states = new List<AnimationState>();
         [NonSerialized] readonly List<KeyValuePair<AnimationState, QueueMode>> m_queue = new List<KeyValuePair<AnimationState, QueueMode>>();
         internal override void OnCloned(Component source)
@@ -128,13 +116,9 @@ namespace UnityEngine
 
         public AnimationState this[string name] { get { return State(name); } }
         public IEnumerator GetEnumerator() { return m_states.ToList().GetEnumerator(); }
-        public int GetClipCount() { return m_states.Count; }
         public AnimationClip GetClip(string name) { AnimationState s = m_states.FirstOrDefault(x => x.name == name); return s != null ? s.clip : null; }
 
         public void AddClip(AnimationClip clip, string newName) { if (clip != null) Add(clip, newName); }
-        public void AddClip(AnimationClip clip, string newName, int firstFrame, int lastFrame) { AddClip(clip, newName); }
-        public void AddClip(AnimationClip clip, string newName, int firstFrame, int lastFrame, bool addLoopFrame) { AddClip(clip, newName); }
-        public void RemoveClip(AnimationClip clip) { m_states.RemoveAll(s => s.clip == clip); }
         public void RemoveClip(string clipName) { m_states.RemoveAll(s => s.name == clipName); }
 
         public bool isPlaying { get { return m_states.Any(s => s.enabled); } }
@@ -160,7 +144,6 @@ namespace UnityEngine
         }
 
         public bool Play() { return clip != null && Play(clip.name, PlayMode.StopSameLayer); }
-        public bool Play(PlayMode mode) { return clip != null && Play(clip.name, mode); }
         public bool Play(string animation) { return Play(animation, PlayMode.StopSameLayer); }
         public bool Play(string animation, PlayMode mode)
         {
@@ -183,21 +166,7 @@ namespace UnityEngine
             s.weight = 1f;
         }
 
-        public void Blend(string animation) { Blend(animation, 1f, 0.3f); }
-        public void Blend(string animation, float targetWeight) { Blend(animation, targetWeight, 0.3f); }
-        public void Blend(string animation, float targetWeight, float fadeLength)
-        {
-            AnimationState s = State(animation);
-            if (s == null) return;
-            if (!s.enabled) { Start(s); s.weight = 0f; }
-            s.m_targetWeight = targetWeight;
-            if (fadeLength <= 0f) { s.weight = targetWeight; s.m_fadeSpeed = 0f; }
-            else s.m_fadeSpeed = Mathf.Abs(targetWeight - s.weight) / fadeLength;
-            s.m_stopWhenFaded = false;
-        }
-
         public AnimationState PlayQueued(string animation) { return PlayQueued(animation, QueueMode.CompleteOthers, PlayMode.StopSameLayer); }
-        public AnimationState PlayQueued(string animation, QueueMode queue) { return PlayQueued(animation, queue, PlayMode.StopSameLayer); }
         public AnimationState PlayQueued(string animation, QueueMode queue, PlayMode mode)
         {
             AnimationState s = State(animation);
@@ -208,7 +177,6 @@ namespace UnityEngine
         }
         public AnimationState CrossFadeQueued(string animation) { return CrossFadeQueued(animation, 0.3f, QueueMode.CompleteOthers, PlayMode.StopSameLayer); }
         public AnimationState CrossFadeQueued(string animation, float fadeLength) { return CrossFadeQueued(animation, fadeLength, QueueMode.CompleteOthers, PlayMode.StopSameLayer); }
-        public AnimationState CrossFadeQueued(string animation, float fadeLength, QueueMode queue) { return CrossFadeQueued(animation, fadeLength, queue, PlayMode.StopSameLayer); }
         public AnimationState CrossFadeQueued(string animation, float fadeLength, QueueMode queue, PlayMode mode)
         {
             AnimationState s = State(animation);
@@ -220,10 +188,7 @@ namespace UnityEngine
 
         public void Stop() { foreach (AnimationState s in m_states) { s.enabled = false; s.weight = 0f; s.m_time = 0f; } m_queue.Clear(); }
         public void Stop(string name) { AnimationState s = m_states.FirstOrDefault(x => x.name == name); if (s != null) { s.enabled = false; s.weight = 0f; s.m_time = 0f; } }
-        public void Rewind() { foreach (AnimationState s in m_states) s.m_time = 0f; }
-        public void Rewind(string name) { AnimationState s = m_states.FirstOrDefault(x => x.name == name); if (s != null) s.m_time = 0f; }
         public void Sample() { }
-        public void SyncLayer(int layer) { }
 
         // advances the playing states and fires the clips' events
         internal override void EngineUpdate(float dt)
@@ -278,7 +243,7 @@ namespace UnityEngine
         {
             if (s.clip == null || s.clip.m_events.Count == 0 || to <= from) return;
             foreach (AnimationEvent e in s.clip.m_events.ToArray())
-                if (e.time > from && e.time <= to) { e.animationState = s; SendEvent(e); }
+                if (e.time > from && e.time <= to) SendEvent(e);
         }
         void SendEvent(AnimationEvent e)
         {
@@ -310,50 +275,5 @@ namespace UnityEngine
             if (!any && e.messageOptions == SendMessageOptions.RequireReceiver)
                 Debug.LogError("AnimationEvent '" + e.functionName + "' has no receiver!");
         }
-    }
-
-    [Serializable]
-    public class Keyframe
-    {
-        public float time, value, inTangent, outTangent;
-        public Keyframe() { }
-        public Keyframe(float time, float value) { this.time = time; this.value = value; }
-        public Keyframe(float time, float value, float inTangent, float outTangent) { this.time = time; this.value = value; this.inTangent = inTangent; this.outTangent = outTangent; }
-    }
-
-    [Serializable]
-    public class AnimationCurve
-    {
-        public Keyframe[] keys;
-        public WrapMode preWrapMode, postWrapMode;
-        public AnimationCurve(params Keyframe[] keys) { this.keys = keys ?? new Keyframe[0]; }
-        public AnimationCurve() { keys = new Keyframe[0]; }
-        public int length { get { return keys.Length; } }
-        public Keyframe this[int i] { get { return keys[i]; } }
-        public int AddKey(float time, float value) { return AddKey(new Keyframe(time, value)); }
-        public int AddKey(Keyframe k) { List<Keyframe> l = keys.ToList(); l.Add(k); keys = l.OrderBy(x => x.time).ToArray(); return Array.IndexOf(keys, k); }
-        // Hermite interpolation between keys
-        public float Evaluate(float time)
-        {
-            if (keys.Length == 0) return 0f;
-            if (time <= keys[0].time) return keys[0].value;
-            if (time >= keys[keys.Length - 1].time) return keys[keys.Length - 1].value;
-            for (int i = 0; i < keys.Length - 1; i++)
-            {
-                Keyframe a = keys[i], b = keys[i + 1];
-                if (time > b.time) continue;
-                float dt = b.time - a.time;
-                if (dt <= 0f) return b.value;
-                float t = (time - a.time) / dt, t2 = t * t, t3 = t2 * t;
-                return (2 * t3 - 3 * t2 + 1) * a.value + (t3 - 2 * t2 + t) * a.outTangent * dt + (-2 * t3 + 3 * t2) * b.value + (t3 - t2) * b.inTangent * dt;
-            }
-            return keys[keys.Length - 1].value;
-        }
-        public static AnimationCurve Linear(float ts, float vs, float te, float ve)
-        {
-            float tan = (ve - vs) / (te - ts);
-            return new AnimationCurve(new Keyframe(ts, vs, 0, tan), new Keyframe(te, ve, tan, 0));
-        }
-        public static AnimationCurve EaseInOut(float ts, float vs, float te, float ve) { return new AnimationCurve(new Keyframe(ts, vs), new Keyframe(te, ve)); }
     }
 }

@@ -1,23 +1,16 @@
 // Stand-in for the game engine's scripting API: Camera with its projections onto the fixed 1280x720 screen. Nothing is rendered.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
     public sealed class Camera : Behaviour
     {
-        public float fieldOfView = 60f, nearClipPlane = 0.3f, farClipPlane = 1000f, orthographicSize = 5f, depth;
-        public bool orthographic, hdr, useOcclusionCulling = true;
+        public float fieldOfView = 60f, nearClipPlane = 0.3f, farClipPlane = 1000f, orthographicSize = 5f;
+        public bool orthographic;
         public Rect rect = new Rect(0, 0, 1, 1);
-        public int cullingMask = -1, eventMask = -1;
-        public CameraClearFlags clearFlags = CameraClearFlags.Skybox;
-        public Color backgroundColor = new Color(0.19f, 0.3f, 0.47f, 0f);
-        public RenderTexture targetTexture;
-        public float[] layerCullDistances = new float[32];
-        public bool layerCullSpherical;
-        public DepthTextureMode depthTextureMode;
+        public int cullingMask = -1;
         [NonSerialized] float m_aspect = -1f;
 
         public float fov { get { return fieldOfView; } set { fieldOfView = value; } }
@@ -36,16 +29,6 @@ namespace UnityEngine
                 return null;
             }
         }
-        public static Camera current { get { return main; } }
-        public static Camera[] allCameras
-        {
-            get
-            {
-                return Engine.LiveObjects().Where(g => g.activeInHierarchy).SelectMany(g => g.m_components.OfType<Camera>())
-                    .Where(c => !c.m_destroyed && c.m_enabled).OrderBy(c => c.depth).ToArray();
-            }
-        }
-        public static int allCamerasCount { get { return allCameras.Length; } }
 
         public Rect pixelRect
         {
@@ -58,19 +41,6 @@ namespace UnityEngine
         {
             get { return m_aspect > 0f ? m_aspect : pixelHeight > 0 ? pixelWidth / pixelHeight : 1f; }
             set { m_aspect = value; }
-        }
-        public void ResetAspect() { m_aspect = -1f; }
-        public Matrix4x4 worldToCameraMatrix { get { return Matrix4x4.Scale(new Vector3(1, 1, -1)) * transform.worldToLocalMatrix; } }
-        public Matrix4x4 cameraToWorldMatrix { get { return worldToCameraMatrix.inverse; } }
-        public Matrix4x4 projectionMatrix
-        {
-            get
-            {
-                if (!orthographic) return Matrix4x4.Perspective(fieldOfView, aspect, nearClipPlane, farClipPlane);
-                float h = orthographicSize, w = h * aspect;
-                return Matrix4x4.Ortho(-w, w, -h, h, nearClipPlane, farClipPlane);
-            }
-            set { }
         }
 
         // half extents of the view at distance z in front of the camera
@@ -107,19 +77,5 @@ namespace UnityEngine
             return new Ray(near, dir);
         }
         public Ray ScreenPointToRay(Vector3 position) { return ViewportPointToRay(ScreenToViewportPoint(position)); }
-
-        public void Render() { }
-        public void RenderWithShader(Shader shader, string tag) { }
-        public void SetReplacementShader(Shader shader, string tag) { }
-        public void ResetReplacementShader() { }
-        public void CopyFrom(Camera other)
-        {
-            fieldOfView = other.fieldOfView; nearClipPlane = other.nearClipPlane; farClipPlane = other.farClipPlane;
-            orthographic = other.orthographic; orthographicSize = other.orthographicSize; depth = other.depth; rect = other.rect;
-            cullingMask = other.cullingMask; clearFlags = other.clearFlags; backgroundColor = other.backgroundColor;
-            transform.position = other.transform.position; transform.rotation = other.transform.rotation;
-        }
     }
-
-    public enum DepthTextureMode { None = 0, Depth = 1, DepthNormals = 2 }
 }

@@ -30,7 +30,6 @@ namespace UnityEngine.StandIn
             Purge();
             Application.s_loadedLevelName = name;
             Application.s_loadedLevel = Math.Max(0, Array.IndexOf(Scenes ?? new string[0], name));
-            Time.MarkLevelLoad();
             if (SceneBuilder != null)
             {
                 s_defer++;
@@ -60,7 +59,6 @@ namespace UnityEngine.StandIn
             objects.Clear();
             scriptables.Clear();
             coroutines.Clear();
-            invokes.Clear();
             destroyQueue.Clear();
             s_deferred.Clear();
             s_defer = 0;
@@ -81,10 +79,6 @@ namespace UnityEngine.StandIn
         public static void Tap(float x, float y) { Input.FeedTap(x, y); }
         public static void Drag(float x1, float y1, float x2, float y2, int frames) { Input.FeedDrag(x1, y1, x2, y2, frames); }
         public static void KeyDown(KeyCode key) { Input.FeedKey(key); }
-        public static void MouseButton(int button, bool down, Vector2 position) { Input.FeedMouse(button, down, position); }
-        public static void SetAxis(string axisName, float value) { Input.s_axes[axisName] = value; }
-        public static void SetButton(string buttonName, bool down) { Input.FeedButton(buttonName, down); }
-        public static void SetAcceleration(Vector3 acceleration) { Input.s_acceleration = acceleration; }
 
         // ---------------- registry ----------------
 
@@ -214,7 +208,7 @@ namespace UnityEngine.StandIn
             {
                 object r = m.Invoke(target, m.GetParameters().Length == 1 ? new[] { arg == NoArg ? null : arg } : null);
                 MonoBehaviour mb = target as MonoBehaviour;
-                if (r is IEnumerator && mb != null) StartCoroutine(mb, (IEnumerator)r, m.Name);
+                if (r is IEnumerator && mb != null) StartCoroutine(mb, (IEnumerator)r);
                 return r;
             }
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException ?? e); }
@@ -351,50 +345,18 @@ namespace UnityEngine.StandIn
         {
             if (c.m_destroyed) return;
             if (c.m_awoken && c is MonoBehaviour) CallMessage(c, "OnDestroy");
-            c.EngineDestroy();
             c.m_destroyed = true;
             MonoBehaviour mb = c as MonoBehaviour;
-            if (mb != null) { StopCoroutines(mb, co => true); CancelInvokes(mb, null); }
+            if (mb != null) StopCoroutines(mb, co => true);
         }
 
-        // ---------------- invoke ----------------
-
-        sealed class InvokeEntry { public MonoBehaviour owner; public string method; public float time; public float repeat; }
-        static readonly List<InvokeEntry> invokes = new List<InvokeEntry>();
-        internal static void AddInvoke(MonoBehaviour mb, string method, float delay, float repeat)
-        {
-            invokes.Add(new InvokeEntry { owner = mb, method = method, time = Time.time + delay, repeat = repeat });
-        }
-        internal static void CancelInvokes(MonoBehaviour mb, string method)
-        {
-            invokes.RemoveAll(i => i.owner == (object)mb && (method == null || i.method == method));
-        }
-        internal static bool IsInvoking(MonoBehaviour mb, string method)
-        {
-            return invokes.Any(i => i.owner == (object)mb && (method == null || i.method == method));
-        }
         // summed frame times drift a little; a wait that ends within this of now has ended
         const float TimeEpsilon = 1e-4f;
-
-        static void RunInvokes()
-        {
-            float now = Time.time + TimeEpsilon;
-            foreach (InvokeEntry e in invokes.Where(i => i.time <= now).OrderBy(i => i.time).ToArray())
-            {
-                if (!invokes.Contains(e)) continue;
-                if (e.owner.m_destroyed) { invokes.Remove(e); continue; }
-                if (!e.owner.m_gameObject.activeInHierarchy) continue;
-                if (e.repeat > 0f) e.time += e.repeat; else invokes.Remove(e);
-                MethodInfo m = FindMethod(e.owner.GetType(), e.method, NoArg);
-                if (m == null) Debug.LogError("Trying to Invoke method: " + e.owner.GetType().Name + "." + e.method + " couldn't be called.");
-                else Invoke(e.owner, m, null);
-            }
-        }
 
         // ---------------- coroutines ----------------
 
         static readonly List<Coroutine> coroutines = new List<Coroutine>();
-        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
+        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
         {
             if (routine == null) return null;
             if (!owner.m_gameObject.activeInHierarchy && !owner.m_gameObject.m_isAsset)
@@ -402,7 +364,7 @@ namespace UnityEngine.StandIn
                 Debug.LogError("Coroutine couldn't be started because the the game object '" + owner.name + "' is inactive!");
                 return null;
             }
-            Coroutine co = new Coroutine { m_owner = owner, m_methodName = methodName, m_root = routine };
+            Coroutine co = new Coroutine { m_owner = owner };
             co.m_stack.Push(routine);
             coroutines.Add(co);
             Advance(co);
@@ -494,7 +456,6 @@ namespace UnityEngine.StandIn
             Physics.Simulate();
             CallAll("Update");
             RunCoroutines(false);
-            RunInvokes();
             foreach (Component c in Components().ToArray())
                 if (c.m_enabledCalled && !c.m_destroyed) c.EngineUpdate(Time.deltaTime);
             CallAll("LateUpdate");

@@ -26,10 +26,6 @@ namespace UnityEngine
             m_components.Add(m_transform);
             if (!m_isAsset) Engine.Register(this);
         }
-        public GameObject(string name, params Type[] components) : this(name)
-        {
-            foreach (Type t in components) AddComponent(t);
-        }
 
         public GameObject gameObject { get { return this; } }
         public Transform transform { get { return m_transform; } }
@@ -48,7 +44,6 @@ namespace UnityEngine
                 return (object)p == null || p.gameObject.activeInHierarchy;
             }
         }
-        public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
         public void SetActive(bool value)
         {
             if (m_activeSelf == value) return;
@@ -85,15 +80,13 @@ namespace UnityEngine
             }
             foreach (object a in type.GetCustomAttributes(typeof(RequireComponent), true))
             {
-                RequireComponent r = (RequireComponent)a;
-                foreach (Type req in new[] { r.m_Type0, r.m_Type1, r.m_Type2 })
-                    if (req != null && GetComponent(req) == null) AddComponentInternal(req, lifecycle);
+                Type req = ((RequireComponent)a).m_Type0;
+                if (req != null && GetComponent(req) == null) AddComponentInternal(req, lifecycle);
             }
             Component c = (Component)Activator.CreateInstance(type, true);
             Object.SerializedDefaults(c);
             c.m_gameObject = this;
             m_components.Add(c);
-            c.OnAdded();
             if (lifecycle) Engine.Refresh(this, c);
             return c;
         }
@@ -120,7 +113,6 @@ namespace UnityEngine
         }
         public T[] GetComponents<T>() { return Engine.Cast<T>(GetComponents(typeof(T))); }
 
-        public Component GetComponentInChildren(Type type) { return GetComponentInChildren(type, false); }
         public Component GetComponentInChildren(Type type, bool includeInactive)
         {
             if (Searchable(includeInactive))
@@ -166,14 +158,6 @@ namespace UnityEngine
             return null;
         }
         public T GetComponentInParent<T>() { return (T)(object)GetComponentInParent(typeof(T)); }
-        public Component[] GetComponentsInParent(Type type, bool includeInactive = false)
-        {
-            List<Component> r = new List<Component>();
-            for (Transform t = m_transform; (object)t != null; t = t.m_parent)
-                if (t.gameObject.Searchable(includeInactive)) r.AddRange(t.gameObject.GetComponents(type));
-            return TypedArray<Component>(r, type);
-        }
-        public T[] GetComponentsInParent<T>(bool includeInactive = false) { return Engine.Cast<T>(GetComponentsInParent(typeof(T), includeInactive)); }
 
         // component shortcuts of the engine's 4.x API
         public Animation animation { get { return GetComponent<Animation>(); } }
@@ -181,12 +165,8 @@ namespace UnityEngine
         public Collider collider { get { return GetComponent<Collider>(); } }
         public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
         public AudioSource audio { get { return GetComponent<AudioSource>(); } }
-        public Light light { get { return GetComponent<Light>(); } }
         public Camera camera { get { return GetComponent<Camera>(); } }
         public ParticleSystem particleSystem { get { return GetComponent<ParticleSystem>(); } }
-        public ParticleEmitter particleEmitter { get { return GetComponent<ParticleEmitter>(); } }
-        public GUITexture guiTexture { get { return GetComponent<GUITexture>(); } }
-        public GUIText guiText { get { return GetComponent<GUIText>(); } }
 
         // ---- messages ----
         public void SendMessage(string methodName) { SendMessage(methodName, Engine.NoArg, SendMessageOptions.RequireReceiver); }
@@ -198,8 +178,6 @@ namespace UnityEngine
             if (!received && options == SendMessageOptions.RequireReceiver)
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
-        public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, Engine.NoArg, SendMessageOptions.RequireReceiver); }
-        public void BroadcastMessage(string methodName, object parameter) { BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver); }
         public void BroadcastMessage(string methodName, SendMessageOptions options) { BroadcastMessage(methodName, Engine.NoArg, options); }
         public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options)
         {
@@ -212,16 +190,6 @@ namespace UnityEngine
             bool r = Engine.Deliver(this, methodName, parameter);
             foreach (Transform c in m_transform.m_children.ToArray()) r |= c.gameObject.Broadcast(methodName, parameter);
             return r;
-        }
-        public void SendMessageUpwards(string methodName) { SendMessageUpwards(methodName, Engine.NoArg, SendMessageOptions.RequireReceiver); }
-        public void SendMessageUpwards(string methodName, object value) { SendMessageUpwards(methodName, value, SendMessageOptions.RequireReceiver); }
-        public void SendMessageUpwards(string methodName, SendMessageOptions options) { SendMessageUpwards(methodName, Engine.NoArg, options); }
-        public void SendMessageUpwards(string methodName, object value, SendMessageOptions options)
-        {
-            bool r = false;
-            for (Transform t = m_transform; (object)t != null; t = t.m_parent) r |= Engine.Deliver(t.gameObject, methodName, value);
-            if (!r && options == SendMessageOptions.RequireReceiver)
-                Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
 
         // ---- finding ----
@@ -245,30 +213,12 @@ namespace UnityEngine
             }
             return null;
         }
-        public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
-        public static GameObject FindGameObjectWithTag(string tag)
-        {
-            foreach (GameObject go in Engine.LiveObjects())
-                if (go.m_tag == tag && go.activeInHierarchy) return go;
-            return null;
-        }
         public static GameObject[] FindGameObjectsWithTag(string tag)
         {
             List<GameObject> r = new List<GameObject>();
             foreach (GameObject go in Engine.LiveObjects())
                 if (go.m_tag == tag && go.activeInHierarchy) r.Add(go);
             return r.ToArray();
-        }
-
-        public static GameObject CreatePrimitive(PrimitiveType type)
-        {
-            GameObject go = new GameObject(type.ToString());
-            go.AddComponent<MeshFilter>();
-            go.AddComponent<MeshRenderer>();
-            if (type == PrimitiveType.Sphere) go.AddComponent<SphereCollider>();
-            else if (type == PrimitiveType.Capsule) go.AddComponent<CapsuleCollider>();
-            else go.AddComponent<BoxCollider>();
-            return go;
         }
     }
 }

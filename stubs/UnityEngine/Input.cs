@@ -8,8 +8,6 @@ namespace UnityEngine
     {
         public int fingerId { get; set; }
         public Vector2 position { get; set; }
-        public Vector2 deltaPosition { get; set; }
-        public float deltaTime { get; set; }
         public int tapCount { get; set; }
         public TouchPhase phase { get; set; }
     }
@@ -27,46 +25,26 @@ namespace UnityEngine
         static Touch[] s_touches = new Touch[0];
         static readonly HashSet<KeyCode> s_held = new HashSet<KeyCode>(), s_down = new HashSet<KeyCode>(), s_up = new HashSet<KeyCode>();
         static readonly HashSet<KeyCode> s_hostHeld = new HashSet<KeyCode>();   // mouse buttons held by the host
-        static readonly Dictionary<string, bool> s_buttons = new Dictionary<string, bool>();
-        static readonly HashSet<string> s_buttonsPrev = new HashSet<string>();
-        static readonly HashSet<string> s_buttonsNow = new HashSet<string>();
         internal static readonly Dictionary<string, float> s_axes = new Dictionary<string, float>();
         internal static Vector3 s_acceleration;
         static Vector3 s_mousePosition;
         static int s_nextFinger, s_lastFinger;
-        static readonly Dictionary<int, Vector2> s_fingerPos = new Dictionary<int, Vector2>();
-
-        public static bool multiTouchEnabled = true;
-        public static bool simulateMouseWithTouches = true;
-        public static bool compensateSensors = true;
 
         // ---- queries ----
         public static Touch[] touches { get { return (Touch[])s_touches.Clone(); } }
         public static int touchCount { get { return s_touches.Length; } }
         public static Touch GetTouch(int index) { return s_touches[index]; }
         public static Vector3 mousePosition { get { return s_mousePosition; } }
-        public static bool anyKey { get { return s_held.Count > 0 || s_touches.Length > 0; } }
-        public static bool anyKeyDown { get { return s_down.Count > 0; } }
         public static Vector3 acceleration { get { return s_acceleration; } }
-        public static int accelerationEventCount { get { return 0; } }
-        public static DeviceOrientation deviceOrientation { get { return DeviceOrientation.LandscapeLeft; } }
-        public static string inputString { get { return ""; } }
 
         public static bool GetKey(KeyCode key) { return s_held.Contains(key); }
         public static bool GetKeyDown(KeyCode key) { return s_down.Contains(key); }
         public static bool GetKeyUp(KeyCode key) { return s_up.Contains(key); }
-        public static bool GetKey(string name) { return GetKey(KeyFromName(name)); }
         public static bool GetKeyDown(string name) { return GetKeyDown(KeyFromName(name)); }
-        public static bool GetKeyUp(string name) { return GetKeyUp(KeyFromName(name)); }
         public static bool GetMouseButton(int button) { return GetKey(KeyCode.Mouse0 + button); }
         public static bool GetMouseButtonDown(int button) { return GetKeyDown(KeyCode.Mouse0 + button); }
         public static bool GetMouseButtonUp(int button) { return GetKeyUp(KeyCode.Mouse0 + button); }
         public static float GetAxis(string axisName) { float v; return s_axes.TryGetValue(axisName, out v) ? v : 0f; }
-        public static float GetAxisRaw(string axisName) { float v = GetAxis(axisName); return v > 0 ? 1f : v < 0 ? -1f : 0f; }
-        public static bool GetButton(string buttonName) { return s_buttonsNow.Contains(buttonName); }
-        public static bool GetButtonDown(string buttonName) { return s_buttonsNow.Contains(buttonName) && !s_buttonsPrev.Contains(buttonName); }
-        public static bool GetButtonUp(string buttonName) { return !s_buttonsNow.Contains(buttonName) && s_buttonsPrev.Contains(buttonName); }
-        public static void ResetInputAxes() { s_axes.Clear(); }
 
         internal static KeyCode KeyFromName(string name)
         {
@@ -105,10 +83,7 @@ namespace UnityEngine
         static void AddTouch(int slot, int id, Vector2 pos, TouchPhase phase)
         {
             FrameInput f = Slot(slot);
-            Vector2 prev;
-            Vector2 delta = phase != TouchPhase.Began && s_fingerPos.TryGetValue(id, out prev) ? pos - prev : Vector2.zero;
-            s_fingerPos[id] = pos;
-            f.touches.Add(new Touch { fingerId = id, position = pos, deltaPosition = delta, deltaTime = Time.unscaledDeltaTime, tapCount = 1, phase = phase });
+            f.touches.Add(new Touch { fingerId = id, position = pos, tapCount = 1, phase = phase });
             f.mousePos = pos;
             if (id == FirstFingerOf(f))
             {
@@ -137,13 +112,6 @@ namespace UnityEngine
             AddTouch(frames + 1, id, b, TouchPhase.Ended);
         }
         internal static void FeedKey(KeyCode key) { Slot(0).keys.Add(key); }
-        internal static void FeedMouse(int button, bool down, Vector2 pos)
-        {
-            FrameInput f = Slot(0);
-            f.mousePos = pos;
-            f.mouse.Add(new KeyValuePair<int, bool>(button, down));
-        }
-        internal static void FeedButton(string name, bool down) { s_buttons[name] = down; }
 
         // ---- per frame ----
         internal static void BeginFrame()
@@ -167,10 +135,6 @@ namespace UnityEngine
             foreach (KeyValuePair<int, bool> m in f.mouse) if (m.Value) s_held.Add(KeyCode.Mouse0 + m.Key);
             s_touches = f.touches.ToArray();
             if (f.mousePos.HasValue) s_mousePosition = f.mousePos.Value;
-            s_buttonsPrev.Clear();
-            foreach (string b in s_buttonsNow) s_buttonsPrev.Add(b);
-            s_buttonsNow.Clear();
-            foreach (KeyValuePair<string, bool> b in s_buttons) if (b.Value) s_buttonsNow.Add(b.Key);
         }
         internal static void EndFrame() { }
 
@@ -178,9 +142,8 @@ namespace UnityEngine
         {
             s_queue.Clear(); s_touches = new Touch[0];
             s_held.Clear(); s_down.Clear(); s_up.Clear(); s_hostHeld.Clear();
-            s_buttons.Clear(); s_buttonsNow.Clear(); s_buttonsPrev.Clear();
             s_axes.Clear(); s_acceleration = Vector3.zero; s_mousePosition = Vector3.zero;
-            s_fingerPos.Clear(); s_nextFinger = 0; s_lastFinger = 0;
+            s_nextFinger = 0; s_lastFinger = 0;
         }
     }
 }

@@ -13,7 +13,6 @@ namespace UnityEngine
         int m_id = ++s_nextId;
         internal string m_name = "";
         internal bool m_destroyed;
-        public HideFlags hideFlags;
 
         public virtual string name { get { return m_name; } set { m_name = value ?? ""; } }
         public int GetInstanceID() { return m_id; }
@@ -83,7 +82,6 @@ namespace UnityEngine
         public static void DestroyObject(Object obj) { Destroy(obj, 0f); }
         public static void DestroyObject(Object obj, float t) { Destroy(obj, t); }
         public static void DestroyImmediate(Object obj) { Engine.DestroyNow(obj); }
-        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) { Engine.DestroyNow(obj); }
 
         public static void DontDestroyOnLoad(Object target)
         {
@@ -99,7 +97,6 @@ namespace UnityEngine
             Object[] all = FindObjectsOfType(type);
             return all.Length > 0 ? all[0] : null;
         }
-        public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
         public static Object[] FindObjectsOfType(Type type)
         {
             List<Object> found = new List<Object>();

@@ -7,13 +7,6 @@ using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
-    public class PhysicMaterial : Object
-    {
-        public float dynamicFriction = 0.6f, staticFriction = 0.6f, bounciness;
-        public PhysicMaterial() { }
-        public PhysicMaterial(string name) { m_name = name; }
-    }
-
     public class Collider : Component
     {
         internal bool m_enabled = true;
@@ -24,7 +17,6 @@ namespace UnityEngine
         }
         internal override bool IsEnabled { get { return m_enabled; } }
         public bool isTrigger;
-        public PhysicMaterial material, sharedMaterial;
         public Rigidbody attachedRigidbody { get { return GetComponentInParent<Rigidbody>(); } }
         public Bounds bounds { get { return WorldBounds(); } }
 
@@ -47,18 +39,12 @@ namespace UnityEngine
                 b.Encapsulate(transform.TransformPoint(c + new Vector3((i & 1) != 0 ? e.x : -e.x, (i & 2) != 0 ? e.y : -e.y, (i & 4) != 0 ? e.z : -e.z)));
             return b;
         }
-        public Vector3 ClosestPointOnBounds(Vector3 position) { return WorldBounds().ClosestPoint(position); }
-        public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
-        {
-            return Physics.CastAgainst(this, ray, 0f, maxDistance, out hitInfo);
-        }
     }
 
     public class BoxCollider : Collider
     {
         public Vector3 center;
         public Vector3 size = Vector3.one;
-        public Vector3 extents { get { return size * 0.5f; } set { size = value * 2f; } }
         internal override Vector3 LocalCenter { get { return center; } }
         internal override Vector3 LocalSize { get { return size; } }
     }
@@ -87,33 +73,21 @@ namespace UnityEngine
     public class MeshCollider : Collider
     {
         public Mesh sharedMesh;
-        public bool convex, smoothSphereCollisions;
         internal override Vector3 LocalCenter { get { return sharedMesh != null ? sharedMesh.bounds.center : Vector3.zero; } }
         internal override Vector3 LocalSize { get { return sharedMesh != null && sharedMesh.bounds.size != Vector3.zero ? sharedMesh.bounds.size : Vector3.one; } }
     }
 
-    public class WheelCollider : Collider { public float radius = 0.5f; }
-    public class TerrainCollider : Collider { }
-
     public class CharacterController : Collider
     {
-        public float radius = 0.5f, height = 2f, slopeLimit = 45f, stepOffset = 0.3f;
+        public float radius = 0.5f, height = 2f;
         public Vector3 center;
-        public bool detectCollisions = true;
         [NonSerialized] Vector3 m_velocity;
         [NonSerialized] bool m_grounded = true;
         public Vector3 velocity { get { return m_velocity; } }
         public bool isGrounded { get { return m_grounded; } }
-        public CollisionFlags collisionFlags { get { return CollisionFlags.Below; } }
         internal override Vector3 LocalCenter { get { return center; } }
         internal override Vector3 LocalSize { get { return new Vector3(radius * 2, Mathf.Max(height, radius * 2), radius * 2); } }
         // moves without sliding along other colliders; there is no ground to fall off, so it always counts as grounded
-        public CollisionFlags Move(Vector3 motion)
-        {
-            transform.position += motion;
-            m_velocity = Time.deltaTime > 0 ? motion / Time.deltaTime : Vector3.zero;
-            return CollisionFlags.Below;
-        }
         public bool SimpleMove(Vector3 speed)
         {
             speed.y = 0;
@@ -125,14 +99,9 @@ namespace UnityEngine
 
     public class Rigidbody : Component
     {
-        public Vector3 velocity, angularVelocity;
-        public float mass = 1f, drag, angularDrag = 0.05f, maxAngularVelocity = 7f, sleepVelocity, sleepAngularVelocity;
-        public bool useGravity = true, isKinematic, freezeRotation, detectCollisions = true;
-        public RigidbodyConstraints constraints;
-        public RigidbodyInterpolation interpolation;
-        public Vector3 centerOfMass;
-        public Vector3 position { get { return transform.position; } set { transform.position = value; } }
-        public Quaternion rotation { get { return transform.rotation; } set { transform.rotation = value; } }
+        public Vector3 velocity;
+        public float mass = 1f, angularDrag = 0.05f;
+        public bool useGravity = true, isKinematic, freezeRotation;
         public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
         public void AddForce(Vector3 force, ForceMode mode)
         {
@@ -145,23 +114,6 @@ namespace UnityEngine
                 default: velocity += force; break;
             }
         }
-        public void AddForce(float x, float y, float z) { AddForce(new Vector3(x, y, z)); }
-        public void AddRelativeForce(Vector3 force) { AddForce(transform.TransformDirection(force)); }
-        public void AddRelativeForce(Vector3 force, ForceMode mode) { AddForce(transform.TransformDirection(force), mode); }
-        public void AddTorque(Vector3 torque) { }
-        public void AddTorque(Vector3 torque, ForceMode mode) { }
-        public void AddExplosionForce(float force, Vector3 pos, float radius) { AddExplosionForce(force, pos, radius, 0f); }
-        public void AddExplosionForce(float force, Vector3 pos, float radius, float upwards)
-        {
-            Vector3 d = transform.position - pos;
-            if (d.magnitude > radius) return;
-            AddForce(d.normalized * force * (1f - d.magnitude / radius), ForceMode.Impulse);
-        }
-        public void MovePosition(Vector3 p) { transform.position = p; }
-        public void MoveRotation(Quaternion r) { transform.rotation = r; }
-        public void Sleep() { velocity = angularVelocity = Vector3.zero; }
-        public void WakeUp() { }
-        public bool IsSleeping() { return velocity == Vector3.zero; }
         // velocity moves the body each frame (no gravity: the stand-in scenes have no ground)
         internal override void EngineUpdate(float dt)
         {
@@ -172,49 +124,21 @@ namespace UnityEngine
     public struct RaycastHit
     {
         public Vector3 point { get; set; }
-        public Vector3 normal { get; set; }
         public float distance { get; set; }
-        public Vector3 barycentricCoordinate { get; set; }
-        public int triangleIndex { get { return 0; } }
-        public Vector2 textureCoord { get { return Vector2.zero; } }
         internal Collider m_collider;
-        public Collider collider { get { return m_collider; } }
         public Transform transform { get { return m_collider != null ? m_collider.transform : null; } }
-        public Rigidbody rigidbody { get { return m_collider != null ? m_collider.attachedRigidbody : null; } }
-    }
-
-    public struct ContactPoint
-    {
-        public Vector3 point { get; internal set; }
-        public Vector3 normal { get; internal set; }
-        public Collider thisCollider { get; internal set; }
-        public Collider otherCollider { get; internal set; }
     }
 
     public class Collision
     {
         internal Collider m_collider;
-        internal Vector3 m_relativeVelocity;
-        internal ContactPoint[] m_contacts = new ContactPoint[0];
-        public Collider collider { get { return m_collider; } }
         public GameObject gameObject { get { return m_collider != null ? m_collider.gameObject : null; } }
-        public Transform transform { get { return m_collider != null ? m_collider.transform : null; } }
-        public Rigidbody rigidbody { get { return m_collider != null ? m_collider.attachedRigidbody : null; } }
-        public Vector3 relativeVelocity { get { return m_relativeVelocity; } }
-        public ContactPoint[] contacts { get { return m_contacts; } }
     }
 
     public static class Physics
     {
         public const int IgnoreRaycastLayer = 4;
         public const int DefaultRaycastLayers = ~IgnoreRaycastLayer;
-        public const int AllLayers = ~0;
-        public static Vector3 gravity = new Vector3(0, -9.81f, 0);
-        public static float minPenetrationForPenalty = 0.01f, bounceThreshold = 2f, sleepVelocity = 0.15f, sleepAngularVelocity = 0.14f, maxAngularVelocity = 7f;
-        public static int solverIterationCount = 6;
-
-        static readonly HashSet<long> s_ignoredLayers = new HashSet<long>();
-        static readonly HashSet<Tuple<Collider, Collider>> s_ignored = new HashSet<Tuple<Collider, Collider>>();
 
         static IEnumerable<Collider> Colliders()
         {
@@ -259,7 +183,6 @@ namespace UnityEngine
             if (dist > maxDistance) return false;
             hit.m_collider = c;
             hit.distance = dist;
-            hit.normal = normal;
             hit.point = ray.GetPoint(dist) - normal * radius;
             return true;
         }
@@ -283,8 +206,6 @@ namespace UnityEngine
             return hits.Count > 0;
         }
 
-        public static bool Raycast(Vector3 origin, Vector3 direction, float distance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
-        { RaycastHit h; return First(new Ray(origin, direction), 0f, distance, layerMask, out h); }
         public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float distance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
         { return First(new Ray(origin, direction), 0f, distance, layerMask, out hitInfo); }
         public static bool Raycast(Ray ray, float distance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
@@ -293,58 +214,24 @@ namespace UnityEngine
         { return First(ray, 0f, distance, layerMask, out hitInfo); }
         public static RaycastHit[] RaycastAll(Ray ray, float distance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
         { return Cast(ray, 0f, distance, layerMask).ToArray(); }
-        public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float distance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
-        { return Cast(new Ray(origin, direction), 0f, distance, layerMask).ToArray(); }
-        public static bool Linecast(Vector3 start, Vector3 end, int layerMask = DefaultRaycastLayers)
-        { RaycastHit h; return Linecast(start, end, out h, layerMask); }
         public static bool Linecast(Vector3 start, Vector3 end, out RaycastHit hitInfo, int layerMask = DefaultRaycastLayers)
         {
             Vector3 d = end - start;
             return First(new Ray(start, d), 0f, d.magnitude, layerMask, out hitInfo);
         }
-        public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float distance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
-        { return First(new Ray(origin, direction), radius, distance, layerMask, out hitInfo); }
-        public static bool SphereCast(Ray ray, float radius, float distance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
-        { RaycastHit h; return First(ray, radius, distance, layerMask, out h); }
         public static bool SphereCast(Ray ray, float radius, out RaycastHit hitInfo, float distance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
         { return First(ray, radius, distance, layerMask, out hitInfo); }
-        public static RaycastHit[] SphereCastAll(Ray ray, float radius, float distance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
-        { return Cast(ray, radius, distance, layerMask).ToArray(); }
-        public static RaycastHit[] SphereCastAll(Vector3 origin, float radius, Vector3 direction, float distance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
-        { return Cast(new Ray(origin, direction), radius, distance, layerMask).ToArray(); }
 
-        public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask = AllLayers)
-        {
-            return Colliders().Where(c => ((1 << c.gameObject.layer) & layerMask) != 0 && SphereTouches(c, position, radius)).ToArray();
-        }
-        public static bool CheckSphere(Vector3 position, float radius, int layerMask = DefaultRaycastLayers)
-        {
-            return Colliders().Any(c => ((1 << c.gameObject.layer) & layerMask) != 0 && SphereTouches(c, position, radius));
-        }
         static bool SphereTouches(Collider c, Vector3 p, float r)
         {
             if (c.IsSphere) { float rr = c.WorldRadius + r; return (c.WorldCenter - p).sqrMagnitude <= rr * rr; }
             return c.WorldBounds().SqrDistance(p) <= r * r;
         }
 
-        public static void IgnoreCollision(Collider a, Collider b) { IgnoreCollision(a, b, true); }
-        public static void IgnoreCollision(Collider a, Collider b, bool ignore)
-        {
-            if (ignore) { s_ignored.Add(Tuple.Create(a, b)); s_ignored.Add(Tuple.Create(b, a)); }
-            else { s_ignored.Remove(Tuple.Create(a, b)); s_ignored.Remove(Tuple.Create(b, a)); }
-        }
-        public static void IgnoreLayerCollision(int a, int b) { IgnoreLayerCollision(a, b, true); }
-        public static void IgnoreLayerCollision(int a, int b, bool ignore)
-        {
-            long k1 = a * 32L + b, k2 = b * 32L + a;
-            if (ignore) { s_ignoredLayers.Add(k1); s_ignoredLayers.Add(k2); } else { s_ignoredLayers.Remove(k1); s_ignoredLayers.Remove(k2); }
-        }
-        public static bool GetIgnoreLayerCollision(int a, int b) { return s_ignoredLayers.Contains(a * 32L + b); }
-
         // ---- trigger and collision messages ----
         static Dictionary<Tuple<Collider, Collider>, bool> s_contacts = new Dictionary<Tuple<Collider, Collider>, bool>();
 
-        internal static void ResetContacts() { s_contacts.Clear(); s_ignored.Clear(); s_ignoredLayers.Clear(); }
+        internal static void ResetContacts() { s_contacts.Clear(); }
 
         static bool Overlap(Collider a, Collider b)
         {
@@ -370,7 +257,6 @@ namespace UnityEngine
                     if ((object)a.m_gameObject == b.m_gameObject) continue;
                     Rigidbody ra = a.attachedRigidbody, rb = b.attachedRigidbody;
                     if (ra != null && (object)ra == rb) continue;
-                    if (s_ignored.Contains(Tuple.Create(a, b)) || GetIgnoreLayerCollision(a.gameObject.layer, b.gameObject.layer)) continue;
                     bool trigger = a.isTrigger || b.isTrigger;
                     if (trigger) { if (!Moves(a) && !Moves(b)) continue; }
                     else if (!((ra != null && !ra.isKinematic) || (rb != null && !rb.isKinematic))) continue;
@@ -406,12 +292,9 @@ namespace UnityEngine
         }
         static void SendCollision(Collider a, Collider b, string message)
         {
-            Vector3 va = a.attachedRigidbody != null ? a.attachedRigidbody.velocity : Vector3.zero;
-            Vector3 vb = b.attachedRigidbody != null ? b.attachedRigidbody.velocity : Vector3.zero;
-            Vector3 p = b.WorldBounds().ClosestPoint(a.WorldCenter);
-            SendTo(a, message, new Collision { m_collider = b, m_relativeVelocity = vb - va, m_contacts = new[] { new ContactPoint { point = p, normal = (a.WorldCenter - p).normalized, thisCollider = a, otherCollider = b } } });
+            SendTo(a, message, new Collision { m_collider = b });
             if (a != null && b != null)
-                SendTo(b, message, new Collision { m_collider = a, m_relativeVelocity = va - vb, m_contacts = new[] { new ContactPoint { point = p, normal = (p - a.WorldCenter).normalized, thisCollider = b, otherCollider = a } } });
+                SendTo(b, message, new Collision { m_collider = a });
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the game engine's scripting API: Resources, TextAsset, WWW and AssetBundle.
+// Stand-in for the game engine's scripting API: Resources, TextAsset and WWW.
 // Resources.Load reads AppContext.BaseDirectory/Resources: text files become TextAssets, .prefab files GameObject templates,
 // .asset files ScriptableObjects (see Prefab.cs); anything else (art) is a blank placeholder of the asked type.
 using System;
@@ -13,10 +13,8 @@ namespace UnityEngine
     public class TextAsset : Object
     {
         internal string m_text = "";
-        internal byte[] m_bytes = new byte[0];
         public TextAsset() { }
         public string text { get { return m_text; } }
-        public byte[] bytes { get { return m_bytes; } }
         public override string ToString() { return m_text; }
     }
 
@@ -29,7 +27,6 @@ namespace UnityEngine
         internal static void ClearCache() { s_cache.Clear(); }
 
         public static Object Load(string path) { return Load(path, typeof(Object)); }
-        public static T Load<T>(string path) where T : Object { return Load(path, typeof(T)) as T; }
         public static Object Load(string path, Type systemTypeInstance)
         {
             if (path == null) return null;
@@ -53,7 +50,7 @@ namespace UnityEngine
                 if (File.Exists(file) && type.IsAssignableFrom(typeof(TextAsset)))
                 {
                     byte[] bytes = File.ReadAllBytes(file);
-                    return new TextAsset { name = name, m_bytes = bytes, m_text = ext == ".bytes" ? Encoding.UTF8.GetString(bytes) : File.ReadAllText(file) };
+                    return new TextAsset { name = name, m_text = ext == ".bytes" ? Encoding.UTF8.GetString(bytes) : File.ReadAllText(file) };
                 }
             }
             if (File.Exists(basePath + ".prefab") && (type.IsAssignableFrom(typeof(GameObject)) || typeof(Component).IsAssignableFrom(type)))
@@ -118,22 +115,6 @@ namespace UnityEngine
             return typeof(GameObject);
         }
 
-        public static Object[] LoadAll(string path) { return LoadAll(path, typeof(Object)); }
-        public static T[] LoadAll<T>(string path) where T : Object { return LoadAll(path, typeof(T)).Cast<T>().ToArray(); }
-        public static Object[] LoadAll(string path, Type type)
-        {
-            string dir = Path.Combine(Root, path ?? "");
-            if (!Directory.Exists(dir)) return new Object[0];
-            List<Object> r = new List<Object>();
-            foreach (string f in Directory.GetFiles(dir).OrderBy(x => x, StringComparer.Ordinal))
-            {
-                string rel = (string.IsNullOrEmpty(path) ? "" : path.TrimEnd('/') + "/") + Path.GetFileNameWithoutExtension(f);
-                Object o = Load(rel, type);
-                if (o != null && type.IsInstanceOfType(o) && !r.Contains(o)) r.Add(o);
-            }
-            return Object.TypedArray<Object>(r, type);
-        }
-
         public static Object[] FindObjectsOfTypeAll(Type type)
         {
             List<Object> r = new List<Object>();
@@ -153,66 +134,25 @@ namespace UnityEngine
             // the result is an array of the asked type, so callers can cast it
             return Object.TypedArray<Object>(r, type);
         }
-        public static T[] FindObjectsOfTypeAll<T>() where T : Object { return FindObjectsOfTypeAll(typeof(T)).Cast<T>().ToArray(); }
-        public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation(); }
-        public static void UnloadAsset(Object assetToUnload) { }
     }
 
-    public sealed class AssetBundle : Object
-    {
-        public Object mainAsset;
-        public Object Load(string name) { return Resources.Load(name); }
-        public Object Load(string name, Type type) { return Resources.Load(name, type); }
-        public bool Contains(string name) { return false; }
-        public void Unload(bool unloadAllLoadedObjects) { }
-    }
-
-    // Reads file:// URLs from disk; the network is never reached.
+    // Finds file:// URLs on disk; the network is never reached.
     public sealed class WWW : IDisposable
     {
-        readonly string m_url;
-        byte[] m_bytes = new byte[0];
         string m_error;
         public WWW(string url)
         {
-            m_url = url;
             if (url != null && url.StartsWith("file://", StringComparison.OrdinalIgnoreCase))
             {
                 string file = url.Substring(7);
-                if (File.Exists(file)) m_bytes = File.ReadAllBytes(file);
-                else m_error = "Couldn't open file " + file;
+                if (!File.Exists(file)) m_error = "Couldn't open file " + file;
             }
             else m_error = "Could not resolve host: no network in the stand-in";
         }
-        public WWW(string url, byte[] postData) : this(url) { }
-        public WWW(string url, WWWForm form) : this(url) { }
         public static WWW LoadFromCacheOrDownload(string url, int version) { return new WWW(url); }
-        public static WWW LoadFromCacheOrDownload(string url, int version, uint crc) { return new WWW(url); }
-        public string url { get { return m_url; } }
         public bool isDone { get { return true; } }
         public float progress { get { return 1f; } }
-        public float uploadProgress { get { return 1f; } }
         public string error { get { return m_error; } }
-        public byte[] bytes { get { return m_bytes; } }
-        public string text { get { return Encoding.UTF8.GetString(m_bytes); } }
-        public int size { get { return m_bytes.Length; } }
-        public Dictionary<string, string> responseHeaders { get { return new Dictionary<string, string>(); } }
-        public Texture2D texture { get { return new Texture2D(4, 4); } }
-        public AudioClip audioClip { get { return new AudioClip(); } }
-        public AssetBundle assetBundle { get { return m_error == null ? new AssetBundle { name = Path.GetFileName(m_url ?? "") } : null; } }
-        public ThreadPriority threadPriority;
         public void Dispose() { }
-        public static string EscapeURL(string s) { return Uri.EscapeDataString(s ?? ""); }
-        public static string UnEscapeURL(string s) { return Uri.UnescapeDataString(s ?? ""); }
-    }
-
-    public sealed class WWWForm
-    {
-        readonly Dictionary<string, string> m_fields = new Dictionary<string, string>();
-        public void AddField(string fieldName, string value) { m_fields[fieldName] = value; }
-        public void AddField(string fieldName, int i) { m_fields[fieldName] = i.ToString(); }
-        public void AddBinaryData(string fieldName, byte[] contents) { }
-        public Dictionary<string, string> headers { get { return new Dictionary<string, string>(); } }
-        public byte[] data { get { return Encoding.UTF8.GetBytes(string.Join("&", m_fields.Select(kv => kv.Key + "=" + kv.Value))); } }
     }
 }
