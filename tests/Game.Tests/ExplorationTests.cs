@@ -158,6 +158,36 @@ static class TestLevel
 		return new Vector2(viewport.x * Screen.width, viewport.y * Screen.height);
 	}
 
+	// An interactive object as the levels place it: a visible body, the marker's dummy a unit above
+	// it and the spot the player walks to a unit in front (towards -z).
+	public static T AddEntity<T>(string name, Vector3 position, Action<GameObject> before = null) where T : InteractiveEntity
+	{
+		GameObject go = Inactive(name);
+		go.transform.position = position;
+		go.AddComponent<MeshRenderer>();
+		GameObject icon = new GameObject("IconDummy");
+		icon.transform.parent = go.transform;
+		icon.transform.localPosition = new Vector3(0, 1, 0);
+		GameObject goTo = new GameObject("GoToDummy");
+		goTo.transform.parent = go.transform;
+		goTo.transform.localPosition = new Vector3(0, 0, -1);
+		if (before != null) before(go);
+		T entity = go.AddComponent<T>();
+		entity.iconDummy = icon.transform;
+		entity.goToDummy = goTo.transform;
+		go.SetActive(true);
+		return entity;
+	}
+
+	// Taps the entity's marker once it shows, as a player's finger does.
+	public static void TapMarker(InteractiveEntity entity)
+	{
+		Assert.True(StepUntil(() => entity.markerIcon != null && entity.markerIcon.activeSelf, 120), "the marker never showed");
+		Engine.Step(2);
+		Vector2 point = MarkerScreenPoint(entity);
+		Engine.Tap(point.x, point.y);
+	}
+
 	// Steps frames until the condition holds (or the limit runs out); returns whether it held.
 	public static bool StepUntil(Func<bool> condition, int maxFrames = 600)
 	{
@@ -191,34 +221,6 @@ public class ExplorationTests : IDisposable
 		Engine.Reset();
 	}
 
-	// An interactive object at (0,0,4) whose player spot is one unit in front of it.
-	static T AddEntity<T>(string name, Vector3 position) where T : InteractiveEntity
-	{
-		GameObject go = TestLevel.Inactive(name);
-		go.transform.position = position;
-		go.AddComponent<MeshRenderer>();
-		GameObject icon = new GameObject("IconDummy");
-		icon.transform.parent = go.transform;
-		icon.transform.localPosition = new Vector3(0, 1, 0);
-		GameObject goTo = new GameObject("GoToDummy");
-		goTo.transform.parent = go.transform;
-		goTo.transform.localPosition = new Vector3(0, 0, -1);
-		T entity = go.AddComponent<T>();
-		entity.iconDummy = icon.transform;
-		entity.goToDummy = goTo.transform;
-		go.SetActive(true);
-		return entity;
-	}
-
-	// Taps the entity's marker once it shows, as a player's finger does.
-	static void TapMarker(InteractiveEntity entity)
-	{
-		Assert.True(TestLevel.StepUntil(() => entity.markerIcon != null && entity.markerIcon.activeSelf, 120), "the marker never showed");
-		Engine.Step(2);
-		Vector2 point = TestLevel.MarkerScreenPoint(entity);
-		Engine.Tap(point.x, point.y);
-	}
-
 	[Fact]
 	public void VirtualPad_DraggingUp_WalksThePlayerForward()
 	{
@@ -245,13 +247,13 @@ public class ExplorationTests : IDisposable
 	public void TappingAPickupsMarker_WalksThePlayerThereAndTakesIt()
 	{
 		TestLevel.Build(false);
-		PickableEntity pickup = AddEntity<PickableEntity>("Pickup_Torch", new Vector3(0, 0, 4));
+		PickableEntity pickup = TestLevel.AddEntity<PickableEntity>("Pickup_Torch", new Vector3(0, 0, 4));
 		pickup.ItemId = 1;
 		// The level's graph adds the item when the entity reports the touch.
 		uScript_EntityInteract interact = pickup.gameObject.AddComponent<uScript_EntityInteract>();
 		interact.OnEntityTouch += (sender, args) => new uScriptAct_AddInventoryItem().In(pickup.gameObject, 1, 1, false);
 
-		TapMarker(pickup);
+		TestLevel.TapMarker(pickup);
 
 		ItemType torch = ItemType.GetType(1);
 		Assert.True(TestLevel.StepUntil(() => Global.Instance.gameManager.playerInventory.HasItem(torch)), "the torch was never taken");
@@ -271,12 +273,12 @@ public class ExplorationTests : IDisposable
 		conversation.MainBranch = branch;
 		bool started = false;
 		conversationObject.AddComponent<uScript_ConversationMessage>().OnConvStart += (s, a) => started = true;
-		TalkableEntity guard = AddEntity<TalkableEntity>("NPC_Guard", new Vector3(1, 0, 4));
+		TalkableEntity guard = TestLevel.AddEntity<TalkableEntity>("NPC_Guard", new Vector3(1, 0, 4));
 		guard.currentConversation = conversation;
 		bool touched = false;
 		guard.gameObject.AddComponent<uScript_EntityInteract>().OnEntityTouch += (s, a) => touched = true;
 
-		TapMarker(guard);
+		TestLevel.TapMarker(guard);
 
 		Assert.True(TestLevel.StepUntil(() => started), "the conversation never started");
 		Assert.True(touched);
@@ -288,7 +290,7 @@ public class ExplorationTests : IDisposable
 	public void TappingStairs_TheLadderIsClimbedUpAndLeftAtTheTop()
 	{
 		TestLevel.Build(false);
-		StairsEntity stairs = AddEntity<StairsEntity>("Ladder", new Vector3(0, 0, 4));
+		StairsEntity stairs = TestLevel.AddEntity<StairsEntity>("Ladder", new Vector3(0, 0, 4));
 		stairs.LadderStepsCount = 2;
 		stairs.navigationType = NavigationType.AUTOMATIC_ROUTE;
 		GameObject up = new GameObject("IconUp");
@@ -301,7 +303,7 @@ public class ExplorationTests : IDisposable
 		ladderEvents.OnLadderEndUp += (s, a) => leftUp = true;
 		PlayerController controller = TestLevel.Player.GetComponent<PlayerController>();
 
-		TapMarker(stairs);
+		TestLevel.TapMarker(stairs);
 		Assert.True(TestLevel.StepUntil(() => controller.playerState == PlayerState.Stairs), "the stairs were never entered");
 		Assert.True(enteredDown);
 

@@ -37,7 +37,7 @@ public class MinigameTests : IDisposable
 			gameParams.MovementCameraDummy = new GameObject("MovementCameraDummy");
 			// The HUD's wall arrow that the player's controller shows and hides.
 			gameParams.arrowWallHud = new GameObject("ArrowWallHud");
-			player = Player();
+			player = Player("Player_Zenlebex", "Player", new Vector3(0, 0, 20));
 			gameParams.activePlayer = player;
 			gameParams.Player = player;
 		};
@@ -58,13 +58,13 @@ public class MinigameTests : IDisposable
 
 	// The player as the levels place it: Entity over a model with the hand bone, the controllers
 	// and the dummies the movement code moves.
-	static GameObject Player()
+	internal static GameObject Player(string name, string tag, Vector3 position)
 	{
-		GameObject player = new GameObject("Player_Zenlebex");
+		GameObject player = new GameObject(name);
 		player.SetActive(false);
-		player.tag = "Player";
+		player.tag = tag;
 		player.layer = GameParams.PlayerLayer;
-		player.transform.position = new Vector3(0, 0, 20);
+		player.transform.position = position;
 		GameObject model = new GameObject("Mesh_Zenlebex");
 		model.transform.parent = player.transform;
 		model.AddComponent<Animation>();

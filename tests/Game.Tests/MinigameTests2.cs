@@ -56,8 +56,7 @@ public class MinigameTests2 : IDisposable
 		Engine.Step(2);
 	}
 
-	// The player as the levels place it: PlayerController over a model with its dummies, the
-	// CombatManager object its controller looks up beside it.
+	// The player as the levels place it, and the CombatManager object its controller looks up beside it.
 	static GameObject Character(string name)
 	{
 		GameObject combat = new GameObject("CombatManager");
@@ -65,31 +64,7 @@ public class MinigameTests2 : IDisposable
 		combat.AddComponent<CombatManager>().sceneWithCombat = false;
 		combat.SetActive(true);
 		new GameObject("AnimationSetup").AddComponent<Animation>();
-
-		GameObject character = new GameObject(name);
-		character.SetActive(false);
-		character.layer = GameParams.PlayerLayer;
-		GameObject model = new GameObject("Mesh_" + name);
-		model.transform.parent = character.transform;
-		model.AddComponent<Animation>();
-		new GameObject("Dummy_HandR").transform.parent = model.transform;
-		GameObject dummies = new GameObject("Dummies");
-		dummies.transform.parent = character.transform;
-		GameObject visualDummy = new GameObject("VisualDummy");
-		visualDummy.transform.parent = dummies.transform;
-		visualDummy.AddComponent<ReLocateDummy>().dummyType = ReLocateDummy.DummyTypes.VISUAL;
-		GameObject movementDummy = new GameObject("MovementDummy");
-		movementDummy.transform.parent = dummies.transform;
-		movementDummy.AddComponent<ReLocateDummy>().dummyType = ReLocateDummy.DummyTypes.MOVEMENT;
-		character.AddComponent<CharacterController>();
-		Entity entity = character.AddComponent<Entity>();
-		entity.entityName = "Zenlebex";
-		entity.modelObject = model;
-		entity.playerAudioListener = character.AddComponent<AudioListener>();
-		character.AddComponent<CinematicMovement>();
-		character.AddComponent<PlayerController>();
-		character.SetActive(true);
-		return character;
+		return MinigameTests.Player(name, "Untagged", Vector3.zero);
 	}
 
 	// A box in front of the level camera that the player's finger can reach.

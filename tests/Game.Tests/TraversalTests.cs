@@ -29,40 +29,10 @@ public class TraversalTests : IDisposable
 		Engine.Reset();
 	}
 
-	// An interactive object as the levels place it: a visible body, the marker's dummy a unit above
-	// it and the spot the player walks to a unit in front (towards -z).
-	static T AddEntity<T>(string name, Vector3 position, Action<GameObject> before = null) where T : InteractiveEntity
-	{
-		GameObject go = TestLevel.Inactive(name);
-		go.transform.position = position;
-		go.AddComponent<MeshRenderer>();
-		GameObject icon = new GameObject("IconDummy");
-		icon.transform.parent = go.transform;
-		icon.transform.localPosition = new Vector3(0, 1, 0);
-		GameObject goTo = new GameObject("GoToDummy");
-		goTo.transform.parent = go.transform;
-		goTo.transform.localPosition = new Vector3(0, 0, -1);
-		if (before != null) before(go);
-		T entity = go.AddComponent<T>();
-		entity.iconDummy = icon.transform;
-		entity.goToDummy = goTo.transform;
-		go.SetActive(true);
-		return entity;
-	}
-
 	// The level's graph listening on the entity: what uScript_EntityInteract hears.
 	void Listen(InteractiveEntity entity)
 	{
 		entity.gameObject.AddComponent<uScript_EntityInteract>().OnEntityTouch += (s, a) => heard.Add("touch " + entity.name);
-	}
-
-	// Taps the entity's marker once it shows, as a player's finger does.
-	static void TapMarker(InteractiveEntity entity)
-	{
-		Assert.True(TestLevel.StepUntil(() => entity.markerIcon != null && entity.markerIcon.activeSelf, 120), "the marker never showed");
-		Engine.Step(2);
-		Vector2 point = TestLevel.MarkerScreenPoint(entity);
-		Engine.Tap(point.x, point.y);
 	}
 
 	static Vector3 PlayerPosition { get { return TestLevel.Player.transform.position; } }
@@ -73,13 +43,13 @@ public class TraversalTests : IDisposable
 	public void ATouchable_IsWalkedToAndHeardByTheGraph_ANonDistanceOneAtOnceFromWhereThePlayerStands()
 	{
 		TestLevel.Build(false);
-		TouchableEntity lever = AddEntity<TouchableEntity>("Lever", new Vector3(0, 0, 4));
+		TouchableEntity lever = TestLevel.AddEntity<TouchableEntity>("Lever", new Vector3(0, 0, 4));
 		Listen(lever);
-		NonDistanceTouchableEntity bell = AddEntity<NonDistanceTouchableEntity>("Bell", new Vector3(3, 0, 6));
+		NonDistanceTouchableEntity bell = TestLevel.AddEntity<NonDistanceTouchableEntity>("Bell", new Vector3(3, 0, 6));
 		bell.entityType = NonDistanceTouchableEntity.EntityTypes.OBJECT;
 		Listen(bell);
 
-		TapMarker(lever);
+		TestLevel.TapMarker(lever);
 		Assert.True(TestLevel.StepUntil(() => heard.Count > 0), "the lever was never touched");
 		Assert.Equal(new[] { "touch Lever" }, heard.ToArray());
 		Assert.True(TestLevel.Flat(PlayerPosition, new Vector3(0, 0, 3)) <= lever.selectedDistance + 0.01f, "the player touched it from " + PlayerPosition);
@@ -87,7 +57,7 @@ public class TraversalTests : IDisposable
 		// The bell rings from where the player stands: nobody walks.
 		Vector3 before = PlayerPosition;
 		heard.Clear();
-		TapMarker(bell);
+		TestLevel.TapMarker(bell);
 		Assert.True(TestLevel.StepUntil(() => heard.Count > 0, 5), "the bell was never touched");
 		Assert.Equal(new[] { "touch Bell" }, heard.ToArray());
 		Assert.True(TestLevel.Flat(PlayerPosition, before) < 0.05f);
@@ -150,7 +120,7 @@ public class TraversalTests : IDisposable
 		GameObject hint = mp5Box.interactionTutorial;
 		Assert.NotNull(hint);
 		Assert.Equal("InteractionTutorial", hint.name);
-		TapMarker(mp5Box);
+		TestLevel.TapMarker(mp5Box);
 		Assert.True(hint.activeSelf);
 		Assert.True(TestLevel.StepUntil(() => heard.Count > 0, 10));
 		Assert.Equal(130f, player.mp5Weapon.GetComponent<AutoFire>().playerCurrentBulletsTotal);
@@ -170,7 +140,7 @@ public class TraversalTests : IDisposable
 
 		AmmoEntity fragBox = Box("Prefab_FragGrenade_Box", new Vector3(1, 0, 3), Entity.WeaponType.FragGrenade, 2);
 		Listen(fragBox);
-		TapMarker(fragBox);
+		TestLevel.TapMarker(fragBox);
 		Assert.True(TestLevel.StepUntil(() => heard.Contains("touch Prefab_FragGrenade_Box"), 5));
 		Assert.Equal(3, player.fragGrenadeWeapon.GetComponent<Grenade>().playerCurrentGrenadesTotal);
 		Assert.Equal("3", panel.fragGrenadeBulletTotal.text);
@@ -178,7 +148,7 @@ public class TraversalTests : IDisposable
 
 		// The flash grenades were full already: the box is used up, the pop-up says so.
 		AmmoEntity flashBox = Box("Prefab_FlashGrenade_Box", new Vector3(0, 0, 5), Entity.WeaponType.FlashGrenade, 1);
-		TapMarker(flashBox);
+		TestLevel.TapMarker(flashBox);
 		Engine.Step(8);
 		Assert.Equal(3, player.flashGrenadeWeapon.GetComponent<Grenade>().playerCurrentGrenadesTotal);
 		Assert.Equal("Ammo full", panel.flashGrenadeAddBullets.text);
@@ -195,7 +165,7 @@ public class TraversalTests : IDisposable
 
 	static AmmoEntity Box(string name, Vector3 position, Entity.WeaponType weapon, int amount)
 	{
-		AmmoEntity box = AddEntity<AmmoEntity>(name, position);
+		AmmoEntity box = TestLevel.AddEntity<AmmoEntity>(name, position);
 		box.weaponType = weapon;
 		box.amountOfBullets = amount;
 		box.addBulletsPrefab = (GameObject)Resources.Load("GUI/Combat/AddBullets");
@@ -208,7 +178,7 @@ public class TraversalTests : IDisposable
 	public void KickWoods_TheKickBreaksTheBoardsAndPushesThePlayerThrough_TheGraphPutsThemBack()
 	{
 		TestLevel.Build(false);
-		KickWoodsEntity boards = AddEntity<KickWoodsEntity>("KickWoods_01", new Vector3(0, 0, 4), go =>
+		KickWoodsEntity boards = TestLevel.AddEntity<KickWoodsEntity>("KickWoods_01", new Vector3(0, 0, 4), go =>
 		{
 			// The boards' model with its break take, which the level does not play by itself.
 			GameObject model = new GameObject("Mesh_Boards");
@@ -226,7 +196,7 @@ public class TraversalTests : IDisposable
 		Listen(boards);
 		PlayerController controller = TestLevel.Player.GetComponent<PlayerController>();
 
-		TapMarker(boards);
+		TestLevel.TapMarker(boards);
 		Assert.True(TestLevel.StepUntil(() => heard.Contains("touch KickWoods_01")), "the boards were never kicked");
 		Assert.True(Global.Instance.gameManager.IsInMinigame);
 		Assert.False(boards.boxCollider.enabled);
@@ -332,7 +302,7 @@ public class TraversalTests : IDisposable
 		end.transform.position = new Vector3(-3, 0, 6);
 		uScript_WallHugEvents endEvents = end.AddComponent<uScript_WallHugEvents>();
 		endEvents.OnWallHugEnd += (s, a) => heard.Add("end");
-		WallHugEntity spot = AddEntity<WallHugEntity>("WallHug_01", new Vector3(0, 0, 3), go =>
+		WallHugEntity spot = TestLevel.AddEntity<WallHugEntity>("WallHug_01", new Vector3(0, 0, 3), go =>
 		{
 			go.transform.parent = wall.transform;
 			go.AddComponent<uScript_WallHugEvents>().OnWallHugStart += (s, a) => heard.Add("start");
@@ -343,7 +313,7 @@ public class TraversalTests : IDisposable
 		Listen(spot);
 		PlayerController controller = TestLevel.Player.GetComponent<PlayerController>();
 
-		TapMarker(spot);
+		TestLevel.TapMarker(spot);
 		Assert.True(TestLevel.StepUntil(() => controller.playerState == PlayerState.WallHug), "the wall was never taken");
 		Assert.Equal(new[] { "touch WallHug_01", "start" }, heard.ToArray());
 		Assert.Equal(Controller.Mode.WallHug, controller.MovementMode);
@@ -518,7 +488,7 @@ public class TraversalTests : IDisposable
 		AddJumpMotion();
 		GameObject place = JumpPlace("Jump_02");
 		GameObject landing = new GameObject("LandingDummy");
-		JumpSimpleForwardEntity spot = AddEntity<JumpSimpleForwardEntity>("JumpForward_02", new Vector3(1, 0, 4), go =>
+		JumpSimpleForwardEntity spot = TestLevel.AddEntity<JumpSimpleForwardEntity>("JumpForward_02", new Vector3(1, 0, 4), go =>
 		{
 			go.transform.parent = place.transform;
 			go.layer = GameParams.triggerLayer;
@@ -537,7 +507,7 @@ public class TraversalTests : IDisposable
 		Assert.Equal(new Vector3(1, 0, 5.5f), landing.transform.position);
 
 		Assert.True(WalkForwardUntil(() => spot.isActiveJumpForward), "the spot was never entered, the player is at " + PlayerPosition);
-		TapMarker(spot);
+		TestLevel.TapMarker(spot);
 		Assert.True(TestLevel.StepUntil(() => controller.playerState == PlayerState.JumpSimple, 200), "the player never jumped, it is at " + PlayerPosition);
 		Assert.Equal(new[] { "jump start" }, heard.ToArray());
 		Assert.True(TestLevel.Flat(PlayerPosition, new Vector3(1, 0, 3)) <= spot.selectedDistance + 0.1f, "the player jumped from " + PlayerPosition);
@@ -593,7 +563,7 @@ public class TraversalTests : IDisposable
 	// player who gets there unseen may take it down.
 	NeutralizeEntity Guard()
 	{
-		NeutralizeEntity guard = AddEntity<NeutralizeEntity>("NPC_Jaffa_01", new Vector3(0, 0, 4), go =>
+		NeutralizeEntity guard = TestLevel.AddEntity<NeutralizeEntity>("NPC_Jaffa_01", new Vector3(0, 0, 4), go =>
 		{
 			GameObject model = new GameObject("Mesh_Jaffa");
 			model.transform.parent = go.transform;
@@ -620,7 +590,7 @@ public class TraversalTests : IDisposable
 	{
 		Assert.False(guard.isTouchable);
 		Assert.True(WalkForwardUntil(() => guard.isTouchable), "the guard's weak point was never reached, the player is at " + PlayerPosition);
-		TapMarker(guard);
+		TestLevel.TapMarker(guard);
 	}
 
 	[Fact]
@@ -679,7 +649,7 @@ public class TraversalTests : IDisposable
 	// with their dummies, the path between them.
 	CanyonEntity Canyon()
 	{
-		CanyonEntity canyon = AddEntity<CanyonEntity>("Canyon_01", new Vector3(0, 0, 4), go =>
+		CanyonEntity canyon = TestLevel.AddEntity<CanyonEntity>("Canyon_01", new Vector3(0, 0, 4), go =>
 		{
 			GameObject iconUp = new GameObject("IconDummyUp");
 			iconUp.transform.parent = go.transform;
@@ -712,7 +682,7 @@ public class TraversalTests : IDisposable
 		Engine.Step(2);
 
 		// The lower end is the nearer one: its marker shows at its icon dummy.
-		TapMarker(canyon);
+		TestLevel.TapMarker(canyon);
 		Assert.True(TestLevel.StepUntil(() => heard.Count > 0, 300), "the canyon was never entered, the player is at " + PlayerPosition);
 		Assert.Equal(new[] { "touch Canyon_01" }, heard.ToArray());
 		Assert.True(TestLevel.Flat(PlayerPosition, new Vector3(0, 0, 3)) <= canyon.selectedDistance + 0.1f, "the player entered from " + PlayerPosition);
