@@ -23,6 +23,7 @@ public class BootTests : IDisposable
 	public void Dispose()
 	{
 		Engine.Reset();
+		Engine.CallOnGUI = false;
 		Engine.SceneBuilder = null;
 	}
 
@@ -57,14 +58,11 @@ public class BootTests : IDisposable
 		File.WriteAllBytes(Path.Combine(obb, "patch.1.obb"), new byte[0]);
 		Environment.SetEnvironmentVariable("OBB_DIR", obb);
 
+		// DownloadObb works in OnGUI: the host's GUI pass runs, as the Player's does.
+		Engine.CallOnGUI = true;
 		Engine.LoadScene("DownloadObb");
 		for (int i = 0; i < 600 && Application.loadedLevelName != "RealMainMenu"; i++)
-		{
-			// DownloadObb works in OnGUI, which the host delivers on that scene.
-			if (Application.loadedLevelName == "DownloadObb")
-				GameObject.Find("DownloadObb").SendMessage("OnGUI");
 			Engine.Step(1);
-		}
 
 		Assert.Equal(new[] { "DownloadObb", "SplashScreen", "RealMainMenu" }, loaded);
 		Assert.Equal("RealMainMenu", Global.LoadedScene);

@@ -23,6 +23,9 @@ public class ConversationTests : IDisposable
 		PlayerPrefs.DeleteAll();
 		PlayerPrefs.SetInt("currentProfile", 0);
 		Engine.Reset();
+		// The conversation builds its choices, starts and stops QTE slow motion and shows the skip
+		// button in OnGUI, and the cutscene draws its subtitle there: the host's GUI pass runs.
+		Engine.CallOnGUI = true;
 		Engine.SceneBuilder = scene =>
 		{
 			GameObject combat = new GameObject("CombatManager");
@@ -53,6 +56,7 @@ public class ConversationTests : IDisposable
 	public void Dispose()
 	{
 		Engine.Reset();
+		Engine.CallOnGUI = false;
 		Engine.SceneBuilder = null;
 	}
 
@@ -138,16 +142,9 @@ public class ConversationTests : IDisposable
 		new uScriptAct_LaunchConversation().In(conversation.gameObject);
 	}
 
-	// Frames with the host's GUI pass after each, where the conversation builds its choices, starts
-	// and stops QTE slow motion and shows the skip button, and the cutscene draws its subtitle.
 	static void Play(float seconds)
 	{
-		for (int i = 0; i < Mathf.CeilToInt(seconds * 30f); i++)
-		{
-			Engine.Step(1);
-			foreach (Conversation c in UnityEngine.Object.FindObjectsOfType(typeof(Conversation)))
-				c.BroadcastMessage("OnGUI", SendMessageOptions.DontRequireReceiver);
-		}
+		Engine.Step(Mathf.CeilToInt(seconds * 30f));
 	}
 
 	static void Click(GameObject button)
