@@ -3,7 +3,9 @@ using UnityEngine;
 /// <summary>
 /// The main menu. Each chapter button is enabled from the saved progress; the chevron chosen on the
 /// ring dials that chapter once the ring has stopped on it. While the tutorial question of the first
-/// chapter is up, the dial waits: the chapter's answer ends the move (hasMoved).
+/// chapter is up, the dial waits: the chapter's answer ends the move (hasMoved). The episode buttons
+/// show episodes 2 and 3 as locked (Episode 1's closes them), the history button the story pages;
+/// each press is reported.
 /// </summary>
 public class MainMenuController : MonoBehaviour
 {
@@ -23,12 +25,15 @@ public class MainMenuController : MonoBehaviour
 	};
 
 	public StargateInteriorController sgiController;
+	public MainMenuHistory history;
+	public MainMenuLevelLocked levelLocked;
 
 	[HideInInspector] public bool showTutorialConfirmationPanel;
 	[HideInInspector] public bool hasMoved = true;
 
 	private MainMenuChapterSelect[] chapters = new MainMenuChapterSelect[chapterScenes.Length];
 	private int currentChevron;
+	private int lockedEpisode;
 
 	void Start()
 	{
@@ -77,6 +82,48 @@ public class MainMenuController : MonoBehaviour
 		}
 		currentChevron = chevron;
 		hasMoved = false;
+	}
+
+	public void HistoryClick()
+	{
+		FlurryTrigger.MMHistoryPress();
+		history.setInitState();
+	}
+
+	public void Episode1Click()
+	{
+		FlurryTrigger.MMEpisode1Press();
+		if (lockedEpisode != 0)
+		{
+			levelLocked.setFadeOutState();
+		}
+		lockedEpisode = 0;
+	}
+
+	public void Episode2Click()
+	{
+		FlurryTrigger.MMEpisode2Press();
+		ShowLockedEpisode(2);
+	}
+
+	public void Episode3Click()
+	{
+		FlurryTrigger.MMEpisode3Press();
+		ShowLockedEpisode(3);
+	}
+
+	// Fades the episode in, or over from the other locked one.
+	private void ShowLockedEpisode(int episode)
+	{
+		if (lockedEpisode == 0)
+		{
+			levelLocked.setFadeInState(episode == 2);
+		}
+		else if (lockedEpisode != episode)
+		{
+			if (episode == 3) levelLocked.setFrom2To3(); else levelLocked.setFrom3To2();
+		}
+		lockedEpisode = episode;
 	}
 
 	private void EnableChapters()

@@ -133,25 +133,27 @@ static class Program
 		else go.SendMessage("OnSlide", value, SendMessageOptions.DontRequireReceiver);
 	}
 
-	// What the screen shows: the scene, the text of the labels that are active and enabled and whose
-	// camera is on (the game switches its 2D cameras: the HUD's in play, the pause menu's while paused),
-	// and the sounds that play.
+	// What the screen shows: the scene, the text of the labels that are active, enabled and not transparent,
+	// whose camera is on (the game switches its 2D cameras: the HUD's in play, the pause menu's while
+	// paused) and projects them inside the screen, and the sounds that play.
 	static void Show()
 	{
 		Console.WriteLine("-- " + Application.loadedLevelName);
 		foreach (UILabel label in UnityEngine.Object.FindObjectsOfType<UILabel>())
-			if (label.enabled && label.text.Length > 0 && CameraOn(label.transform)) Console.WriteLine("   [" + label.name + "] " + label.text);
+			if (label.enabled && label.alpha > 0f && label.text.Length > 0 && OnScreen(label.transform)) Console.WriteLine("   [" + label.name + "] " + label.text);
 		foreach (AudioSource source in UnityEngine.Object.FindObjectsOfType<AudioSource>())
 			if (source.isPlaying && source.clip != null && source.volume > 0f) Console.WriteLine("   (sound) " + source.clip.name + ", volume " + source.volume.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
 	}
 
-	// Whether the camera above an object (if any) is on.
-	static bool CameraOn(Transform t)
+	// Whether the camera above an object (if any) is on and sees it inside the screen.
+	static bool OnScreen(Transform t)
 	{
-		for (; t != null; t = t.parent)
+		for (Transform p = t; p != null; p = p.parent)
 		{
-			Camera camera = t.GetComponent<Camera>();
-			if (camera != null) return camera.enabled;
+			Camera camera = p.GetComponent<Camera>();
+			if (camera == null) continue;
+			Vector3 v = camera.WorldToViewportPoint(t.position);
+			return camera.enabled && v.x >= 0f && v.x <= 1f && v.y >= 0f && v.y <= 1f;
 		}
 		return true;
 	}

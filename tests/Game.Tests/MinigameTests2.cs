@@ -328,7 +328,7 @@ public class MinigameTests2 : IDisposable
 		game.dialButtonActivated = buttonGlow.AddComponent<MeshRenderer>();
 		game.propCallingDevice = new GameObject("Prop_CallingDevice");
 		game.propCallingDevice.SetActive(false);
-		GameObject gateGlow = new GameObject("StargateGlow");
+		GameObject gateGlow = new GameObject("GateGlow");
 		gateGlow.SetActive(false);
 		game.stargateActivated = gateGlow.AddComponent<MeshRenderer>();
 		scanner.SetActive(true);
