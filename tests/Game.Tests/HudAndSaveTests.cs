@@ -61,10 +61,10 @@ public class HudAndSaveTests : IDisposable
 		return panel.transform.Find("Text").GetComponent<UILabel>().text;
 	}
 
-	// The texts that show: active, enabled labels.
+	// The texts that show.
 	static List<string> Shown()
 	{
-		return UnityEngine.Object.FindObjectsOfType<UILabel>().Where(l => l.enabled).Select(l => l.text).ToList();
+		return Seen.Labels();
 	}
 
 	[Fact]
@@ -171,6 +171,7 @@ public class HudAndSaveTests : IDisposable
 		Assert.Contains("Resume", shown);
 		Assert.Contains("THE TEMPLE", shown);
 		Assert.Contains("Explore the temple", shown);
+		Assert.DoesNotContain("Subtitles ON", shown);
 
 		Engine.KeyDown(KeyCode.Escape);
 		Seconds(1.5f);
@@ -191,7 +192,8 @@ public class HudAndSaveTests : IDisposable
 		Seconds(1.5f);
 		Click("OptionsButton");
 		Seconds(1.5f);
-		Assert.Contains("Subtitles ON", Shown());
+		// The options page has slid in front of the pause camera, the main page out.
+		Assert.Equal(new[] { "Subtitles ON", "Back" }, Shown());
 
 		GameObject.Find("MusicSlide").SendMessage("OnSlide", 0.3f);
 		GameObject.Find("FXSlide").SendMessage("OnSlide", 0.6f);

@@ -39,6 +39,7 @@ public class MainMenuTests : IDisposable
 
 	static void OpenMenu()
 	{
+		Global.LoadedScene = "RealMainMenu";
 		Engine.LoadScene("RealMainMenu");
 		Engine.Step(2);
 	}
@@ -49,10 +50,10 @@ public class MainMenuTests : IDisposable
 		Engine.Step(3);
 	}
 
-	// The texts that show: active, enabled labels.
+	// The texts that show.
 	static List<string> Shown()
 	{
-		return UnityEngine.Object.FindObjectsOfType<UILabel>().Where(l => l.enabled).Select(l => l.text).ToList();
+		return Seen.Labels();
 	}
 
 	[Fact]
@@ -152,6 +153,66 @@ public class MainMenuTests : IDisposable
 		Assert.Contains("Chapitre 4", shown);
 		Assert.DoesNotContain("Chapitre 5", shown);
 		Assert.Equal(5, shown.Count(t => t == "Verrouillé"));
+	}
+
+	[Fact]
+	public void History_TurnsItsPagesBothWays_AndBackReturnsToTheMenu()
+	{
+		OpenMenu();
+
+		Click("History");
+		Engine.Step(30);
+		Assert.Equal(new[] { "A gate to other worlds has been found.", "Back" }, Shown());
+
+		// A tap on the right half turns to the next page, one on the left half to the previous.
+		Engine.Tap(1000, 360);
+		Engine.Step(30);
+		Assert.Equal(new[] { "A team is sent through it.", "Back" }, Shown());
+		Engine.Tap(200, 360);
+		Engine.Step(30);
+		Assert.Equal(new[] { "A gate to other worlds has been found.", "Back" }, Shown());
+
+		Click("Back");
+		Engine.Step(30);
+		List<string> shown = Shown();
+		Assert.Contains("Chapter 1", shown);
+		Assert.Contains("Story", shown);
+		Assert.DoesNotContain("Back", shown);
+	}
+
+	static float Alpha(string objectName)
+	{
+		return GameObject.Find(objectName).GetComponent<UIWidget>().alpha;
+	}
+
+	[Fact]
+	public void Episode2_ThenEpisode3_ShowLocked_AndEpisode1ClosesThem_EachPressIsReported()
+	{
+		OpenMenu();
+		int locked = Shown().Count(t => t == "Locked");
+
+		string log = Seen.Log(() =>
+		{
+			Click("Episode2");
+			Engine.Step(30);
+			Assert.True(Alpha("LockedEpisode2") >= 1f);
+			Assert.Equal(locked + 1, Shown().Count(t => t == "Locked"));
+
+			Click("Episode3");
+			Engine.Step(60);
+			Assert.True(Alpha("LockedEpisode2") <= 0f);
+			Assert.True(Alpha("LockedEpisode3") >= 1f);
+			Assert.Equal(locked + 1, Shown().Count(t => t == "Locked"));
+
+			Click("Episode1");
+			Engine.Step(30);
+			Assert.True(Alpha("LockedEpisode3") <= 0f);
+			Assert.Equal(locked, Shown().Count(t => t == "Locked"));
+		});
+
+		Assert.Contains("logEvent(MMEpisode2Press)", log);
+		Assert.Contains("logEvent(MMEpisode3Press)", log);
+		Assert.Contains("logEvent(MMEpisode1Press)", log);
 	}
 
 	[Fact]
