@@ -55,7 +55,7 @@ public class CanyonEntity : InteractiveEntity
 		
 		// Passes the side picked by the last LateUpdate, so the direction of the crossing depends
 		// on LateUpdate having run while the object was visible.
-		this.player.GetComponent<PlayerController>().setCanyonState(this.isDown);
+		this.player.GetComponent<PlayerController>().setCanyonState(this.isDown, this.PathWay);
 	}
 	
 	
@@ -407,10 +407,8 @@ public class CanyonEntity : InteractiveEntity
 			
 			this.player.transform.eulerAngles = new Vector3(this.player.transform.eulerAngles.x, currentY, this.player.transform.eulerAngles.z);
 			
-			float diffRotation = System.Math.Abs(this.player.transform.rotation.eulerAngles.y - this.rotationDest.eulerAngles.y);
+			float diffRotation = System.Math.Abs(Mathf.DeltaAngle(this.player.transform.rotation.eulerAngles.y, this.rotationDest.eulerAngles.y));
 			
-			// The direct difference of Euler angles is used, so facing 359 against a target of 1
-			// reads as 358 degrees and does not yet end the turn.
 			if(diffRotation <= 5.0f && !isEndTurn)
 			{
 				this.PlayerEndTurn();

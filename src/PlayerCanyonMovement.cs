@@ -77,6 +77,7 @@ public class PlayerCanyonMovement
 		currentCanyonStep = CanyonStepsTotal - 1;
 		myPlayer.previousControllerMode = myPlayer.transform.gameObject.GetComponent<PlayerAnimationController>().Controller.MovementMode;
 		myPlayer.transform.gameObject.GetComponent<PlayerAnimationController>().Controller.MovementMode = Controller.Mode.Canyon;
+		myPlayer.AnimationPlayer.animation.Play("Anim_Stealth_ladder_enterup", PlayMode.StopAll);
 		isCanyonWalking = true;
 	}
 	
@@ -118,40 +119,143 @@ public class PlayerCanyonMovement
     // *************************************************
     // *** BEHAVIOURS **********************************
     // *************************************************
+    // Each behaviour acts once its state's clip has ended (isCanyonWalking is cleared then), and
+    // then waits for the next swipe.
     private void EnterLeftBehaviour()
 	{
+		if (isCanyonWalking && !myPlayer.AnimationPlayer.animation.isPlaying)
+		{
+			isCanyonWalking = false;
+			MovingThroughCanyon();
+		}
+		CheckingNextMoveOnCanyon();
 	}
 	
 	private void EnterRightBehaviour()
 	{
+		EnterLeftBehaviour();
 	}
 	
 	private void ExitLeftBehaviour()
 	{
-		
+		if (isCanyonWalking && !myPlayer.AnimationPlayer.animation.isPlaying)
+		{
+			isCanyonWalking = false;
+			myPlayer.gameObject.GetComponent<PlayerAnimationController>().Controller.MovementMode = myPlayer.previousControllerMode;
+			myPlayer.setNavigationState();
+			
+			myPlayer.MovementDummy.localPosition = Vector3.zero;
+			myPlayer.MovementDummy.localEulerAngles = Vector3.zero;
+			myPlayer.AnimationPlayer.animation.Play("Anim_Exploration_idle", PlayMode.StopAll);
+		}
 	}
 	
 	private void ExitRightBehaviour()
 	{
-		
+		ExitLeftBehaviour();
 	}
 	
 	private void StepLeftBehaviour()
 	{
-		
+		if (isCanyonWalking && !myPlayer.AnimationPlayer.animation.isPlaying)
+		{
+			isCanyonWalking = false;
+			--currentCanyonStep;
+			MovingThroughCanyon();
+			TurnAt(currentCanyonStep + 1, false);
+		}
+		CheckingNextMoveOnCanyon();
 	}
 	
 	private void StepRightBehaviour()
 	{
-		
+		if (isCanyonWalking && !myPlayer.AnimationPlayer.animation.isPlaying)
+		{
+			isCanyonWalking = false;
+			++currentCanyonStep;
+			MovingThroughCanyon();
+			TurnAt(currentCanyonStep, true);
+		}
+		CheckingNextMoveOnCanyon();
 	}
 	
 	private void TurningLeftBehaviour()
 	{
+		Turn(-90f);
 	}
 	
 	private void TurningRightBehaviour()
 	{
+		Turn(90f);
+	}
+	
+	private void Turn(float angle)
+	{
+		if (isCanyonWalking && !myPlayer.AnimationPlayer.animation.isPlaying)
+		{
+			isCanyonWalking = false;
+			Vector3 eulerAngles = myPlayer.transform.eulerAngles;
+			eulerAngles.y += angle;
+			myPlayer.transform.eulerAngles = eulerAngles;
+		}
+		CheckingNextMoveOnCanyon();
+	}
+	
+	// On a turning point the player stands turned for the path beyond it: a step right onto it
+	// turns by its angle, a step left off it turns back.
+	private void TurnAt(int step, bool goingRight)
+	{
+		foreach (TurningPoint turningPoint in TurningPointList)
+		{
+			if (turningPoint.nodePosition == step)
+			{
+				if ((turningPoint.turningAngle == TurningAngle.Right) == goingRight)
+				{
+					setTurningRight();
+				}
+				else
+				{
+					setTurningLeft();
+				}
+			}
+		}
+	}
+	
+	private void CheckingNextMoveOnCanyon()
+	{
+		// A swipe is read only while no move is under way; a swipe past either end leaves the canyon.
+		if (isCanyonWalking || myPlayer.AnimationPlayer.animation.isPlaying)
+		{
+			return;
+		}
+		PlayerWallHugMovement.SwipeType swipe = myPlayer.wallHugMovement.CheckSwipes();
+		if (swipe == PlayerWallHugMovement.SwipeType.right_to_left)
+		{
+			if (currentCanyonStep == 0)
+			{
+				setExitLeftState();
+			}
+			else
+			{
+				setStepLeftState();
+			}
+		}
+		else if (swipe == PlayerWallHugMovement.SwipeType.left_to_right)
+		{
+			if (currentCanyonStep == CanyonStepsTotal - 1)
+			{
+				setExitRightState();
+			}
+			else
+			{
+				setStepRightState();
+			}
+		}
+	}
+	
+	private void MovingThroughCanyon()
+	{
+		myPlayer.transform.position = PathWay[currentCanyonStep];
 	}
 
     private void CalculateNodesOnPath(List<Transform> ThePath)

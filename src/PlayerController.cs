@@ -542,9 +542,19 @@ public class PlayerController : Controller
         }
 	}
 
-    public void setCanyonState(bool isDown)
+    public void setCanyonState(bool isDown, System.Collections.Generic.List<Transform> PathWay)
     {
         playerState = PlayerState.Canyon;
+        CanyonMove = new PlayerCanyonMovement(this, PathWay);
+        // The lower end is the path's first point (left), the upper end its last (right).
+        if (isDown)
+        {
+            CanyonMove.setEnterLeftState();
+        }
+        else
+        {
+            CanyonMove.setEnterRightState();
+        }
     }
 	
 	public void setWallHugState(bool isLeft, Transform nextWallPoint, Transform startWallPoint, float endAngle, GameObject wallHugObject, WallHugTurnCornerPoint[] corners)

@@ -396,9 +396,7 @@ public class StairsEntity : InteractiveEntity {
 						player.transform.eulerAngles.z);
 					
 					
-					// This check is not wrapped at 360, so headings of 358 and 2 do not count as
-					// within 5 degrees.
-					float angleDiff = Math.Abs(player.transform.rotation.eulerAngles.y - rotationDest.eulerAngles.y);
+					float angleDiff = Math.Abs(Mathf.DeltaAngle(player.transform.rotation.eulerAngles.y, rotationDest.eulerAngles.y));
 					if (angleDiff <= 5 && !isEndTurn) {
 						
 						PlayerEndTurn();

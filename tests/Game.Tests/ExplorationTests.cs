@@ -290,9 +290,12 @@ public class ExplorationTests : IDisposable
 	public void TappingStairs_TheLadderIsClimbedUpAndLeftAtTheTop()
 	{
 		TestLevel.Build(false);
+		// Off to the right: the walk to the foot heads just under 360, the ladder faces 0.
+		TestLevel.Player.transform.position = new Vector3(0.6f, 0, 0);
 		StairsEntity stairs = TestLevel.AddEntity<StairsEntity>("Ladder", new Vector3(0, 0, 4));
 		stairs.LadderStepsCount = 2;
 		stairs.navigationType = NavigationType.AUTOMATIC_ROUTE;
+		stairs.forceOrientation = true;
 		GameObject up = new GameObject("IconUp");
 		up.transform.parent = stairs.transform;
 		up.transform.localPosition = new Vector3(0, 5, 0);

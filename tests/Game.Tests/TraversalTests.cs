@@ -645,22 +645,22 @@ public class TraversalTests : IDisposable
 
 	// ---------------------------------------------------------------- canyon
 
-	// A canyon crossing from (0, 0, 4) to (6, 0, 10), turning right at (0, 0, 10): its two ends
-	// with their dummies, the path between them.
+	// A canyon crossing from (0, 0, 4) to (6, 0, 2), turning right at (6, 0, 4): its two ends with
+	// their dummies, the path between them (the player faces +z at the entry, the path to its right).
 	CanyonEntity Canyon()
 	{
 		CanyonEntity canyon = TestLevel.AddEntity<CanyonEntity>("Canyon_01", new Vector3(0, 0, 4), go =>
 		{
 			GameObject iconUp = new GameObject("IconDummyUp");
 			iconUp.transform.parent = go.transform;
-			iconUp.transform.position = new Vector3(6, 1, 10);
+			iconUp.transform.position = new Vector3(6, 1, 2);
 			GameObject goToUp = new GameObject("GoToDummyUp");
 			goToUp.transform.parent = go.transform;
-			goToUp.transform.position = new Vector3(7, 0, 10);
+			goToUp.transform.position = new Vector3(7, 0, 2);
 		});
 		canyon.iconDummyUp = canyon.transform.Find("IconDummyUp");
 		canyon.goToDummyUp = canyon.transform.Find("GoToDummyUp");
-		Vector3[] path = { new Vector3(0, 0, 4), new Vector3(0, 0, 10), new Vector3(6, 0, 10) };
+		Vector3[] path = { new Vector3(0, 0, 4), new Vector3(6, 0, 4), new Vector3(6, 0, 2) };
 		for (int i = 0; i < path.Length; i++)
 		{
 			GameObject node = new GameObject("CanyonNode" + i);
@@ -674,9 +674,11 @@ public class TraversalTests : IDisposable
 	}
 
 	[Fact]
-	public void ACanyon_TheNearerEndsMarkerWalksThePlayerThereAndIntoTheCanyon()
+	public void ACanyon_TheNearerEndsMarkerWalksThePlayerIn_SwipesCrossItRoundItsTurnAndOutAtTheFarEnd()
 	{
 		TestLevel.Build(false);
+		// Off to the right: the walk to the entry heads just under 360, the canyon faces 0.
+		TestLevel.Player.transform.position = new Vector3(0.6f, 0, 0);
 		CanyonEntity canyon = Canyon();
 		PlayerController controller = TestLevel.Player.GetComponent<PlayerController>();
 		Engine.Step(2);
@@ -687,7 +689,36 @@ public class TraversalTests : IDisposable
 		Assert.Equal(new[] { "touch Canyon_01" }, heard.ToArray());
 		Assert.True(TestLevel.Flat(PlayerPosition, new Vector3(0, 0, 3)) <= canyon.selectedDistance + 0.1f, "the player entered from " + PlayerPosition);
 		Assert.Equal(PlayerState.Canyon, controller.playerState);
-		// The crossing itself stops here: the game's canyon movement (PlayerCanyonMovement) has no
-		// steps, turns or exits written, and nothing gives the controller one.
+		Assert.Equal(Controller.Mode.Canyon, controller.MovementMode);
+		Assert.True(TestLevel.StepUntil(() => TestLevel.Flat(PlayerPosition, new Vector3(0, 0, 4)) < 0.01f, 90), "the player never stood at the entry");
+
+		// Each swipe to the right is a step along the path, the first on the spot it stands on.
+		CanyonSwipe(300);
+		CanyonSwipe(300);
+		Assert.True(TestLevel.Flat(PlayerPosition, new Vector3(2, 0, 4)) < 0.01f, "two steps took the player to " + PlayerPosition);
+		// A swipe up or down moves nobody; one to the left steps back.
+		Swipe(0, 300);
+		CanyonSwipe(-300);
+		Assert.True(TestLevel.Flat(PlayerPosition, new Vector3(0, 0, 4)) < 0.01f, "back to " + PlayerPosition);
+		float heading = TestLevel.Player.transform.eulerAngles.y;
+
+		// On to the turn, where the player turns right with the path, then to the far end and out.
+		for (int i = 0; i < 3; i++) CanyonSwipe(300);
+		Assert.True(TestLevel.Flat(PlayerPosition, new Vector3(6, 0, 4)) < 0.01f, "at the turn at " + PlayerPosition);
+		Assert.Equal(90f, Mathf.DeltaAngle(heading, TestLevel.Player.transform.eulerAngles.y), 1);
+		CanyonSwipe(300);
+		Assert.True(TestLevel.Flat(PlayerPosition, new Vector3(6, 0, 2)) < 0.01f, "at the far end at " + PlayerPosition);
+		Assert.Equal(PlayerState.Canyon, controller.playerState);
+		CanyonSwipe(300);
+		Assert.Equal(PlayerState.Navigation, controller.playerState);
+		Assert.Equal(Controller.Mode.Normal, controller.MovementMode);
+		Assert.True(TestLevel.Flat(PlayerPosition, new Vector3(6, 0, 2)) < 0.01f, "the player left at " + PlayerPosition);
+	}
+
+	// A swipe along the canyon, and the frames the movement takes its step (and its turn) in.
+	static void CanyonSwipe(float dx)
+	{
+		Swipe(dx, 0);
+		Engine.Step(2);
 	}
 }
