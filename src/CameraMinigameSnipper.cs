@@ -2,9 +2,10 @@ using UnityEngine;
 using System.Collections.Generic;
 
 /// <summary>
-/// The scope camera of the sniper minigame. While active it tells the minigame which of its
-/// targets is under the centre of the view (or none), and after each shot it kicks the view off
-/// aim by a random amount, from which it eases back.
+/// The scope camera of the sniper minigame. While active the player's drag turns its aim, within
+/// the camera's rotation limits around the aim it was switched on with; it tells the minigame which
+/// of its targets is under the centre of the view (or none), and after each shot it kicks the view
+/// off aim by a random amount, from which it eases back.
 /// </summary>
 public class CameraMinigameSnipper : CameraStatic
 {
@@ -17,10 +18,15 @@ public class CameraMinigameSnipper : CameraStatic
 	public float shootKickAngle = 3.0f;
 	// How fast the view eases back to its aim after a kick.
 	public float recoverSpeed = 2.0f;
+	// How fast a drag turns the aim, as CameraExploration's: with 40, each pixel turns 0.32 degrees.
+	public float xSpeed = 40.0f;
+	public float ySpeed = 40.0f;
 	
 	private SnipperGame snipperGame;
 	private List<GameObject> targets = new List<GameObject>();
 	private Quaternion aimRotation;
+	private Quaternion kick = Quaternion.identity;
+	private int lastFingerId = -1;
 	
 	void Awake()
 	{
@@ -39,6 +45,8 @@ public class CameraMinigameSnipper : CameraStatic
 	{
 		CameraActivated = true;
 		aimRotation = movementCameraDummy.transform.rotation;
+		originalRot = aimRotation.eulerAngles;
+		kick = Quaternion.identity;
 	}
 	
 	public override void ResetCurrentCamera(Camera camera)
@@ -62,23 +70,54 @@ public class CameraMinigameSnipper : CameraStatic
 	/// </summary>
 	public void MoveDummyAfterShoot()
 	{
-		Vector3 kick = new Vector3(Random.Range(-shootKickAngle, shootKickAngle), Random.Range(-shootKickAngle, shootKickAngle), 0.0f);
-		movementCameraDummy.transform.rotation = aimRotation * Quaternion.Euler(kick);
+		kick = Quaternion.Euler(Random.Range(-shootKickAngle, shootKickAngle), Random.Range(-shootKickAngle, shootKickAngle), 0.0f);
 	}
 	
 	public override void LateUpdate()
 	{
-		if(!CameraActivated)
+		if(!CameraActivated || Global.Instance.gameParams.isGamePaused)
 		{
 			return;
 		}
 		
-		movementCameraDummy.transform.rotation = Quaternion.Slerp(movementCameraDummy.transform.rotation, aimRotation, recoverSpeed * Time.deltaTime);
+		// The drag turns the aim (yaw from its x, pitch from its y), kept within the limits.
+		Vector2 drag = GetDrag();
+		Vector3 aim = aimRotation.eulerAngles;
+		movementCameraDummy.transform.rotation = Quaternion.Euler(aim.x - drag.y * ySpeed * 0.008f, aim.y + drag.x * xSpeed * 0.008f, aim.z);
+		CalculateRotationLimits(limitRotationOnX + originalRot.x, limitRotationOnY + originalRot.y, limitRotationOnZ + originalRot.z, originalRot);
+		aimRotation = movementCameraDummy.transform.rotation;
+		
+		kick = Quaternion.Slerp(kick, Quaternion.identity, recoverSpeed * Time.deltaTime);
+		movementCameraDummy.transform.rotation = aimRotation * kick;
 		
 		if(snipperGame != null)
 		{
 			snipperGame.ObjectFinded(GetTargetInSight());
 		}
+	}
+	
+	/// <summary>
+	/// This frame's move of the finger that drags the view. A drag starts with a touch that hits no
+	/// HUD button (the bull's-eye shoots), and ends when its finger lifts.
+	/// </summary>
+	private Vector2 GetDrag()
+	{
+		if(lastFingerId != -1 && TouchControl.fingers[lastFingerId] == null)
+		{
+			lastFingerId = -1;
+		}
+		
+		for(int i = 0; i < TouchControl.maxFingers && lastFingerId == -1; i++)
+		{
+			TouchMouse touch = TouchControl.fingers[i];
+			if(touch != null && touch.phase == TouchPhase.Began 
+				&& !Physics.Raycast(Global.Instance.gameParams.camera2D.ScreenPointToRay(touch.position), 50, 1 << GameParams.hudLayer))
+			{
+				lastFingerId = i;
+			}
+		}
+		
+		return (lastFingerId != -1) ? TouchControl.fingers[lastFingerId].deltaPosition : Vector2.zero;
 	}
 	
 	/// <summary>

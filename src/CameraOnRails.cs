@@ -34,9 +34,42 @@ public class CameraOnRails : CameraStatic
 	[HideInInspector]
 	public bool move = false;
 	
+	public override void Start()
+	{
+		base.Start();
+		
+		// A rail on a camera runs that camera, as CameraPursuit does.
+		if(!targetCamera)
+		{
+			targetCamera = GetComponent<Camera>();
+		}
+	}
+	
 	public virtual void SetCameraOnRails()
 	{
 		move = true;
+	}
+	
+	/// <summary>
+	/// While its camera is the current one, the camera glides to the player's progress on the rail,
+	/// then keeps to it, looking at the player. MoveCameraThroughPathAction does this through the
+	/// movement dummy.
+	/// </summary>
+	public override void LateUpdate()
+	{
+		if(Global.Instance.gameManager.CameraManager.CurrentCamera != targetCamera)
+		{
+			return;
+		}
+		
+		percentage = UpdateCameraPath(targetCamera.gameObject, tweenPath);
+		Vector3 targetPosition = iTween.PointOnPath(tweenPath.nodes.ToArray(), percentage);
+		
+		targetCamera.transform.position = move ? Vector3.Lerp(targetCamera.transform.position, targetPosition, 3.0f * Time.deltaTime) : targetPosition;
+		move = move && Vector3.Distance(targetCamera.transform.position, targetPosition) > 0.01f;
+		
+		UpdateFOVandLookAtOffset();
+		targetCamera.transform.LookAt(player.transform.position + targetOffset);
 	}
 	
 	/// <summary>

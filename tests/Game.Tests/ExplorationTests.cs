@@ -414,6 +414,57 @@ public class ExplorationTests : IDisposable
 		Assert.True(Mathf.Abs(TestLevel.MainCamera.fieldOfView - Mathf.Lerp(60, 40, progress)) < 0.5f, "field of view " + TestLevel.MainCamera.fieldOfView);
 	}
 
+	// A camera that carries its own rail: once its trigger makes it the current camera, it runs
+	// along the rail behind the player as he goes from the rail's initial point to its final one.
+	[Fact]
+	public void ACameraOnRails_KeepsPaceWithThePlayer()
+	{
+		Camera camera = null;
+		TestLevel.Build(false, null, () =>
+		{
+			GameObject zone = new GameObject("RailZone");
+			GameObject triggerObject = TestLevel.Inactive("CameraOnRailsTrigger_01");
+			triggerObject.transform.parent = zone.transform;
+			triggerObject.transform.position = new Vector3(0, 1, 10);
+			BoxCollider box = triggerObject.AddComponent<BoxCollider>();
+			box.isTrigger = true;
+			box.size = new Vector3(6, 2, 16);
+			GameObject railCamera = new GameObject("CameraOnRails01");
+			railCamera.transform.position = new Vector3(0, 3, -2);
+			camera = railCamera.AddComponent<Camera>();
+			CameraOnRails rail = railCamera.AddComponent<CameraOnRails>();
+			rail.tweenPath = new GameObject("RailPath").AddComponent<iTweenPath>();
+			rail.tweenPath.nodes.Add(new Vector3(0, 3, -2));
+			rail.tweenPath.nodes.Add(new Vector3(0, 3, 14));
+			rail.lookAt = TestLevel.Player;
+			rail.targetInitialPoint = new GameObject("RailStart");
+			rail.targetInitialPoint.transform.position = new Vector3(0, 0, 2);
+			rail.targetFinalPoint = new GameObject("RailEnd");
+			rail.targetFinalPoint.transform.position = new Vector3(0, 0, 18);
+			CameraTrigger trigger = triggerObject.AddComponent<CameraTrigger>();
+			trigger.camera = camera;
+			TestLevel.Params.cameraTriggers = new CameraTrigger[] { trigger };
+			triggerObject.SetActive(true);
+		});
+		Engine.Step(3);
+
+		// The player walks up the rail with the pad, three quarters along.
+		Engine.Touch(new Vector2(200, 200), TouchPhase.Began);
+		Engine.Step();
+		Assert.True(TestLevel.StepUntil(() =>
+		{
+			Engine.Touch(new Vector2(200, 350), TouchPhase.Moved);
+			return TestLevel.Player.transform.position.z >= 14;
+		}, 300), "the player got to " + TestLevel.Player.transform.position);
+		Engine.Touch(new Vector2(200, 350), TouchPhase.Ended);
+		Engine.Step(120);
+
+		Assert.Equal(camera, Global.Instance.gameManager.CameraManager.CurrentCamera);
+		float progress = (TestLevel.Player.transform.position.z - 2) / 16;
+		Vector3 at = camera.transform.position;
+		Assert.True(Vector3.Distance(at, new Vector3(0, 3, -2 + 16 * progress)) < 0.2f, "the camera is at " + at + " for a progress of " + progress);
+	}
+
 	[Fact]
 	public void APatrol_WalksItsRouteFromPointToPoint()
 	{

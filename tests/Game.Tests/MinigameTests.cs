@@ -125,21 +125,28 @@ public class MinigameTests : IDisposable
 
 	// ---------------------------------------------------------------- Sniper
 
-	// Two torches around the level's camera, one ahead and one to its right, and the sniper
-	// camera trigger of their zone.
+	// The level's camera, which follows the movement dummy, looking east; two torches 30 degrees
+	// to either side of its view, and the sniper camera trigger of their zone, which lets the view
+	// turn 60 degrees either way.
 	static GameObject[] SniperScene(out GameObject trigger)
 	{
 		Camera main = Camera.main;
 		main.transform.parent = null;
 		main.transform.position = new Vector3(0, 1.5f, -50);
-		main.transform.rotation = Quaternion.identity;
-		GameObject[] targets = { Target("FireTorch01", new Vector3(0, 1.5f, -40)), Target("FireTorch02", new Vector3(10, 1.5f, -50)) };
+		main.transform.rotation = Quaternion.Euler(0, 90, 0);
+		Transform dummy = Global.Instance.gameParams.MovementCameraDummy.transform;
+		dummy.position = main.transform.position;
+		dummy.rotation = main.transform.rotation;
+		main.gameObject.AddComponent<SmoothCameraFollow>();
+		GameObject[] targets = { Target("FireTorch01", new Vector3(8.66f, 1.5f, -45)), Target("FireTorch02", new Vector3(8.66f, 1.5f, -55)) };
 		GameObject zone = new GameObject("Zone02");
 		trigger = new GameObject("Zone02CamTrigger_Sniper");
 		trigger.transform.parent = zone.transform;
 		trigger.AddComponent<BoxCollider>().isTrigger = true;
 		trigger.AddComponent<CameraTrigger>().camera = main;
-		trigger.AddComponent<CameraMinigameSnipper>().targetCamera = main;
+		CameraMinigameSnipper scope = trigger.AddComponent<CameraMinigameSnipper>();
+		scope.targetCamera = main;
+		scope.limitRotationOnY = 60;
 		return targets;
 	}
 
@@ -149,6 +156,14 @@ public class MinigameTests : IDisposable
 		target.transform.position = position;
 		target.AddComponent<BoxCollider>().size = new Vector3(1, 1, 1);
 		return target;
+	}
+
+	// The player drags the view sideways by a number of pixels (0.32 degrees each), away from the
+	// HUD's buttons, and the view settles.
+	static void DragView(float pixels)
+	{
+		Engine.Drag(300, 600, 300 + pixels, 600, 10);
+		Engine.Step(40);
 	}
 
 	[Fact]
@@ -162,9 +177,8 @@ public class MinigameTests : IDisposable
 		new uScriptAct_SetCameraTrigger().In(trigger);
 		GameObject panel = Global.Instance.gameParams.SnipperGamePanel;
 		GameObject bullsEye = panel.transform.Find("bulleyeSprite").gameObject;
-		// The scope looks away from both torches.
-		Camera.main.transform.rotation = Quaternion.Euler(0, -90, 0);
 
+		// The scope looks between the torches.
 		new uScriptAct_LaunchMinigameSnipper2().In("FireMiniGame", targets);
 		Engine.Step(2);
 		Assert.True(panel.activeSelf);
@@ -178,12 +192,11 @@ public class MinigameTests : IDisposable
 		Assert.False(panel.activeSelf);
 		Assert.False(gm.IsInMinigame);
 
-		// Again (the panel has started already, so no second start is sent): the torch ahead,
-		// then the one to the right.
+		// Again (the panel has started already, so no second start is sent): the player drags to
+		// the torch on the left, shoots, then to the one on the right.
 		heard.Clear();
-		Camera.main.transform.rotation = Quaternion.identity;
 		new uScriptAct_LaunchMinigameSnipper2().In("FireMiniGame", targets);
-		Engine.Step(2);
+		DragView(-93.75f);
 		Assert.Equal("Combat/HUD_BullsEye_2", bullsEye.GetComponent<UISprite>().spriteName);
 		Assert.True(bullsEye.GetComponent<TweenScale>().enabled);
 		TapOn(ScreenPoint(bullsEye));
@@ -193,8 +206,10 @@ public class MinigameTests : IDisposable
 		// The torch shot no longer counts as a target.
 		Engine.Step(1);
 		Assert.False(bullsEye.GetComponent<TweenScale>().enabled);
-		Camera.main.transform.rotation = Quaternion.Euler(0, 90, 0);
-		Engine.Step(2);
+		// A drag past the limit stops the view there; dragging back from it finds the torch.
+		DragView(400);
+		Assert.InRange(Camera.main.transform.eulerAngles.y, 149.5f, 150.5f);
+		DragView(-93.75f);
 		Assert.True(bullsEye.GetComponent<TweenScale>().enabled);
 		TapOn(ScreenPoint(bullsEye));
 		Assert.Equal(new[] { "Correct:FireMiniGame" }, heard);
