@@ -13,9 +13,6 @@ public class HeadLookController : MonoBehaviour
 	static string neckBoneName = "Bip001 Neck";
 
 	public BendingSegment[] segments;
-	public NonAffectedJoints[] nonAffectedJoints;
-	public Vector3 headLookVector = Vector3.forward;
-	public Vector3 headUpVector = Vector3.up;
 	public bool overrideAnimation = false;
 
 	[SerializeField]
@@ -127,8 +124,8 @@ public class HeadLookController : MonoBehaviour
 			}
 
 			Transform space = SegmentSpace(segment);
-			segment.referenceLookDir = space.InverseTransformDirection(transform.rotation * headLookVector).normalized;
-			segment.referenceUpDir = space.InverseTransformDirection(transform.rotation * headUpVector).normalized;
+			segment.referenceLookDir = space.InverseTransformDirection(transform.forward).normalized;
+			segment.referenceUpDir = space.InverseTransformDirection(transform.up).normalized;
 			segment.angleH = 0.0f;
 			segment.angleV = 0.0f;
 		}
@@ -143,30 +140,11 @@ public class HeadLookController : MonoBehaviour
 		bool looking = active && lookTarget != null &&
 			Vector3.Distance(transform.position, lookTarget.transform.position) <= distance;
 
-		Quaternion[] jointRotations = null;
-		if(nonAffectedJoints != null)
-		{
-			jointRotations = new Quaternion[nonAffectedJoints.Length];
-			for(int j = 0; j < nonAffectedJoints.Length; j++)
-				jointRotations[j] = nonAffectedJoints[j].joint.rotation;
-		}
-
 		for(int s = 0; s < segments.Length; s++)
 		{
 			if(segments[s].origRotations == null)
 				continue;
 			BendSegment(s, looking);
-		}
-
-		// Joints that should keep still take back their rotation in proportion to how little the
-		// bending affects them.
-		if(jointRotations != null)
-		{
-			for(int j = 0; j < nonAffectedJoints.Length; j++)
-			{
-				Transform joint = nonAffectedJoints[j].joint;
-				joint.rotation = Quaternion.Slerp(jointRotations[j], joint.rotation, nonAffectedJoints[j].effect);
-			}
 		}
 	}
 

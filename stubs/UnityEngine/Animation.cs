@@ -26,7 +26,7 @@ namespace UnityEngine
         internal float m_length = DefaultLength;
         internal readonly List<AnimationEvent> m_events = new List<AnimationEvent>();
         public AnimationClip() { }
-        public float length { get { return m_length; } set { m_length = value; } }
+        public float length { get { return m_length; } }
         public WrapMode wrapMode;
         public void AddEvent(AnimationEvent evt) { m_events.Add(evt); m_events.Sort((a, b) => a.time.CompareTo(b.time)); }
     }

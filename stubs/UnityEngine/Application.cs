@@ -94,7 +94,6 @@ namespace UnityEngine
 
     public static class QualitySettings
     {
-        public static void SetQualityLevel(int index) { }
         public static void DecreaseLevel() { }
         public static void DecreaseLevel(bool applyExpensiveChanges) { DecreaseLevel(); }
     }

@@ -1,5 +1,4 @@
 // Stand-in for the game engine's scripting API: Camera with its projections onto the fixed 1280x720 screen. Nothing is rendered.
-using System;
 using System.Collections.Generic;
 using UnityEngine.StandIn;
 
@@ -11,7 +10,6 @@ namespace UnityEngine
         public bool orthographic;
         public Rect rect = new Rect(0, 0, 1, 1);
         public int cullingMask = -1;
-        [NonSerialized] float m_aspect = -1f;
 
         public float fov { get { return fieldOfView; } set { fieldOfView = value; } }
 
@@ -33,14 +31,12 @@ namespace UnityEngine
         public Rect pixelRect
         {
             get { return new Rect(rect.x * Screen.width, rect.y * Screen.height, rect.width * Screen.width, rect.height * Screen.height); }
-            set { rect = new Rect(value.x / Screen.width, value.y / Screen.height, value.width / Screen.width, value.height / Screen.height); }
         }
         public float pixelWidth { get { return pixelRect.width; } }
         public float pixelHeight { get { return pixelRect.height; } }
         public float aspect
         {
-            get { return m_aspect > 0f ? m_aspect : pixelHeight > 0 ? pixelWidth / pixelHeight : 1f; }
-            set { m_aspect = value; }
+            get { return pixelHeight > 0 ? pixelWidth / pixelHeight : 1f; }
         }
 
         // half extents of the view at distance z in front of the camera

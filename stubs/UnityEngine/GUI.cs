@@ -54,7 +54,6 @@ namespace UnityEngine
             float h = lines.Length * lineHeight + padding.vertical;
             return new Vector2(fixedWidth > 0 ? fixedWidth : w, fixedHeight > 0 ? fixedHeight : h);
         }
-        public static implicit operator GUIStyle(string str) { return GUI.skin.GetStyle(str); }
     }
 
     public sealed class GUISkin : ScriptableObject
@@ -89,7 +88,7 @@ namespace UnityEngine
     public static class GUI
     {
         static GUISkin s_skin;
-        public static GUISkin skin { get { if (s_skin == null) s_skin = ScriptableObject.CreateInstance<GUISkin>(); return s_skin; } set { s_skin = value; } }
+        public static GUISkin skin { get { if (s_skin == null) s_skin = ScriptableObject.CreateInstance<GUISkin>(); return s_skin; } }
         public static Color color = Color.white;
         public static void Label(Rect position, string text) { }
         public static void Label(Rect position, string text, GUIStyle style) { }

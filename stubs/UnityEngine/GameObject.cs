@@ -178,19 +178,6 @@ namespace UnityEngine
             if (!received && options == SendMessageOptions.RequireReceiver)
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
-        public void BroadcastMessage(string methodName, SendMessageOptions options) { BroadcastMessage(methodName, Engine.NoArg, options); }
-        public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options)
-        {
-            bool received = Broadcast(methodName, parameter);
-            if (!received && options == SendMessageOptions.RequireReceiver)
-                Debug.LogError("BroadcastMessage " + methodName + " has no receiver!");
-        }
-        bool Broadcast(string methodName, object parameter)
-        {
-            bool r = Engine.Deliver(this, methodName, parameter);
-            foreach (Transform c in m_transform.m_children.ToArray()) r |= c.gameObject.Broadcast(methodName, parameter);
-            return r;
-        }
 
         // ---- finding ----
         public static GameObject Find(string name)

@@ -38,7 +38,7 @@ namespace UnityEngine
         [NonSerialized] bool m_hasPath, m_stopped;
         [NonSerialized] Vector3 m_velocity;
 
-        public Vector3 velocity { get { return m_velocity; } set { m_velocity = value; } }
+        public Vector3 velocity { get { return m_velocity; } }
 
         public bool SetDestination(Vector3 target)
         {

@@ -63,7 +63,6 @@ namespace UnityEngine
         public Mesh sharedMesh;
         public Mesh mesh
         {
-            get { if (sharedMesh == null) sharedMesh = new Mesh { name = name }; return sharedMesh; }
             set { sharedMesh = value; }
         }
     }

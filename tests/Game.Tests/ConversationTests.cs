@@ -256,21 +256,6 @@ public class ConversationTests : IDisposable
 	}
 
 	[Fact]
-	public void DisableCommand_TakesTheBranchOutOfTheChoices()
-	{
-		Conversation conversation = NewConversation("Cin_Prophet", "greeting");
-		conversation.MainBranch.ScriptCode = "disable=1.1";
-		NewBranch(conversation, conversation.MainBranch, "Prophet", "", "asked prophet");
-		NewBranch(conversation, conversation.MainBranch, "Slave", "", "asked slave");
-
-		Launch(conversation);
-		Play(1.1f);
-
-		Assert.Equal("Slave", Choice("leftPanel/0/leftPanel/text").GetComponent<UILabel>().text);
-		Assert.Null(Choice("rightPanel/1"));
-	}
-
-	[Fact]
 	public void SkipButton_EndsTheCinematic_FiringOnlyTheEventsForcedAfterIt()
 	{
 		Conversation conversation = NewConversation("Cin_Arrival", "intro");

@@ -4,8 +4,8 @@ using UnityEngine;
 
 public class MATSampleScript : MonoBehaviour
 {
-	public static void onStartSession(bool existingUser)
+	public static void onStartSession(bool newUser)
 	{
-		Debug.Log("MATSampleScript.onStartSession(" + existingUser + ")");
+		Debug.Log("MATSampleScript.onStartSession(" + newUser + ")");
 	}
 }

@@ -1,6 +1,7 @@
 // Stands in for the engine's sample FractalNoise (procedural examples): Perlin gradient noise
-// summed over octaves as a hybrid multifractal. The constructor takes the fractal increment H,
-// the lacunarity (frequency step between octaves) and the number of octaves.
+// summed over octaves as a hybrid multifractal. The constructor takes the fractal increment (how
+// fast an octave's weight falls with its frequency), the lacunarity (frequency step between
+// octaves) and the number of octaves.
 using UnityEngine;
 
 public class FractalNoise
@@ -10,15 +11,15 @@ public class FractalNoise
 	private readonly float[] exponents;
 	private readonly int[] permutation = new int[512];
 
-	public FractalNoise(float inH, float inLacunarity, float inOctaves)
+	public FractalNoise(float fractalIncrement, float lacunarity, float octaves)
 	{
-		lacunarity = inLacunarity;
-		octaves = inOctaves;
+		this.lacunarity = lacunarity;
+		this.octaves = octaves;
 		exponents = new float[(int)octaves + 1];
 		float frequency = 1f;
 		for (int i = 0; i < exponents.Length; i++)
 		{
-			exponents[i] = Mathf.Pow(frequency, -inH);
+			exponents[i] = Mathf.Pow(frequency, -fractalIncrement);
 			frequency *= lacunarity;
 		}
 		int[] p = new int[256];
