@@ -684,9 +684,16 @@ public partial class S1E1_S01_draratia : uScriptLogic
             logic_uScriptAct_LaunchNotification_uScriptAct_LaunchNotification_602.In(logic_uScriptAct_LaunchNotification_messageID_602, logic_uScriptAct_LaunchNotification_message_602, logic_uScriptAct_LaunchNotification_notificationType_602, logic_uScriptAct_LaunchNotification_backgroundState_602, logic_uScriptAct_LaunchNotification_overrideTime_602, logic_uScriptAct_LaunchNotification_overrideNotification_602);
         }
 
+        /// <summary>
+        /// The tutorial's grenades, then its second wave (441), as 366 goes on to wave 440.
+        /// </summary>
         private void Relay_In_605()
         {
             logic_uScriptAct_AddAmmo_uScriptAct_AddAmmo_605.In(logic_uScriptAct_AddAmmo_weaponType_605, logic_uScriptAct_AddAmmo_amountOfBullets_605);
+            if ( logic_uScriptAct_AddAmmo_uScriptAct_AddAmmo_605.Out == true )
+            {
+                Relay_In_441();
+            }
         }
 
         private void Relay_StopAllSounds_606()

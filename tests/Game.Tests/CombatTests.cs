@@ -46,11 +46,21 @@ public class CombatTests : IDisposable
 	}
 
 	// The level with one combat: enemies of the given template come in at the spawn point and take
-	// the hiding point ten metres in front of the player's cover.
+	// the hiding point ten metres in front of the player's cover. The level's graph sets the player's
+	// weapons up before its first combat.
 	void BuildCombat(params string[] enemyTemplates)
+	{
+		BuildLevel("Player", "Wave_01", null, enemyTemplates);
+		player.SetPlayerConfig();
+		player.SetWeaponConfig(true, 60, 0, 2, 0);
+		Engine.Step(1);
+	}
+
+	void BuildLevel(string playerName, string waveName, Action levelObjects, params string[] enemyTemplates)
 	{
 		TestLevel.Build(true, p =>
 		{
+			p.name = playerName;
 			p.GetComponent<Entity>().currentWeaponType = Entity.WeaponType.MP5;
 			CombatPlayer combatPlayer = p.AddComponent<CombatPlayer>();
 			combatPlayer.damagePrefab = (GameObject)Resources.Load("Particles/FX_Blood");
@@ -111,7 +121,7 @@ public class CombatTests : IDisposable
 				enemy.EnemyType = enemyTemplates[i];
 				wave.content.Add(enemy);
 			}
-			waveContainer = new GameObject("Wave_01");
+			waveContainer = new GameObject(waveName);
 			WaveContainer container = waveContainer.AddComponent<WaveContainer>();
 			container.wave = wave;
 			container.playerCover = playerCover;
@@ -120,13 +130,9 @@ public class CombatTests : IDisposable
 			combatEvents.OnCombatPreFinish += (s, a) => events.Add("prefinish");
 			combatEvents.OnCombatFinish += (s, a) => events.Add("finish");
 		});
+		if (levelObjects != null) levelObjects();
 		player = TestLevel.Player.GetComponent<CombatPlayer>();
 		Engine.Step(2);
-
-		// The level's graph sets the player's weapons up before its first combat.
-		player.SetPlayerConfig();
-		player.SetWeaponConfig(true, 60, 0, 2, 0);
-		Engine.Step(1);
 	}
 
 	void Launch()
@@ -315,6 +321,91 @@ public class CombatTests : IDisposable
 		Assert.True(TestLevel.StepUntil(() => events.Contains("begin"), 600), "the combat never restarted");
 		Assert.True(TestLevel.StepUntil(() => player.playerState == CombatPlayerState.Cover && Enemies().Count == 3, 600));
 		Assert.True(Global.Instance.combatManager.isInCombat);
+	}
+
+	// The message notification's text (its key until the GUI pass puts it in the player's language).
+	static string MessageShown()
+	{
+		GameObject panel = Global.Instance.gameParams.NotificationsMessagePanel;
+		return panel.activeSelf ? panel.transform.Find("Text").GetComponent<UILabel>().text : null;
+	}
+
+	// The tutorial level with one of its waves, its graph and what the graph looks up on the way to
+	// the wave: Zenlebex, whom the level start arms before O'Neill, and the given objects.
+	void BuildTutorial(string wave, params string[] levelObjects)
+	{
+		BuildLevel("Player_Oneill", wave, () =>
+		{
+			Global.LoadedScene = "S1E1_S01_draratia";
+			GameObject zenlebex = TestLevel.Inactive("NPC_Zenlebex");
+			GameObject model = new GameObject("Mesh_Zenlebex");
+			model.transform.parent = zenlebex.transform;
+			model.AddComponent<Animation>();
+			zenlebex.AddComponent<Entity>().modelObject = model;
+			zenlebex.SetActive(true);
+			foreach (string name in levelObjects)
+				new GameObject(name);
+			new GameObject("S1E1_S01_draratia").AddComponent<S1E1_S01_draratia_Component>();
+		}, "Enemy_Jaffa_Easy_Tutorial");
+	}
+
+	// The tutorial's first combat, launched by the graph when the talk with the Jaffa ends: in cover
+	// the player is told to stand up, after a while the hint panel on the stand-up button shows too,
+	// and pressing the button takes the hint away, records the step and asks for a shot; the shot
+	// made, the Jaffa's charged staff asks the player to duck.
+	[Fact]
+	public void TheTutorialsFirstCombat_PointsAtTheStandUpButton_ThenAsksForAShotAndADuck()
+	{
+		BuildTutorial("WaveTutorial", "Cin_Jaffa");
+		GameObject.Find("Cin_Jaffa").SendMessage("OnConversationEnd");
+		Assert.Contains("begin", events);
+		Assert.True(TestLevel.StepUntil(() => Enemies().Count == 1 && player.playerState == CombatPlayerState.Cover, 300));
+
+		Assert.True(TestLevel.StepUntil(() => MessageShown() == "$Tutorial_TapStandUpButton", 60), "no stand-up prompt: " + MessageShown());
+		GameObject hint = Global.Instance.gameParams.CombatCoverButton.GetComponent<CombatCoverButton>().exitCoverTutorialPanel;
+		Assert.False(hint.activeSelf);
+		Assert.True(TestLevel.StepUntil(() => hint.activeSelf, 200), "the stand-up hint never showed");
+
+		StandUp();
+		Assert.False(hint.activeSelf);
+		Assert.True(Global.Instance.gameManager.ProfileManager.CTutorialInformation.bCombatExitCoverTutorial);
+		Assert.True(TestLevel.StepUntil(() => MessageShown() == "$Tutorial_TapScreenShoot", 60), "no shoot prompt: " + MessageShown());
+
+		CombatEnemy enemy = Enemies()[0];
+		for (int i = 0; i < 10 && LifeShown(enemy) == 1f; i++)
+			TapAt(enemy.transform.position + new Vector3(0, 0.8f, 0));
+		Assert.True(Global.Instance.gameManager.ProfileManager.CTutorialInformation.bCombatShootTutorial);
+		Assert.True(TestLevel.StepUntil(() => MessageShown() == "$Tutorial_ReleaseStandUpButton_Android", 1800), "no duck prompt: " + MessageShown());
+	}
+
+	// The tutorial's second combat, once the first is played: the graph arms the player with two
+	// frag grenades and launches the wave when the second talk ends. The grenade picked up is held
+	// through the throw prompts, longer than a throw takes, and then thrown at the enemy.
+	[Fact]
+	public void TheTutorialsSecondCombat_ThrowsTheGrenadeHeldThroughItsPrompts()
+	{
+		BuildTutorial("WaveTutorial2", "Cin_Jaffa2", "Combat2_ONeillTeleport");
+		foreach (string step in new[] { "combatFirstGroupTutorial", "combatChangeWeaponTutorial", "combatCrouchLaterChangeWeaponTutorial" })
+			Singleton<LoadSaveDataManager>.Instance.SaveTutorialInformation(-1, step, true);
+		Singleton<LoadSaveDataManager>.Instance.LoadTutorialInformation(-1);
+		Global.Instance.combatManager.firstCombat = false;
+		GameObject.Find("Cin_Jaffa2").SendMessage("OnConversationEnd");
+		Assert.Contains("begin", events);
+		Assert.True(TestLevel.StepUntil(() => Enemies().Count == 1 && player.playerState == CombatPlayerState.Cover, 300));
+		Grenade frag = player.fragGrenadeWeapon.GetComponent<Grenade>();
+		Assert.Equal(2, frag.playerCurrentGrenadesTotal);
+
+		StandUp();
+		Assert.Equal("$Tutorial_TapGrenadeIcon", MessageShown());
+		Global.Instance.gameParams.CombatChooseWeapon.transform.Find("FragGrenadeButton").gameObject.SendMessage("OnClick");
+		Assert.True(TestLevel.StepUntil(() => GameObject.Find("CombatGrenade2Tutorial") != null, 200), "no throw hint");
+		Assert.Equal("$Tutorial_TapScreenThrowGrenade", MessageShown());
+
+		CombatEnemy enemy = Enemies()[0];
+		TapAt(enemy.transform.position);
+		Assert.True(TestLevel.StepUntil(() => LifeShown(enemy) < 1f, 90), "the grenade never hurt the enemy");
+		Assert.Equal(1, frag.playerCurrentGrenadesTotal);
+		Assert.True(Global.Instance.gameManager.ProfileManager.CTutorialInformation.bCombatGrenade2Tutorial);
 	}
 
 	[Fact]

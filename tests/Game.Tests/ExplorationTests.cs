@@ -75,7 +75,7 @@ static class TestLevel
 		Combat = combatObject.AddComponent<CombatManager>();
 		Combat.sceneWithCombat = combat;
 		// A few enemies of each kind are cached: enough for the waves of the tests.
-		Combat.TutorialEnemyNumber = 0;
+		Combat.TutorialEnemyNumber = 1;
 		Combat.EasyEnemyNumber = 2;
 		Combat.EasyEnemyNumber_01 = 2;
 		Combat.EasyEnemyNumber_02 = 2;
@@ -353,6 +353,43 @@ public class ExplorationTests : IDisposable
 
 		Assert.True(switched, "the player got to " + TestLevel.Player.transform.position + " and the camera stayed " + Global.Instance.gameManager.CameraManager.CurrentCamera.name);
 		Assert.Equal(trigger, Global.Instance.gameManager.CameraManager.LastTrigger);
+	}
+
+	// An exploration camera takes its values from the game's shared set-up, not from its own
+	// defaults: walked into, it settles at the set-up's 3 m from the player's head, not at 5.
+	[Fact]
+	public void AnExplorationCamera_FollowsAtItsSetUpsDistance()
+	{
+		CameraExploration exploration = null;
+		TestLevel.Build(false, null, () =>
+		{
+			GameObject triggerObject = TestLevel.Inactive("CameraExploration_01");
+			triggerObject.transform.parent = new GameObject("CameraZone").transform;
+			triggerObject.transform.position = new Vector3(0, 1, 3);
+			triggerObject.layer = GameParams.triggerLayer;
+			BoxCollider box = triggerObject.AddComponent<BoxCollider>();
+			box.isTrigger = true;
+			box.size = new Vector3(4, 2, 2);
+			CameraTrigger trigger = triggerObject.AddComponent<CameraTrigger>();
+			trigger.camera = TestLevel.MainCamera;
+			exploration = triggerObject.AddComponent<CameraExploration>();
+			exploration.lookAt = TestLevel.Player;
+			TestLevel.Params.cameraTriggers = new CameraTrigger[] { trigger };
+			triggerObject.SetActive(true);
+		});
+		Engine.Step(3);
+
+		Engine.Touch(new Vector2(200, 200), TouchPhase.Began);
+		Engine.Step();
+		Assert.True(TestLevel.StepUntil(() =>
+		{
+			Engine.Touch(new Vector2(200, 350), TouchPhase.Moved);
+			return exploration.CameraActivated;
+		}, 240), "the player never got into the camera's trigger");
+		Engine.Touch(new Vector2(200, 350), TouchPhase.Ended);
+		Engine.Step(150);
+		Vector3 head = exploration.lookAt.transform.position + new Vector3(0, exploration.TargetHeight, 0);
+		Assert.Equal(3f, Vector3.Distance(TestLevel.Params.MovementCameraDummy.transform.position, head), 1);
 	}
 
 	// A rail camera: once its trigger is entered, the camera runs along the rail as the player goes

@@ -147,6 +147,24 @@ public class HudAndSaveTests : IDisposable
 		Assert.False(flash.gameObject.activeInHierarchy && flash.color.a > 0.01f);
 	}
 
+	// A graph's fade that stays transparent for a while first draws nothing in that time, then
+	// fades to its colour.
+	[Fact]
+	public void AFadeNode_DrawsNothingDuringItsTransparentTime()
+	{
+		StartLevel();
+		new uScriptAct_AddFadeToBlack().In(0, 0, 0, 1f, 1f, 1f, 1f, false);
+		UITexture flash = GameObject.Find("FlashObject").GetComponentInChildren<UITexture>(true);
+		for (int frame = 0; frame < 28; frame++)
+		{
+			Assert.False(flash.gameObject.activeInHierarchy && flash.color.a > 0f, "drawn at frame " + frame + " with alpha " + flash.color.a);
+			Engine.Step();
+		}
+		Seconds(1.5f);
+		Assert.True(flash.gameObject.activeInHierarchy);
+		Assert.Equal(1f, flash.color.a, 2);
+	}
+
 	static void Click(string objectName)
 	{
 		GameObject.Find(objectName).SendMessage("OnClick");
