@@ -7,13 +7,23 @@ public partial class S1E1_S03_temple2001_arrival : uScriptLogic
    /// Looks up the scene objects of the graph and hooks its event handlers to their event
    /// components, in the pairs that UnregisterEventListeners removes. The manager events (level
    /// start and end, checkpoint restart, minigame results, countdowns) live on "GameManagers". The
-   /// names of all the other objects (conversations, triggers, touchable entities, wall hugs, the
-   /// ladder and the combat waves) were lost with the piece that looked them up, so those locals
-   /// are never found here; each of them is hooked as soon as it holds an object.
+   /// player of the level start's SetPlayerConfig 186 (local_187) is found under the name the
+   /// neighbouring scenes give it. The names of all the other objects (the other characters,
+   /// conversations, triggers, touchable entities, wall hugs, the ladder and the combat waves) were
+   /// lost with the piece that looked them up, so those locals are never found here; each of them
+   /// is hooked as soon as it holds an object.
    /// </summary>
    private void SyncUnityHooks()
    {
       SyncEventListeners();
+      if ( null == local_187_UnityEngine_GameObject || m_RegisteredForEvents == false )
+      {
+         local_187_UnityEngine_GameObject = GameObject.Find( "Player_Zenlebex" );
+      }
+      if ( local_187_UnityEngine_GameObject_previous != local_187_UnityEngine_GameObject )
+      {
+         local_187_UnityEngine_GameObject_previous = local_187_UnityEngine_GameObject;
+      }
       if ( null == local_4_UnityEngine_GameObject || m_RegisteredForEvents == false )
       {
          local_4_UnityEngine_GameObject = GameObject.Find( "GameManagers" );

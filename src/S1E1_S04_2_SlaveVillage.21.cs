@@ -361,15 +361,26 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
 
    /// <summary>
    /// The names of the scene objects this graph looked up were not kept with it, so only what can
-   /// still be found is hooked here: "GameManagers", which carries the level start and end (114),
-   /// the checkpoint restarts (98, 756, 867) and the minigame results (466), and the cue event of
-   /// the last conversation (361) on local_360 once that object is set. The triggers,
+   /// still be found is looked up here: the player (local_319, the target of the level start's
+   /// SetPlayerConfig 317) under the name the neighbouring scenes give it, and "GameManagers", which
+   /// carries the level start and end (114), the checkpoint restarts (98, 756, 867) and the
+   /// minigame results (466). The cue event of the last conversation (361) is hooked on local_360
+   /// once that object is set. The triggers,
    /// conversations and touches that the relays hand an object to (Relay_In_60, Relay_TurnOn_87 and the like)
    /// hook themselves there; the others stay unhooked.
    /// </summary>
    private void SyncUnityHooks()
    {
       SyncEventListeners();
+
+      if ( null == local_319_UnityEngine_GameObject || m_RegisteredForEvents == false )
+      {
+         local_319_UnityEngine_GameObject = GameObject.Find( "Player_Zenlebex" );
+      }
+      if ( local_319_UnityEngine_GameObject_previous != local_319_UnityEngine_GameObject )
+      {
+         local_319_UnityEngine_GameObject_previous = local_319_UnityEngine_GameObject;
+      }
 
       //this isn't a variable node so it should only be called once per enabling of the script
       //if it's called twice there would be a double event registration (which is an error)

@@ -153,6 +153,11 @@ public partial class S1E1_S04_2_SlaveVillage : uScriptLogic
 
    private void Relay_In_317()
    {
+      if ( local_319_UnityEngine_GameObject_previous != local_319_UnityEngine_GameObject )
+      {
+         local_319_UnityEngine_GameObject_previous = local_319_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_SetPlayerConfig_targetEntity_317 = local_319_UnityEngine_GameObject;
       logic_uScriptAct_SetPlayerConfig_uScriptAct_SetPlayerConfig_317.In(logic_uScriptAct_SetPlayerConfig_targetEntity_317, logic_uScriptAct_SetPlayerConfig_defaultAnimation_317, logic_uScriptAct_SetPlayerConfig_controllerMode_317, logic_uScriptAct_SetPlayerConfig_currentWeaponType_317, logic_uScriptAct_SetPlayerConfig_gunEquipped_317, logic_uScriptAct_SetPlayerConfig_mp5Equipped_317, logic_uScriptAct_SetPlayerConfig_p90Equipped_317, logic_uScriptAct_SetPlayerConfig_staffEquipped_317);
    }
 

@@ -177,13 +177,12 @@ public class GraphTests : IDisposable
 		GameObject player = null, ending = null;
 		StartLevel<S1E1_S03_temple2001_arrival_Component>("S1E1_S03_temple2001_arrival", () =>
 		{
-			player = Character("Player_Zenlebex");
+			player = CinematicCharacter("Player_Zenlebex");
 			ending = new GameObject("EndConversation");
 		}, graph =>
 		{
-			// The names of the graph's scene objects are lost; the test hands it the player of the
-			// level start and the conversation whose event ends the level.
-			Set(graph.ExposedVariables, "local_187_UnityEngine_GameObject", player);
+			// The names of the graph's other scene objects are lost; the test hands it the
+			// conversation whose event ends the level.
 			Set(graph.ExposedVariables, "local_393_UnityEngine_GameObject", ending);
 		});
 
@@ -405,19 +404,26 @@ public class GraphTests : IDisposable
 	}
 
 	[Fact]
-	public void SlaveVillage2_RestartsAtItsCheckpoints_ThenSavesAndLoadsPartThreeAtTheLastCue()
+	public void SlaveVillage2_ConfiguresTheSlaveBesideZone02_ThenSavesAndLoadsPartThreeAtTheLastCue()
 	{
-		GameObject ending = null;
-		S1E1_S04_2_SlaveVillage_Component graph = StartLevel<S1E1_S04_2_SlaveVillage_Component>("S1E1_S04.2_slaveVillage2001_exploration", () =>
+		GameObject ending = null, player = null, beer = null;
+		StartLevel<S1E1_S04_2_SlaveVillage_Component>("S1E1_S04.2_slaveVillage2001_exploration", () =>
 		{
+			player = CinematicCharacter("Player_Zenlebex");
+			beer = new GameObject("BeerVessel");
 			ending = new GameObject("LastConversation");
 		}, wrapper =>
 		{
-			// The names of the graph's scene objects are lost; the test hands it the conversation
-			// whose cue ends the level.
+			// The names of the graph's other scene objects are lost; the test hands it the
+			// conversation whose cue ends the level.
 			Set(wrapper.ExposedVariables, "local_360_UnityEngine_GameObject", ending);
+			// Zone02's graph runs in the same scene, after this one.
+			new GameObject("S1E1_S04_SlaveVillage_Zone02_Component").AddComponent<S1E1_S04_SlaveVillage_Zone02_Component>();
 		});
 
+		// Level start makes the player a slave; Zone02's level start runs too and hides the vessel.
+		Assert.Equal(Controller.Mode.NormalSlave, player.GetComponent<Entity>().entityControllerMode);
+		Assert.False(beer.activeSelf);
 		// Level start and checkpoint restarts reach the graph through GameManagers.
 		Assert.NotNull(GameObject.Find("GameManagers").GetComponent<uScript_LevelStartFromCheckpoint>());
 		Assert.NotNull(GameObject.Find("GameManagers").GetComponent<uScript_MinigameEvents>());
