@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -297,25 +298,74 @@ public class HudAndSaveTests : IDisposable
 	[Fact]
 	public void ACheckpointRestart_ReachesTheLevelsGraph_AndTheCombatTakesUpTheCheckpointsAmmunition()
 	{
-		PlayerPrefs.SetString("currentCheckpointTrigger0", "CheckpointTrigger_01");
-		CombatPlayer player = ArmedLevel();
-		string restartedAt = null;
-		Global.Instance.gameManager.gameObject.AddComponent<uScript_LevelStartFromCheckpoint>().OnLevelStartFromCheckpoint += (s, a) => restartedAt = a.TriggerCheckpointName;
+		GameObject blocker = null, back = null;
+		// The temple level: its graph sets the player up at level start (the weapon configuration
+		// that follows it is given here, since the characters before it are unnamed), and holds the
+		// second checkpoint's volume and the objects of its restart branch, whose names are lost.
+		Func<CombatPlayer> temple = () =>
+		{
+			TestLevel.Build(true, p =>
+			{
+				p.name = "Player_Zenlebex";
+				p.AddComponent<CombatPlayer>();
+			}, () =>
+			{
+				TestLevel.Params.fadeToBlack.AddComponent<FadeToBlack>().enabled = false;
+				GameObject checkpoint = new GameObject("CheckpointTrigger_02");
+				checkpoint.transform.position = new Vector3(20, 0, 0);
+				BoxCollider box = checkpoint.AddComponent<BoxCollider>();
+				box.isTrigger = true;
+				box.size = new Vector3(2, 2, 2);
+				checkpoint.AddComponent<CheckpointTrigger>();
+				blocker = new GameObject("Blocker");
+				back = new GameObject("Back");
+				back.transform.position = new Vector3(20, 0, 3);
+				S1E1_S03_temple2001_arrival graph = new GameObject("Graph").AddComponent<S1E1_S03_temple2001_arrival_Component>().ExposedVariables;
+				// The branch teleports 513 to 519 after destroying 521 and setting the camera of 514.
+				Action<int, GameObject> set = (local, value) => typeof(S1E1_S03_temple2001_arrival)
+					.GetField("local_" + local + "_UnityEngine_GameObject", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(graph, value);
+				set(513, TestLevel.Player);
+				set(514, new GameObject("CameraZone"));
+				set(519, back);
+				set(521, blocker);
+			});
+			Engine.Step(2);
+			new uScriptAct_SetWeaponConfig().In(false, true, 60, 0, 2, 0);
+			return TestLevel.Player.GetComponent<CombatPlayer>();
+		};
+		CombatPlayer player = temple();
+		Assert.Equal(Entity.WeaponType.MP5, player.GetComponent<Entity>().currentWeaponType);
 
-		// Ammunition picked up by the graph is the checkpoint's.
-		new uScriptAct_AddAmmo().In(Entity.WeaponType.MP5, 20);
-		Assert.Equal(80f, Mp5(player).playerCurrentBulletsTotal);
-		// Then it is spent.
+		// The player walks into the checkpoint with 60 MP5 bullets and two grenades, then spends them.
+		player.transform.position = new Vector3(20, 0, 0);
+		Engine.Step(1);
+		player.transform.position = Vector3.zero;
 		Mp5(player).playerCurrentBulletsTotal = 10;
+		player.fragGrenadeWeapon.GetComponent<Grenade>().playerCurrentGrenadesTotal = 0;
 		Singleton<LoadSaveDataManager>.Instance.SavePlayerInformation(-1, false);
 
-		// A failure sends the level back to its checkpoint.
-		new uScriptAct_GoToCheckpoint().In(true, "");
-		Assert.Equal("CheckpointTrigger_01", restartedAt);
+		// A dart kills the player: the graph's branch for that checkpoint puts the player back.
+		PlayerDamageManager damage = player.gameObject.AddComponent<PlayerDamageManager>();
+		damage.Initialize();
+		damage.GetDamage(150, PlayerDamageManager.DamageType.DAMAGE_DART);
+		Assert.True(TestLevel.StepUntil(() => player.transform.position == back.transform.position, 600), "the player was not put back");
+		Assert.Null(GameObject.Find("Blocker"));
 		// The combat starting again takes the checkpoint's ammunition, not what was left.
 		player.SetBulletWeapons(false, 0, 0, 0, 0, true);
-		Assert.Equal(80f, Mp5(player).playerCurrentBulletsTotal);
+		Assert.Equal(60f, Mp5(player).playerCurrentBulletsTotal);
 		Assert.Equal(2, player.fragGrenadeWeapon.GetComponent<Grenade>().playerCurrentGrenadesTotal);
+
+		// Ammunition picked up by the graph is the checkpoint's too.
+		new uScriptAct_AddAmmo().In(Entity.WeaponType.MP5, 20);
+		Assert.Equal(80f, Mp5(player).playerCurrentBulletsTotal);
+
+		// The next run resumes at that checkpoint: a failure sends the level back to it.
+		Engine.Reset();
+		player = temple();
+		new uScriptAct_GoToCheckpoint().In(true, "");
+		Assert.Equal(back.transform.position, player.transform.position);
+		player.SetBulletWeapons(false, 0, 0, 0, 0, true);
+		Assert.Equal(80f, Mp5(player).playerCurrentBulletsTotal);
 	}
 
 	[Fact]
