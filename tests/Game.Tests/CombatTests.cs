@@ -37,14 +37,6 @@ public class CombatTests : IDisposable
 		return go;
 	}
 
-	static GameObject Panel(string prefab)
-	{
-		GameObject panel = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("GUI/Combat/" + prefab));
-		panel.name = prefab;
-		panel.transform.parent = TestLevel.Camera2D.transform;
-		return panel;
-	}
-
 	// The level with one combat: enemies of the given template come in at the spawn point and take
 	// the hiding point ten metres in front of the player's cover.
 	void BuildCombat(params string[] enemyTemplates)
@@ -62,11 +54,6 @@ public class CombatTests : IDisposable
 		}, () =>
 		{
 			TestLevel.Params.MovementCameraDummy.transform.position = new Vector3(0, 1.2f, -2);
-			TestLevel.Params.fadeToBlack.AddComponent<FadeToBlack>().enabled = false;
-			TestLevel.Params.CombatCoverButton = Panel("CombatCoverButton");
-			TestLevel.Params.CombatBulletCounterButton = Panel("CombatBulletCounter");
-			TestLevel.Params.CombatChooseWeapon = Panel("CombatChooseWeapon");
-			TestLevel.Params.CombatChooseMainWeapon = Panel("CombatChooseMainWeapon");
 
 			GameObject cover = TestLevel.Inactive("PlayerCover_01");
 			CombatPlayerCover playerCover = cover.AddComponent<CombatPlayerCover>();
@@ -320,7 +307,7 @@ public class CombatTests : IDisposable
 	[Fact]
 	public void ADartKillingThePlayer_ShowsTheDeathMessage_AndRestartsFromTheCheckpoint()
 	{
-		TestLevel.Build(false, null, () => TestLevel.Params.fadeToBlack.AddComponent<FadeToBlack>().enabled = false);
+		TestLevel.Build(false);
 		string restartedAt = null;
 		Global.Instance.gameManager.gameObject.AddComponent<uScript_LevelStartFromCheckpoint>().OnLevelStartFromCheckpoint += (s, a) => restartedAt = a.TriggerCheckpointName;
 		Global.Instance.gameManager.currentCheckpointTrigger = "Checkpoint_02";

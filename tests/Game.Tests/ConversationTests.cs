@@ -28,23 +28,9 @@ public class ConversationTests : IDisposable
 		Engine.CallOnGUI = true;
 		Engine.SceneBuilder = scene =>
 		{
-			GameObject combat = new GameObject("CombatManager");
-			combat.SetActive(false);
-			combat.AddComponent<CombatManager>().sceneWithCombat = false;
-			combat.SetActive(true);
+			GameObject level = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Scenes/Level"));
+			level.GetComponentInChildren<CombatManager>().sceneWithCombat = false;
 			new GameObject("AnimationSetup").AddComponent<Animation>();
-			new GameObject("ExplorationCamera").AddComponent<Camera>().tag = "MainCamera";
-			// The HUD camera: orthographic, one unit a pixel, as the 2D panels are laid out.
-			Camera camera2D = new GameObject("Camera2D").AddComponent<Camera>();
-			camera2D.gameObject.layer = LayerMask.NameToLayer("HUD");
-			camera2D.gameObject.AddComponent<UIRoot>().manualHeight = Screen.height;
-			camera2D.orthographic = true;
-			camera2D.orthographicSize = Screen.height / 2;
-			GameObject managers = new GameObject("GameManagers");
-			GameParams gameParams = managers.AddComponent<GameParams>();
-			gameParams.camera2D = camera2D;
-			gameParams.arrowWallHud = new GameObject("ArrowWallHud");
-			managers.AddComponent<GameManager>();
 		};
 		Engine.LoadScene("Level");
 		Engine.Step(1);

@@ -5,9 +5,10 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// A small level made of the game's own components, as a scene of the game holds them: the managers,
-// the cameras (a 3D one and the 2D HUD camera under a UIRoot), the ground, the player and the objects
-// a test adds. Objects are built inactive and switched on in the order the scene's Awake calls need.
+// A small level as a scene of the game holds it: the objects that every level carries, from
+// Scenes/Level (GameManagers, the cameras, the HUD under the 2D camera, CombatManager), then the
+// ground, the player and the objects a test adds. It is loaded as a scene is: the scripts wake up
+// once all of it is there.
 static class TestLevel
 {
 	public static GameParams Params;
@@ -16,39 +17,28 @@ static class TestLevel
 	public static Camera Camera2D;
 	public static CombatManager Combat;
 
-	// The 2D camera sits far from the level, so the HUD taps can't hit the world.
+	// The HUD sits far from the level, so the HUD taps can't hit the world.
 	static readonly Vector3 UIPosition = new Vector3(1000, 1000, 0);
 
 	public static void Build(bool combat, Action<GameObject> addToPlayer = null, Action addToScene = null)
 	{
 		Global.LoadedScene = "TestLevel";
+		Engine.SceneBuilder = scene => BuildScene(combat, addToPlayer, addToScene);
+		Engine.LoadScene("TestLevel");
+		Engine.SceneBuilder = null;
+	}
 
-		GameObject uiRoot = new GameObject("UIRoot");
-		uiRoot.transform.position = UIPosition;
-		uiRoot.AddComponent<UIRoot>();
-		GameObject cam2D = new GameObject("Camera2D");
-		// The camera manager leaves the cameras of the "HUD" layer on.
-		cam2D.layer = LayerMask.NameToLayer("HUD");
-		cam2D.transform.parent = uiRoot.transform;
-		cam2D.transform.localPosition = Vector3.zero;
-		Camera2D = cam2D.AddComponent<Camera>();
-		Camera2D.orthographic = true;
-		Camera2D.orthographicSize = 1;
-		Camera2D.nearClipPlane = -10;
-		Camera2D.farClipPlane = 10;
-		Camera2D.cullingMask = 1 << GameParams.hudLayer;
-
-		GameObject mainCamera = new GameObject("Main Camera");
-		mainCamera.tag = "MainCamera";
-		mainCamera.transform.position = new Vector3(0, 1.5f, -8);
-		MainCamera = mainCamera.AddComponent<Camera>();
-		MainCamera.cullingMask = ~(1 << GameParams.hudLayer);
-
+	static void BuildScene(bool combat, Action<GameObject> addToPlayer, Action addToScene)
+	{
+		GameObject level = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Scenes/Level"));
+		Params = level.GetComponentInChildren<GameParams>();
+		Camera2D = Params.camera2D;
+		Camera2D.transform.position = UIPosition;
+		MainCamera = level.transform.Find("Main Camera").GetComponent<Camera>();
+		MainCamera.transform.position = new Vector3(0, 1.5f, -8);
 		// The level's camera follows the movement dummy, which the camera scripts move and aim.
-		mainCamera.AddComponent<SmoothCameraFollow>();
-		GameObject cameraDummy = new GameObject("MovementCameraDummy");
-		cameraDummy.AddComponent<SmoothLookAt>();
-		GameObject arrow = new GameObject("ArrowWallHud");
+		MainCamera.gameObject.AddComponent<SmoothCameraFollow>();
+		Params.allCameras = new Camera[] { MainCamera, Camera2D };
 		new GameObject("AnimationSetup").AddComponent<Animation>();
 
 		GameObject ground = new GameObject("Ground");
@@ -57,22 +47,7 @@ static class TestLevel
 		groundBox.center = new Vector3(0, -0.5f, 0);
 		groundBox.size = new Vector3(200, 1, 200);
 
-		GameObject paramsObject = Inactive("GameParams");
-		Params = paramsObject.AddComponent<GameParams>();
-		Params.camera2D = Camera2D;
-		Params.MovementCameraDummy = cameraDummy;
-		Params.arrowWallHud = arrow;
-		Params.iconPrefab = (GameObject)Resources.Load("GUI/InteractiveMarker");
-		Params.fadeToBlack = new GameObject("FadeToBlack");
-		Params.allCameras = new Camera[] { MainCamera, Camera2D };
-		Params.NotificationsMessagePanel = NotificationPanel("NotificationsMessagePanel");
-		Params.NotificationsMessage2Panel = NotificationPanel("NotificationsMessage2Panel");
-		Params.NotificationsQuestPanel = NotificationPanel("NotificationsQuestPanel");
-		Params.NotificationsTitlePanel = NotificationPanel("NotificationsTitlePanel");
-		Params.NotificationsDeadPanel = NotificationPanel("NotificationsDeadPanel");
-
-		GameObject combatObject = Inactive("CombatManager");
-		Combat = combatObject.AddComponent<CombatManager>();
+		Combat = level.GetComponentInChildren<CombatManager>();
 		Combat.sceneWithCombat = combat;
 		// A few enemies of each kind are cached: enough for the waves of the tests.
 		Combat.TutorialEnemyNumber = 0;
@@ -92,7 +67,7 @@ static class TestLevel
 		Combat.combatMovementDummy = new GameObject("CombatMovementDummy");
 		Combat.combatMovementDummy.transform.parent = combatMovement.transform;
 
-		Player = Inactive("Player");
+		Player = new GameObject("Player");
 		Player.layer = GameParams.PlayerLayer;
 		GameObject model = new GameObject("Model");
 		model.transform.parent = Player.transform;
@@ -121,27 +96,6 @@ static class TestLevel
 		Params.Player = Player;
 
 		if (addToScene != null) addToScene();
-
-		GameObject managers = Inactive("GameManagers");
-		managers.AddComponent<GameManager>();
-
-		paramsObject.SetActive(true);
-		uiRoot.SetActive(true);
-		combatObject.SetActive(true);
-		Player.SetActive(true);
-		managers.SetActive(true);
-	}
-
-	// The HUD's notification panels, as the level's 2D camera holds them.
-	static GameObject NotificationPanel(string name)
-	{
-		GameObject panel = new GameObject(name);
-		panel.SetActive(false);
-		panel.transform.parent = Camera2D.transform;
-		new GameObject("Text").AddComponent<UILabel>().transform.parent = panel.transform;
-		new GameObject("Background").AddComponent<UISlicedSprite>().transform.parent = panel.transform;
-		panel.AddComponent<Notifications>();
-		return panel;
 	}
 
 	public static GameObject Inactive(string name)
@@ -219,6 +173,7 @@ public class ExplorationTests : IDisposable
 	public void Dispose()
 	{
 		Engine.Reset();
+		Engine.CallOnGUI = false;
 	}
 
 	[Fact]
@@ -457,5 +412,98 @@ public class ExplorationTests : IDisposable
 			Assert.True(TestLevel.StepUntil(() => TestLevel.Flat(guard.transform.position, target) < 0.3f, 600),
 				"the guard never reached " + target + ", it is at " + guard.transform.position);
 		}
+	}
+
+	// An ambient line of a slave near the player, launched by the level's node: the HUD's dialog
+	// panel shows it for its time, then hides, and the node tells the graph it is over.
+	[Fact]
+	public void AnAmbientDialog_ShowsItsLineOnTheHudsPanelForItsTime_ThenTheGraphHearsItEnd()
+	{
+		TestLevel.Build(false, null, () =>
+		{
+			GameObject slave = new GameObject("NPC_Slave");
+			slave.transform.position = new Vector3(2, 0, 1);
+			NonCinematicDialogContainer container = new GameObject("NonCinematicDialogContainer").AddComponent<NonCinematicDialogContainer>();
+			NonCinematicDialog dialog = new NonCinematicDialog(container);
+			dialog.dialogID = 4;
+			dialog.npcAttachedList.Add(slave);
+			NonCinematicDialogSentence sentence = ScriptableObject.CreateInstance<NonCinematicDialogSentence>();
+			sentence.text = "Water... please.";
+			sentence.timeStay = 2f;
+			dialog.sentenceList.Add(sentence);
+			container.dialogList.Add(dialog);
+			TestLevel.Params.nonCinematicDialogContainer = container;
+		});
+		// The dialog puts its line on the panel in OnGUI: the host's GUI pass runs.
+		Engine.CallOnGUI = true;
+		Engine.Step(2);
+		bool finished = false;
+		uScriptAct_LaunchNonCinematicDialog node = new uScriptAct_LaunchNonCinematicDialog();
+		node.Finished += (s, a) => finished = true;
+
+		node.In(4, false, false);
+		Engine.Step(2);
+		node.Update();
+
+		GameObject panel = TestLevel.Params.NonCinematicDialogPanel;
+		Assert.True(panel.activeInHierarchy);
+		UILabel label = panel.transform.Find("Label").GetComponent<UILabel>();
+		Assert.Equal("Water... please.", label.text);
+		Assert.Equal(1f, label.alpha);
+		Assert.False(finished);
+		// The graph runs the node each frame; the line goes after its two seconds.
+		Assert.True(TestLevel.StepUntil(() => { node.Update(); return finished; }, 90), "the dialog never ended");
+		Assert.False(panel.activeSelf);
+	}
+
+	// A point of interest: walking into its trigger shows the HUD's eye button; held down, it takes
+	// the player's view (the movement dummy) and the level camera's dummy towards the point, with
+	// the player's control off; let go, both come back and the player has control again.
+	[Fact]
+	public void APointOfInterest_PressedTakesTheViewToThePoint_ReleasedBringsItBack()
+	{
+		Transform point = null, cameraPoint = null;
+		TestLevel.Build(false, null, () =>
+		{
+			GameObject triggerObject = TestLevel.Inactive("PointOfInterestTrigger_Well");
+			triggerObject.transform.position = new Vector3(0, 1, 3);
+			triggerObject.layer = GameParams.triggerLayer;
+			BoxCollider box = triggerObject.AddComponent<BoxCollider>();
+			box.isTrigger = true;
+			box.size = new Vector3(4, 2, 2);
+			PointOfInterestTrigger trigger = triggerObject.AddComponent<PointOfInterestTrigger>();
+			point = new GameObject("PointOfInterest_Well").transform;
+			point.position = new Vector3(0, 1, 8);
+			trigger.pointOfInteresetDummy = point;
+			cameraPoint = new GameObject("PointOfInterestCamera_Well").transform;
+			cameraPoint.position = new Vector3(0, 3, 5);
+			trigger.pointOfInterestCameraDummy = cameraPoint;
+			triggerObject.SetActive(true);
+		});
+		Engine.Step(2);
+		GameObject button = TestLevel.Params.PointOfInterestButton;
+		Assert.False(button.activeSelf);
+
+		TestLevel.Player.transform.position = new Vector3(0, 0, 3);
+		Engine.Step(2);
+		Assert.True(button.activeSelf);
+
+		Transform view = TestLevel.Player.GetComponent<PlayerController>().MovementDummy;
+		Transform cameraDummy = TestLevel.Params.MovementCameraDummy.transform;
+		Vector3 cameraStart = cameraDummy.position;
+		GameObject eye = button.transform.Find("POIButton").gameObject;
+		eye.SendMessage("OnPress", true);
+		Engine.Step(30);
+		Assert.True(Global.Instance.gameManager.IsInPointOfIntereset);
+		Assert.False(TestLevel.Player.GetComponent<Entity>().IsEnabledPlayerControl());
+		Assert.False(button.GetComponent<PointOfInterestButton>().POIPanel.activeSelf);
+		Assert.True(Vector3.Distance(view.position, point.position) < 4.5f, "the view is at " + view.position);
+		Assert.True(Vector3.Distance(cameraDummy.position, cameraPoint.position) < Vector3.Distance(cameraStart, cameraPoint.position) - 1f, "the camera dummy is at " + cameraDummy.position);
+
+		eye.SendMessage("OnPress", false);
+		Assert.True(TestLevel.StepUntil(() => !Global.Instance.gameManager.IsInPointOfIntereset, 300), "the view never came back");
+		Assert.Equal(Vector3.zero, view.localPosition);
+		Assert.True(TestLevel.Player.GetComponent<Entity>().IsEnabledPlayerControl());
+		Assert.True(button.GetComponent<PointOfInterestButton>().POIPanel.activeSelf);
 	}
 }

@@ -23,20 +23,13 @@ public class GraphTests : IDisposable
 		Engine.Reset();
 		Engine.SceneBuilder = scene =>
 		{
-			GameObject combat = new GameObject("CombatManager");
-			combat.SetActive(false);
-			combat.AddComponent<CombatManager>().sceneWithCombat = false;
-			combat.SetActive(true);
+			GameObject level = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Scenes/Level"));
+			level.GetComponentInChildren<CombatManager>().sceneWithCombat = false;
 			new GameObject("AnimationSetup").AddComponent<Animation>();
 			GameObject flash = new GameObject("FlashObject");
 			new GameObject("Texture").AddComponent<UITexture>().transform.parent = flash.transform;
 			flash.AddComponent<FlashEffect>();
-			GameObject fade = new GameObject("FadeToBlack");
-			fade.AddComponent<FadeToBlack>().enabled = false;
 			if (scene == levelScene && levelObjects != null) levelObjects();
-			GameObject managers = new GameObject("GameManagers");
-			managers.AddComponent<GameParams>().fadeToBlack = fade;
-			managers.AddComponent<GameManager>();
 		};
 	}
 

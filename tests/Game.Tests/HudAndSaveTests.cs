@@ -280,7 +280,7 @@ public class HudAndSaveTests : IDisposable
 		{
 			p.GetComponent<Entity>().currentWeaponType = Entity.WeaponType.MP5;
 			p.AddComponent<CombatPlayer>();
-		}, () => TestLevel.Params.fadeToBlack.AddComponent<FadeToBlack>().enabled = false);
+		});
 		Engine.Step(2);
 		CombatPlayer player = TestLevel.Player.GetComponent<CombatPlayer>();
 		player.SetPlayerConfig();

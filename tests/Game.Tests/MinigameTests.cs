@@ -34,9 +34,6 @@ public class MinigameTests : IDisposable
 			level.transform.Find("CombatManager").GetComponent<CombatManager>().sceneWithCombat = false;
 			new GameObject("AnimationSetup").AddComponent<Animation>();
 			GameParams gameParams = managers.GetComponent<GameParams>();
-			gameParams.MovementCameraDummy = new GameObject("MovementCameraDummy");
-			// The HUD's wall arrow that the player's controller shows and hides.
-			gameParams.arrowWallHud = new GameObject("ArrowWallHud");
 			player = Player("Player_Zenlebex", "Player", new Vector3(0, 0, 20));
 			gameParams.activePlayer = player;
 			gameParams.Player = player;
@@ -519,12 +516,6 @@ public class MinigameTests : IDisposable
 	static void CaughtDialog(int dialogID)
 	{
 		GameParams gameParams = Global.Instance.gameParams;
-		GameObject panel = new GameObject("NonCinematicDialogPanel");
-		panel.transform.parent = gameParams.camera2D.transform;
-		UILabel label = new GameObject("Label").AddComponent<UILabel>();
-		label.transform.parent = panel.transform;
-		panel.AddComponent<ReescaleAnchor>().labelText = label;
-		gameParams.NonCinematicDialogPanel = panel;
 		NonCinematicDialogContainer container = new GameObject("NonCinematicDialogContainer").AddComponent<NonCinematicDialogContainer>();
 		NonCinematicDialog dialog = new NonCinematicDialog(container);
 		dialog.dialogID = dialogID;

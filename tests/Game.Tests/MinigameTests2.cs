@@ -40,9 +40,6 @@ public class MinigameTests2 : IDisposable
 		Engine.LoadScene("S1E1_S06_temple2001_escape");
 		gm = Global.Instance.gameManager;
 		mainCamera = Camera.main;
-		// The HUD's wall arrow that the player's controller shows and hides.
-		Global.Instance.gameParams.arrowWallHud = new GameObject("ArrowWallHud");
-		Global.Instance.gameParams.arrowWallHud.transform.parent = Global.Instance.gameParams.camera2D.transform;
 		player = Character("Player_Zenlebex");
 		Global.Instance.gameParams.activePlayer = player;
 		Global.Instance.gameParams.Player = player;
@@ -243,11 +240,8 @@ public class MinigameTests2 : IDisposable
 	public void DartTrap_OnItShootsEachCycle_OffItStops_FourDartsKillThePlayerBackToTheCheckpoint()
 	{
 		StartLevel();
-		// The exploration camera rig that a death turns towards the player.
+		// The level camera follows the level's movement dummy, which a death turns towards the player.
 		mainCamera.gameObject.AddComponent<SmoothCameraFollow>();
-		GameObject cameraDummy = new GameObject("MovementCameraDummy");
-		cameraDummy.AddComponent<SmoothLookAt>();
-		Global.Instance.gameParams.MovementCameraDummy = cameraDummy;
 		DartManager trap = DartTrap();
 		PlayerController controller = player.GetComponent<PlayerController>();
 		Engine.Step(1);
@@ -464,7 +458,6 @@ public class MinigameTests2 : IDisposable
 	WallHugGameEntity Ledge()
 	{
 		mainCamera.transform.position = new Vector3(0, 2, -8);
-		Global.Instance.gameParams.iconPrefab = (GameObject)Resources.Load("GUI/InteractiveMarker");
 		player.transform.position = new Vector3(0, 0, -3);
 		WallHugStepMotion motion = player.AddComponent<WallHugStepMotion>();
 		motion.dummy = player.GetComponent<PlayerController>().MovementDummy;

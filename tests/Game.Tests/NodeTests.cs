@@ -23,15 +23,10 @@ public class NodeTests : IDisposable
 		Engine.SceneBuilder = scene =>
 		{
 			if (sceneObjects != null) sceneObjects();
+			GameObject level = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Scenes/Level"));
 			// A level without combat waves, as most are.
-			GameObject combat = new GameObject("CombatManager");
-			combat.SetActive(false);
-			combat.AddComponent<CombatManager>().sceneWithCombat = false;
-			combat.SetActive(true);
+			level.GetComponentInChildren<CombatManager>().sceneWithCombat = false;
 			new GameObject("AnimationSetup").AddComponent<Animation>();
-			GameObject managers = new GameObject("GameManagers");
-			managers.AddComponent<GameParams>();
-			managers.AddComponent<GameManager>();
 		};
 	}
 
@@ -67,8 +62,7 @@ public class NodeTests : IDisposable
 	public void SetObjective_KeepsTheObjectiveAndShowsItAsAQuestNotice()
 	{
 		GameManager gm = StartLevel();
-		GameObject questPanel = NotificationPanel();
-		Global.Instance.gameParams.NotificationsQuestPanel = questPanel;
+		GameObject questPanel = Global.Instance.gameParams.NotificationsQuestPanel;
 
 		new uScriptAct_SetObjective().In("$S1E1_S03_Title", "$S1E1_S03_Objective1", true);
 
@@ -80,16 +74,6 @@ public class NodeTests : IDisposable
 		new uSctipAct_DestroyCurrentNotification().In(Notifications.NotificationType.Quest);
 
 		Assert.Empty(gm.NotificationManager.notificationQuestList);
-	}
-
-	// A notification panel as Notifications.initData reads it.
-	static GameObject NotificationPanel()
-	{
-		GameObject panel = new GameObject("NotificationsQuestPanel");
-		panel.AddComponent<Notifications>();
-		new GameObject("Text").AddComponent<UILabel>().transform.parent = panel.transform;
-		new GameObject("Background").AddComponent<UISlicedSprite>().transform.parent = panel.transform;
-		return panel;
 	}
 
 	[Fact]
@@ -147,7 +131,6 @@ public class NodeTests : IDisposable
 			camera.tag = "MainCamera";
 		};
 		StartLevel();
-		Global.Instance.gameParams.MovementCameraDummy = new GameObject("MovementCameraDummy");
 		SmoothCameraFollow follow = camera.gameObject.AddComponent<SmoothCameraFollow>();
 		GameObject player = new GameObject("Player_Zenlebex");
 		GameObject playerPoint = new GameObject("TeleportPoint");
@@ -499,13 +482,26 @@ public class NodeTests : IDisposable
 		texture.transform.parent = flash.transform;
 		UITexture widget = texture.AddComponent<UITexture>();
 		flash.AddComponent<FlashEffect>();
-		GameObject fade = new GameObject("FadeToBlack");
-		fade.AddComponent<FadeToBlack>().enabled = false;
-		Global.Instance.gameParams.fadeToBlack = fade;
 
 		// draratia's white flash: 255, 255, 255 (here straight to full colour and back).
 		new uScriptAct_AddFadeToBlack().In(255, 255, 255, 0, 0, 1, 1, false);
 
 		Assert.Equal(Color.white, widget.color);
+	}
+
+	[Fact]
+	public void DestroyInitialFade_FadesOutTheLevelsBlackScreen_ThenItIsGone()
+	{
+		StartLevel();
+		GameObject fade = Global.Instance.gameParams.FadeInitial;
+		UISprite sprite = fade.GetComponent<UISprite>();
+		Assert.Equal(1f, sprite.alpha);
+
+		// The level's graph lifts it: a one-second fade.
+		new uScriptAct_DestroyInitialFade().In();
+		Engine.Step(15);
+		Assert.InRange(sprite.alpha, 0.3f, 0.7f);
+		Engine.Step(20);
+		Assert.True(fade == null);
 	}
 }

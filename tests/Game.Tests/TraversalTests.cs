@@ -65,48 +65,12 @@ public class TraversalTests : IDisposable
 
 	// ---------------------------------------------------------------- ammo
 
-	// The HUD's pop-up of the ammo picked up, as the level holds it under the 2D camera: a button
-	// per weapon with its total, the amount added and the weapon's sprite.
-	static AddAmmoInGameplay AmmoPanel()
-	{
-		GameObject panel = new GameObject("AddAmmoInGameplay");
-		panel.transform.parent = TestLevel.Camera2D.transform;
-		AddAmmoInGameplay ammo = panel.AddComponent<AddAmmoInGameplay>();
-		ammo.mp5Button = AmmoButton(panel, "Mp5", out ammo.mp5BulletTotal, out ammo.mp5AddBullets, out ammo.mp5Sprite);
-		ammo.p90Button = AmmoButton(panel, "P90", out ammo.p90BulletTotal, out ammo.p90AddBullets, out ammo.p90Sprite);
-		ammo.fragGrenadeButton = AmmoButton(panel, "FragGrenade", out ammo.fragGrenadeBulletTotal, out ammo.fragGrenadeAddBullets, out ammo.fragGrenadeSprite);
-		ammo.flashGrenadeButton = AmmoButton(panel, "FlashGrenade", out ammo.flashGrenadeBulletTotal, out ammo.flashGrenadeAddBullets, out ammo.flashGrenadeSprite);
-		panel.SetActive(false);
-		return ammo;
-	}
-
-	static GameObject AmmoButton(GameObject panel, string weapon, out UILabel total, out UILabel added, out UISprite sprite)
-	{
-		GameObject button = new GameObject(weapon + "Button");
-		button.transform.parent = panel.transform;
-		total = new GameObject("BulletTotal").AddComponent<UILabel>();
-		total.transform.parent = button.transform;
-		added = new GameObject("AddBullets").AddComponent<UILabel>();
-		added.transform.parent = button.transform;
-		sprite = new GameObject("Sprite").AddComponent<UISprite>();
-		sprite.transform.parent = button.transform;
-		return button;
-	}
-
 	[Fact]
 	public void AmmoBoxes_TappedAddTheirBulletsAndGrenades_AFullStockTakesNoMore()
 	{
-		AddAmmoInGameplay panel = null;
-		TestLevel.Build(true, p => p.AddComponent<CombatPlayer>(), () =>
-		{
-			panel = AmmoPanel();
-			TestLevel.Params.AddAmmoInGameplay = panel.gameObject;
-			// The combat HUD the player's combat script takes up.
-			TestLevel.Params.CombatCoverButton = CombatPanel("CombatCoverButton");
-			TestLevel.Params.CombatBulletCounterButton = CombatPanel("CombatBulletCounter");
-			TestLevel.Params.CombatChooseWeapon = CombatPanel("CombatChooseWeapon");
-			TestLevel.Params.CombatChooseMainWeapon = CombatPanel("CombatChooseMainWeapon");
-		});
+		TestLevel.Build(true, p => p.AddComponent<CombatPlayer>());
+		// The HUD's pop-up of the ammo picked up.
+		AddAmmoInGameplay panel = TestLevel.Params.AddAmmoInGameplay.GetComponent<AddAmmoInGameplay>();
 		Engine.Step(2);
 		// The level's graph arms the player at its start: the weapons and their ammo.
 		new uScriptAct_SetPlayerConfig().In(TestLevel.Player, "Anim_Exploration_idle", Controller.Mode.Normal, Entity.WeaponType.MP5, true, true, false, false);
@@ -153,14 +117,6 @@ public class TraversalTests : IDisposable
 		Assert.Equal(3, player.flashGrenadeWeapon.GetComponent<Grenade>().playerCurrentGrenadesTotal);
 		Assert.Equal("Ammo full", panel.flashGrenadeAddBullets.text);
 		Assert.True(flashBox == null);
-	}
-
-	static GameObject CombatPanel(string prefab)
-	{
-		GameObject panel = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("GUI/Combat/" + prefab));
-		panel.name = prefab;
-		panel.transform.parent = TestLevel.Camera2D.transform;
-		return panel;
 	}
 
 	static AmmoEntity Box(string name, Vector3 position, Entity.WeaponType weapon, int amount)
