@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.StandIn;
@@ -60,12 +59,6 @@ public class HudAndSaveTests : IDisposable
 	static string Text(GameObject panel)
 	{
 		return panel.transform.Find("Text").GetComponent<UILabel>().text;
-	}
-
-	// The texts that show.
-	static List<string> Shown()
-	{
-		return Seen.Labels();
 	}
 
 	[Fact]
@@ -178,7 +171,7 @@ public class HudAndSaveTests : IDisposable
 		StartLevel();
 		new uScriptAct_SetObjective().In("$S1E1_S03_Title", "$S1E1_S03_Objective1", false);
 		AudioSource step = SoundManager.PlayAudio(SoundsData.GameSoundType.Effect, "WalkSand01", GameObject.Find("Main Camera"), 1f, 1f, 1f, 1f, 12f, true);
-		Assert.DoesNotContain("Resume", Shown());
+		Assert.DoesNotContain("Resume", Seen.Labels());
 
 		Engine.KeyDown(KeyCode.Escape);
 		Seconds(1.5f);
@@ -186,7 +179,7 @@ public class HudAndSaveTests : IDisposable
 		Assert.Equal(0f, Time.timeScale);
 		Assert.True(Global.Instance.gameParams.isGamePaused);
 		Assert.False(step.isPlaying);
-		List<string> shown = Shown();
+		List<string> shown = Seen.Labels();
 		Assert.Contains("Resume", shown);
 		Assert.Contains("THE TEMPLE", shown);
 		Assert.Contains("Explore the temple", shown);
@@ -197,7 +190,7 @@ public class HudAndSaveTests : IDisposable
 
 		Assert.Equal(1f, Time.timeScale);
 		Assert.True(step.isPlaying);
-		shown = Shown();
+		shown = Seen.Labels();
 		Assert.DoesNotContain("Resume", shown);
 		// Back in the game the objective is told again.
 		Assert.Equal("Explore the temple", Text(Global.Instance.gameParams.NotificationsQuestPanel));
@@ -212,12 +205,12 @@ public class HudAndSaveTests : IDisposable
 		Click("OptionsButton");
 		Seconds(1.5f);
 		// The options page has slid in front of the pause camera, the main page out.
-		Assert.Equal(new[] { "Subtitles ON", "Back" }, Shown());
+		Assert.Equal(new[] { "Subtitles ON", "Back" }, Seen.Labels());
 
 		GameObject.Find("MusicSlide").SendMessage("OnSlide", 0.3f);
 		GameObject.Find("FXSlide").SendMessage("OnSlide", 0.6f);
 		Click("Subtitles");
-		Assert.Contains("Subtitles OFF", Shown());
+		Assert.Contains("Subtitles OFF", Seen.Labels());
 
 		// Another run of the game reads them back.
 		Engine.Reset();
@@ -229,7 +222,7 @@ public class HudAndSaveTests : IDisposable
 
 		Assert.Equal(0.3f, GameObject.Find("MusicSlide").GetComponent<UISlider>().sliderValue, 3);
 		Assert.Equal(0.6f, GameObject.Find("FXSlide").GetComponent<UISlider>().sliderValue, 3);
-		Assert.Contains("Subtitles OFF", Shown());
+		Assert.Contains("Subtitles OFF", Seen.Labels());
 		Assert.False(Singleton<LoadSaveDataManager>.Instance.LoadSubtitles());
 	}
 
@@ -330,7 +323,6 @@ public class HudAndSaveTests : IDisposable
 				p.AddComponent<CombatPlayer>();
 			}, () =>
 			{
-				TestLevel.Params.fadeToBlack.AddComponent<FadeToBlack>().enabled = false;
 				GameObject checkpoint = new GameObject("CheckpointTrigger_02");
 				checkpoint.transform.position = new Vector3(20, 0, 0);
 				BoxCollider box = checkpoint.AddComponent<BoxCollider>();
@@ -415,7 +407,7 @@ public class HudAndSaveTests : IDisposable
 		GameObject skip = GameObject.Find("EndCredits").GetComponent<EndCreditsController>().skipButton;
 		float start = credits.position.y;
 		Assert.False(skip.activeSelf);
-		Assert.Contains("The people who made the game.", Shown());
+		Assert.Contains("The people who made the game.", Seen.Labels());
 
 		Seconds(2);
 		Assert.Equal(start + 1f, credits.position.y, 1);
@@ -428,29 +420,18 @@ public class HudAndSaveTests : IDisposable
 		GameObject card = GameObject.Find("CreditsPanel");
 		Seconds(0.5f);
 		Assert.Equal(200f, card.GetComponent<EZScreenPlacement>().screenPos.x, 0);
-		Assert.Contains("A. Person", Shown());
+		Assert.Contains("A. Person", Seen.Labels());
 		Seconds(3f);
 		Assert.False(card.activeSelf);
 
 		Engine.Tap(640, 360);
 		Engine.Step(2);
 		Assert.True(skip.activeSelf);
-		Assert.Contains("Skip", Shown());
+		Assert.Contains("Skip", Seen.Labels());
 
 		skip.SendMessage("OnClick");
 		Engine.Step(3);
 		Assert.Equal("RealMainMenu", Application.loadedLevelName);
-	}
-
-	// Runs the game with its log written to a string, as the Player shows it.
-	static string Log(Action run)
-	{
-		StringWriter log = new StringWriter();
-		TextWriter console = Console.Out;
-		Console.SetOut(log);
-		try { run(); }
-		finally { Console.SetOut(console); }
-		return log.ToString();
 	}
 
 	static int Count(string text, string part)
@@ -461,7 +442,7 @@ public class HudAndSaveTests : IDisposable
 	[Fact]
 	public void Analytics_TheSessionStartsOnce_AndTheScenesChapterEndsAndGraphEventsAreReported()
 	{
-		string log = Log(() =>
+		string log = Seen.Log(() =>
 		{
 			Global.LoadedScene = "RealMainMenu";
 			Engine.LoadScene("RealMainMenu");
@@ -493,7 +474,7 @@ public class HudAndSaveTests : IDisposable
 		Environment.SetEnvironmentVariable("OBB_DIR", obb);
 		Engine.SceneBuilder = scene => { if (scene == "DownloadObb") new GameObject("DownloadObb").AddComponent<DownloadObb>(); };
 
-		string log = Log(() =>
+		string log = Seen.Log(() =>
 		{
 			Engine.LoadScene("DownloadObb");
 			Seconds(3);
@@ -504,7 +485,7 @@ public class HudAndSaveTests : IDisposable
 		// The download lands.
 		File.WriteAllBytes(Path.Combine(obb, "main.1.obb"), new byte[0]);
 		File.WriteAllBytes(Path.Combine(obb, "patch.1.obb"), new byte[0]);
-		log = Log(() => Seconds(2));
+		log = Seen.Log(() => Seconds(2));
 		Assert.Contains("MYLOG LoadLevel SplashScreen", log);
 		Assert.Equal("SplashScreen", Application.loadedLevelName);
 	}

@@ -50,12 +50,6 @@ public class MainMenuTests : IDisposable
 		Engine.Step(3);
 	}
 
-	// The texts that show.
-	static List<string> Shown()
-	{
-		return Seen.Labels();
-	}
-
 	[Fact]
 	public void Chapters_ShowLockedAndUnlockedFromTheSavedProgress()
 	{
@@ -63,7 +57,7 @@ public class MainMenuTests : IDisposable
 
 		OpenMenu();
 
-		List<string> shown = Shown();
+		List<string> shown = Seen.Labels();
 		Assert.Contains("Chapter 1", shown);
 		Assert.Contains("Chapter 2", shown);
 		Assert.Contains("Chapter 3", shown);
@@ -78,8 +72,8 @@ public class MainMenuTests : IDisposable
 
 		Click("Spanish");
 
-		Assert.Contains("Capítulo 1", Shown());
-		Assert.Contains("Bloqueado", Shown());
+		Assert.Contains("Capítulo 1", Seen.Labels());
+		Assert.Contains("Bloqueado", Seen.Labels());
 		Assert.Equal(LocalizationManager.es_ES, PlayerPrefs.GetString("language0"));
 	}
 
@@ -128,7 +122,7 @@ public class MainMenuTests : IDisposable
 		OpenMenu();
 
 		Click("Chapter1");
-		Assert.Contains("Play the tutorials again?", Shown());
+		Assert.Contains("Play the tutorials again?", Seen.Labels());
 		Assert.Equal("RealMainMenu", Application.loadedLevelName);
 
 		Click("AcceptButton");
@@ -149,7 +143,7 @@ public class MainMenuTests : IDisposable
 		Engine.Reset();
 		OpenMenu();
 
-		List<string> shown = Shown();
+		List<string> shown = Seen.Labels();
 		Assert.Contains("Chapitre 4", shown);
 		Assert.DoesNotContain("Chapitre 5", shown);
 		Assert.Equal(5, shown.Count(t => t == "Verrouillé"));
@@ -162,19 +156,19 @@ public class MainMenuTests : IDisposable
 
 		Click("History");
 		Engine.Step(30);
-		Assert.Equal(new[] { "A gate to other worlds has been found.", "Back" }, Shown());
+		Assert.Equal(new[] { "A gate to other worlds has been found.", "Back" }, Seen.Labels());
 
 		// A tap on the right half turns to the next page, one on the left half to the previous.
 		Engine.Tap(1000, 360);
 		Engine.Step(30);
-		Assert.Equal(new[] { "A team is sent through it.", "Back" }, Shown());
+		Assert.Equal(new[] { "A team is sent through it.", "Back" }, Seen.Labels());
 		Engine.Tap(200, 360);
 		Engine.Step(30);
-		Assert.Equal(new[] { "A gate to other worlds has been found.", "Back" }, Shown());
+		Assert.Equal(new[] { "A gate to other worlds has been found.", "Back" }, Seen.Labels());
 
 		Click("Back");
 		Engine.Step(30);
-		List<string> shown = Shown();
+		List<string> shown = Seen.Labels();
 		Assert.Contains("Chapter 1", shown);
 		Assert.Contains("Story", shown);
 		Assert.DoesNotContain("Back", shown);
@@ -189,25 +183,25 @@ public class MainMenuTests : IDisposable
 	public void Episode2_ThenEpisode3_ShowLocked_AndEpisode1ClosesThem_EachPressIsReported()
 	{
 		OpenMenu();
-		int locked = Shown().Count(t => t == "Locked");
+		int locked = Seen.Labels().Count(t => t == "Locked");
 
 		string log = Seen.Log(() =>
 		{
 			Click("Episode2");
 			Engine.Step(30);
 			Assert.True(Alpha("LockedEpisode2") >= 1f);
-			Assert.Equal(locked + 1, Shown().Count(t => t == "Locked"));
+			Assert.Equal(locked + 1, Seen.Labels().Count(t => t == "Locked"));
 
 			Click("Episode3");
 			Engine.Step(60);
 			Assert.True(Alpha("LockedEpisode2") <= 0f);
 			Assert.True(Alpha("LockedEpisode3") >= 1f);
-			Assert.Equal(locked + 1, Shown().Count(t => t == "Locked"));
+			Assert.Equal(locked + 1, Seen.Labels().Count(t => t == "Locked"));
 
 			Click("Episode1");
 			Engine.Step(30);
 			Assert.True(Alpha("LockedEpisode3") <= 0f);
-			Assert.Equal(locked, Shown().Count(t => t == "Locked"));
+			Assert.Equal(locked, Seen.Labels().Count(t => t == "Locked"));
 		});
 
 		Assert.Contains("logEvent(MMEpisode2Press)", log);
