@@ -37,8 +37,8 @@ public class AddAmmoInGameplay : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Hides the other weapons' buttons but never shows this weapon's own, so it stays as left
-	/// before; other weapon types change nothing but activate the pop-up.
+	/// Shows this weapon's own button and hides the other weapons' buttons; other weapon types
+	/// change nothing but activate the pop-up.
 	/// </summary>
 	public void AddBullets(Entity.WeaponType weaponType,float bullets,float amountOfBullets,bool fullAmmo)
 	{
@@ -48,6 +48,7 @@ public class AddAmmoInGameplay : MonoBehaviour
 	switch (weaponType)
 	{
 	case Entity.WeaponType.P90:
+		p90Button.gameObject.SetActive(true);
 		mp5Button.gameObject.SetActive(false);
 	    fragGrenadeButton.gameObject.SetActive(false);
 		flashGrenadeButton.gameObject.SetActive(false);
@@ -65,6 +66,7 @@ public class AddAmmoInGameplay : MonoBehaviour
 		break;
 		
 	case Entity.WeaponType.MP5:
+	mp5Button.gameObject.SetActive(true);
 	p90Button.gameObject.SetActive(false);
 	fragGrenadeButton.gameObject.SetActive(false);
 	flashGrenadeButton.gameObject.SetActive(false);
@@ -79,6 +81,7 @@ public class AddAmmoInGameplay : MonoBehaviour
 		break;
 		
 	case Entity.WeaponType.FragGrenade:
+	fragGrenadeButton.gameObject.SetActive(true);
 	mp5Button.gameObject.SetActive(false);
 	p90Button.gameObject.SetActive(false);
 	flashGrenadeButton.gameObject.SetActive(false);
@@ -93,6 +96,7 @@ public class AddAmmoInGameplay : MonoBehaviour
 		break;
 
 	case Entity.WeaponType.FlashGrenade:
+	flashGrenadeButton.gameObject.SetActive(true);
 	mp5Button.gameObject.SetActive(false);
 	p90Button.gameObject.SetActive(false);
 	fragGrenadeButton.gameObject.SetActive(false);
