@@ -598,7 +598,9 @@ public class CameraExploration : CameraStatic {
 	        currentTutorialTimeWithPanCamera = -1f;
 	        
 	        Global.Instance.gameManager.HUDManager.AddOverlayMessage("Tutorial", "$Tutorial_DragRelocateCamera", Notifications.NotificationType.Message, true, 1000f, true);
-	        tutorialPanCameraPanel = Global.Instance.gameManager.HUDManager.CreatePanel("Tutorials/PanCameraTutorials");
+	        if(tutorialPanCameraPanel == null) {
+	            tutorialPanCameraPanel = Global.Instance.gameManager.HUDManager.CreatePanel("Tutorials/PanCameraTutorials");
+	        }
 	        tutorialPanCameraPanel.SetActive(true);
 	    	
 		}	
