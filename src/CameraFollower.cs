@@ -1100,7 +1100,7 @@ public class CameraFollower : CameraStatic
     {
         //para un mejor manejo de visuals
         this.useMantainCameraRotation = this.UseMantainCameraRotation;
-        this.maintainCameraRotation = this.MaintainCameraRotation;
+        this.MaintainCameraRotation = this.maintainCameraRotation;
         this.isOffsetInterp = this.IsOffsetInterp;
         this.isPositionInterp = this.IsPositionInterp;
 
@@ -1108,14 +1108,13 @@ public class CameraFollower : CameraStatic
         //hace el llamado a del smooth look at y le setea parámetros con respecto a los
         //tagets.
         SmoothLookAt smoothLookAt = movementCameraDummy.GetComponent<SmoothLookAt>() as SmoothLookAt;
-        // GetComponent is dereferenced here before the null check below, so that check never
-        // guards this line.
-        smoothLookAt.enabled = true;
+        // The component is enabled inside the null check below.
 
         //hace el llamado a del smooth look at y le setea parámetros con respecto a los
         //tagets.
         if (smoothLookAt != null)
         {
+            smoothLookAt.enabled = true;
             smoothLookAt.target = lookAt.transform;
             smoothLookAt.SetSmooth(false);
             smoothLookAt.SetCameraRotation(this.useMantainCameraRotation, this.MaintainCameraRotation, this.lookAt, new Vector3(0f, this.TargetHeight, 0f), this.isOffsetInterp);
