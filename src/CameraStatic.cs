@@ -173,12 +173,12 @@ public class CameraStatic : MonoBehaviour
 		if(limitRotationOnX > 0)
 		{
 			Vector3 currentRot = movementCameraDummy.transform.rotation.eulerAngles;
-			if(currentRot.x <= (pointRot.x - limitRotationOnX) || currentRot.x >= (360 - limitRotationX))//Limitando a rotação em X
+			if(Mathf.DeltaAngle(pointRot.x, currentRot.x) < -limitRotationOnX)//Limitando a rotação em X
 			{
 				movementCameraDummy.transform.rotation = Quaternion.Euler(new Vector3(pointRot.x - limitRotationOnX, currentRot.y, currentRot.z));
 			}
 			
-			else if(currentRot.x > limitRotationX && currentRot.x <= (360 - limitRotationX))
+			else if(Mathf.DeltaAngle(pointRot.x, currentRot.x) > limitRotationOnX)
 			{
 				movementCameraDummy.transform.rotation = Quaternion.Euler(new Vector3(limitRotationX, currentRot.y, currentRot.z));
 			}
@@ -188,12 +188,12 @@ public class CameraStatic : MonoBehaviour
 		{
 			Vector3 currentRot = movementCameraDummy.transform.rotation.eulerAngles;
 			// Example: a start y of 90 with a limit of 30 clamps y to the range 60 to 120.
-			if(currentRot.y > limitRotationY)//Limitando a rotação em Y
+			if(Mathf.DeltaAngle(pointRot.y, currentRot.y) > limitRotationOnY)//Limitando a rotação em Y
 			{
 				movementCameraDummy.transform.rotation = Quaternion.Euler(new Vector3(currentRot.x, limitRotationY, currentRot.z));
 			}
 			
-			else if(currentRot.y <= (pointRot.y - limitRotationOnY))
+			else if(Mathf.DeltaAngle(pointRot.y, currentRot.y) < -limitRotationOnY)
 			{
 				movementCameraDummy.transform.rotation = Quaternion.Euler(new Vector3(currentRot.x, pointRot.y - limitRotationOnY, currentRot.z));
 			}
