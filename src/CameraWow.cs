@@ -84,8 +84,8 @@ public class CameraWow : CameraStatic
 
         Destroy(setUp.gameObject);
 
-        // The active player must already exist when Awake runs, and entity is never refreshed
-        // afterwards.
+        // The active player must already exist when Awake runs; entity is refreshed in
+        // LateUpdate whenever the active player changes.
         entity = Global.Instance.gameParams.activePlayer.transform.GetComponent<Entity>();
     }
 
@@ -191,6 +191,7 @@ public class CameraWow : CameraStatic
         {
             oldTarget = target;
             controller = target.GetComponent<Controller>();
+            entity = target.GetComponent<Entity>();
         }
 
         if (!target)
