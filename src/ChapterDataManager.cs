@@ -147,7 +147,7 @@ public class ChapterDataManager:Manager
             {
                 for (int iChapterIndex = 0; iChapterIndex < seasonList[iSeasonIndex].chapterlist.Count; iChapterIndex++)
                 {
-                    tempScenes = seasonList[iSeasonIndex].chapterlist[iChapterIndex].scenelist;
+                    if (chapter == iChapterIndex) tempScenes = seasonList[iSeasonIndex].chapterlist[iChapterIndex].scenelist;
                 }
             }
         }
@@ -192,6 +192,7 @@ public class ChapterDataManager:Manager
             {
                 for (int iChapterIndex = 0; iChapterIndex < seasonList[iSeasonIndex].chapterlist.Count; iChapterIndex++)
                 {
+                    if (chapter != iChapterIndex) continue;
                     // FIND SELECTED SEASON + CHAPTER TO GET THE LIST
                     tempScenes = seasonList[iSeasonIndex].chapterlist[iChapterIndex].scenelist;
 
