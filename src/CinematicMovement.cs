@@ -106,6 +106,7 @@ public class CinematicMovement : MonoBehaviour
                 {
                     GetComponent<Entity>().EnablePlayerControl();
                 }
+                lastControllerState = false;
 
                 // A controller with its own animation controller stops its animation. Otherwise
                 // the Entity idle plays.
@@ -170,7 +171,7 @@ public class CinematicMovement : MonoBehaviour
 
                     // Of all the ground surfaces hit, the one whose height is closest to the
                     // destination height wins. This picks the intended floor where several floors
-                    // are stacked. If nothing is hit, the default RaycastHit point is used.
+                    // are stacked. If nothing is hit, the spline point is used.
                     float nearestHitPoint = 999;
                     RaycastHit nearestHit = new RaycastHit();
                     foreach (RaycastHit grndHit in hits)
@@ -183,7 +184,7 @@ public class CinematicMovement : MonoBehaviour
                         }
                     }
 
-                    currentPoint = nearestHit.point;
+                    currentPoint = hits.Length > 0 ? nearestHit.point : currentPoint - new Vector3(0, 2, 0);
                     transform.position = currentPoint;
 
                     // The object faces the point looked ahead to on the previous frame. This is
@@ -243,7 +244,7 @@ public class CinematicMovement : MonoBehaviour
                         }
                     }
 
-                    currentPoint = nearestHit.point;
+                    currentPoint = hits.Length > 0 ? nearestHit.point : currentPoint - new Vector3(0, 2, 0);
                     transform.position = currentPoint;
 
                     if ((cinematicPgt + incrementValue < 0.99f) && (lastLookPoint != Vector3.zero))
@@ -255,7 +256,10 @@ public class CinematicMovement : MonoBehaviour
                 }
             }
 
-            SetAnimation(false);
+            if (isCinematicPlaying)
+            {
+                SetAnimation(false);
+            }
         }
 
         // The turn to the set heading runs after the move ends, and only while destRotation
@@ -298,7 +302,7 @@ public class CinematicMovement : MonoBehaviour
             transform.rotation = Quaternion.Slerp(transform.rotation, DestRotation, turnSpeedToUse * Time.deltaTime);
 
             //to end the rotation if the player is turned even if the transition Timer is not done yet.
-            float angle = System.Math.Abs(transform.eulerAngles.y - DestRotation.eulerAngles.y);
+            float angle = Mathf.Abs(Mathf.DeltaAngle(transform.eulerAngles.y, DestRotation.eulerAngles.y));
             // The turn ends within 5 degrees. The unset marker is restored so this block stops
             // running.
             if (angle <= 5.0f)
@@ -970,6 +974,7 @@ public class CinematicMovement : MonoBehaviour
 					{
 						case EntityVelocity.Walk:
 							anim[cAnimationSet.GetJaffaAimWalk(currentWeaponType)].wrapMode = WrapMode.Loop;
+							anim.CrossFade(cAnimationSet.GetJaffaAimWalk(currentWeaponType), 0.20f, PlayMode.StopAll);
 							break;
 						case EntityVelocity.Run:
 							anim[cAnimationSet.GetJaffaAimWalk(currentWeaponType)].wrapMode = WrapMode.Loop;
