@@ -86,7 +86,9 @@ public class CombatChooseWeapon : MonoBehaviour {
         // The collider sits on the parent of each background sprite, and setActive/setInactive
         // toggle these to block taps while paused.
         fragGrenadeUIButton = fragGrenadeUIButton = backgroundFragGrenade.transform.parent.gameObject.GetComponent<BoxCollider>();
-        flashGrenadeUIButton = flashGrenadeUIButton = backgroundFlashGrenade.transform.parent.gameObject.GetComponent<BoxCollider>();
+        if (backgroundFlashGrenade != null) {
+            flashGrenadeUIButton = flashGrenadeUIButton = backgroundFlashGrenade.transform.parent.gameObject.GetComponent<BoxCollider>();
+        }
 
         // Reset sets firsTime flags back to false, so the first-press wave message fires again
         // after every re-enable.
@@ -549,13 +551,15 @@ public class CombatChooseWeapon : MonoBehaviour {
 
     void setAtiveState() {
         state = CombatState.ACTIVE;
-        flashGrenadeUIButton.enabled = true;
+        if (flashGrenadeUIButton != null)
+            flashGrenadeUIButton.enabled = true;
         fragGrenadeUIButton.enabled = true;
     }
 
     void setInactiveState() {
         state = CombatState.INACTIVE;
-        flashGrenadeUIButton.enabled = false;
+        if (flashGrenadeUIButton != null)
+            flashGrenadeUIButton.enabled = false;
         fragGrenadeUIButton.enabled = false;
     }
 
