@@ -147,6 +147,9 @@ public class CombatCoverButton : MonoBehaviour {
             if (coverPressed) {
                 combatPlayer.CoverReleased();
                 coverPressed = false;
+                coverSprite.spriteName = "Combat/HUD_StandUpButton_OFF";
+                coverSprite.MakePixelPerfect();
+                coverButtonState = ButtonState.Inactive;
             }
         }
     }
