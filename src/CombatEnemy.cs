@@ -735,7 +735,7 @@ public class CombatEnemy : CombatCharacter
 
                 currentTimeToDestroy = -1.0f;
 
-                if (Global.Instance.gameManager.IsLowLevelHardware == false)
+                if (Global.Instance.gameManager.IsLowLevelHardware == false && deadParticleSystem != null)
                 {
                     if (deadParticleSystem.Length > 0)
                     {
@@ -794,7 +794,7 @@ public class CombatEnemy : CombatCharacter
 
             if (currentTimeToDestroy == 0.0f)
             {
-                if (!Global.Instance.gameManager.IsLowLevelHardware && deadParticleSystem.Length > 0)
+                if (!Global.Instance.gameManager.IsLowLevelHardware && deadParticleSystem != null && deadParticleSystem.Length > 0)
                 {
                     foreach (ParticleSystem particleSystem in deadParticleSystem)
                     {
@@ -866,7 +866,7 @@ public class CombatEnemy : CombatCharacter
                 {
                     bool canGrenadeFragSpecificWeapon = UnityEngine.Random.Range(0, 100) < enemyAI.GrenadeFragWeaponPercent * 100.0f ? true : false;
 
-                    if (!canGrenadeFragSpecificWeapon && enemyAI.GrenadeFragWeaponPercent > 0.0f)
+                    if (!canGrenadeFragSpecificWeapon && enemyAI.GrenadeFlashWeaponPercent > 0.0f)
                     {
                         bool canGrenadeFlashSpecificWeapon = UnityEngine.Random.Range(0, 100) < enemyAI.GrenadeFlashWeaponPercent * 100.0f ? true : false;
 
