@@ -9,9 +9,12 @@ public class CombatHidingEnemyPoint : CombatHidingPoint
 
 	private void Start()
 	{
-		// Looks only on this point's own GameObject, so enemyCover stays null unless the cover
-		// component sits on the same object.
-		this.enemyCover = this.transform.gameObject.gameObject.GetComponent<CombatEnemyCover>();
+		// Keeps a cover link already assigned; otherwise looks only on this point's own GameObject,
+		// so enemyCover stays null unless the cover component sits on the same object.
+		if (this.enemyCover == null)
+		{
+			this.enemyCover = this.transform.gameObject.gameObject.GetComponent<CombatEnemyCover>();
+		}
 	}
 
 	private void Update()
