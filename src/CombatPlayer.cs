@@ -888,21 +888,21 @@ public class CombatPlayer : CombatCharacter {
 		if(currentHidingPoint != null){
 			switch(this.currentHidingPoint.coverEnterType){
 			case CoverEnterType.CoverRolling:
-				currentTime = modelObject.animation[entity.cAnimationSet.GetCoverEnter(entityWeaponType)].normalizedTime;
-				if((modelObject.animation.IsPlaying(entity.cAnimationSet.GetCoverEnter(entityWeaponType))) ||
+				currentTime = modelObject.animation[entity.cAnimationSet.GetCoverEnterRolling(entityWeaponType)].normalizedTime;
+				if((modelObject.animation.IsPlaying(entity.cAnimationSet.GetCoverEnterRolling(entityWeaponType))) ||
 					(currentTime < 1.0f && currentTime != 0.0f)){
 					if(!initialCover){
 						// The root motion of the rolling entry is driven along arrayAnimPos over
 						// the first 0.65 s of the clip. The clamp holds the player at the end of
 						// the 4.002-unit path afterwards.
 						float time = 0.25f + 0.4f;
-						float currentTimeAnimation = Mathf.Clamp(modelObject.animation[entity.cAnimationSet.GetCoverEnter(entityWeaponType)].time / time, 0f, 1f);
+						float currentTimeAnimation = Mathf.Clamp(modelObject.animation[entity.cAnimationSet.GetCoverEnterRolling(entityWeaponType)].time / time, 0f, 1f);
 						iTween.PutOnPath(gameObject,arrayAnimPos.ToArray(),currentTimeAnimation);
 					}
 				}
 				
-				// This branch tests the rolling clip, while the branch above uses the plain
-				// cover-enter clip for the same entry type.
+				// This branch tests the rolling clip, as does the branch above for the same
+				// entry type.
 				if((!modelObject.animation.IsPlaying(entity.cAnimationSet.GetCoverEnterRolling(entityWeaponType)) || currentTime >= 1.0f) && !initialCover){
 					// takeAngle limits the camera snap and the switch to the idle animation to
 					// once per cover entry. Start_PutOnCover sets it back to true.
@@ -2264,7 +2264,7 @@ public class CombatPlayer : CombatCharacter {
 				currentWeapon = p90Weapon;
 				ChooseWeapon.GetComponent<CombatChooseWeapon>().DeativateGrenades();
 				break;
-			// Unlike the other cases, Staff does not change entityWeaponType.
+			// Like the other cases, Staff changes entityWeaponType.
 			case Entity.WeaponType.Staff:
 				if(gunEquipped){
 					gunWeapon.gameObject.SetActive(false);
@@ -2278,6 +2278,7 @@ public class CombatPlayer : CombatCharacter {
 				if(staffEquipped){
 					staffWeapon.gameObject.SetActive(true);
 				}
+				entityWeaponType = Entity.WeaponType.Staff;
 				currentWeapon = staffWeapon;
 				ChooseWeapon.GetComponent<CombatChooseWeapon>().DeativateGrenades();
 				break;	
