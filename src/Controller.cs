@@ -272,10 +272,16 @@ public class Controller : MonoBehaviour {
     entity = transform.GetComponent<Entity>();
 
     // Animator Controller
-    if (GetComponent<CombatEnemy>() != null && (GetComponent<EnemyAnimationController>() == null)) {
-      animationController = gameObject.AddComponent<EnemyAnimationController>();
-    } else if (GetComponent<CombatAllied>() != null && (GetComponent<AlliedAnimationController>() == null)) {
-      animationController = gameObject.AddComponent<AlliedAnimationController>();
+    if (GetComponent<CombatEnemy>() != null) {
+      animationController = GetComponent<EnemyAnimationController>();
+      if (animationController == null) {
+        animationController = gameObject.AddComponent<EnemyAnimationController>();
+      }
+    } else if (GetComponent<CombatAllied>() != null) {
+      animationController = GetComponent<AlliedAnimationController>();
+      if (animationController == null) {
+        animationController = gameObject.AddComponent<AlliedAnimationController>();
+      }
     } else {
       animationController = gameObject.AddComponent<PlayerAnimationController>();
     }
