@@ -197,7 +197,7 @@ public class ConversationBranch : ScriptableObject {
 	
 	/// <summary>
 	/// oldIndex must be valid. Example with [A,B,C,D]: moving 3 to 1 inserts D to get [A,D,B,C,D];
-	/// oldIndex shifts to 4, giving [A,D,B,C]. Moving 0 to 2 gives [B,A,C,D].
+	/// oldIndex shifts to 4, giving [A,D,B,C]. Moving 0 to 2 gives [B,C,A,D].
 	/// </summary>
 	public void ChangeEntryPosition(int oldIndex, int newIndex)
 	{
@@ -205,7 +205,7 @@ public class ConversationBranch : ScriptableObject {
 		if(newIndex < 0 || newIndex >= entries.Count)
 			return;
 		
-		entries.Insert(newIndex,entries[oldIndex]);
+		entries.Insert(newIndex > oldIndex ? newIndex + 1 : newIndex,entries[oldIndex]);
 		if(newIndex<=oldIndex)
 			oldIndex++;
 		entries.RemoveAt(oldIndex);
