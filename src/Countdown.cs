@@ -25,6 +25,10 @@ public class Countdown : MonoBehaviour
     private float startTime = -1.0f;
     private string countdownName = string.Empty;
     /// <summary>
+    /// The initial time in seconds given to Initialize.
+    /// </summary>
+    private float totalTime = -1.0f;
+    /// <summary>
     /// This holds the remaining seconds, counting down from startTime toward 0.
     /// </summary>
     private float elapsedTime = -1.0f;
@@ -49,6 +53,7 @@ public class Countdown : MonoBehaviour
         this.countdownName = name;
         // startTime is both the running flag and the clamp's upper bound.
         this.startTime = initialTime;
+        this.totalTime = initialTime;
         this.elapsedTime = this.startTime;
         this.anchor = this.GetComponent<UIAnchor>();
 
@@ -136,14 +141,16 @@ public class Countdown : MonoBehaviour
     /// </summary>
     private void OnTriggerEnter()
     {
-        // Entering the trigger sets startTime to the current game time.
-        this.startTime = Time.time;
+        // Entering the trigger restores startTime to the initial time, unless already finished.
+        if (this.startTime != -1.0f)
+            this.startTime = this.totalTime;
     }
 
     private void OnTriggerExit()
     {
-        // Exiting sets startTime to 0, which stops the decrement in Update.
-        this.startTime = 0.0f;
+        // Exiting sets startTime to 0, which stops the decrement in Update, unless already finished.
+        if (this.startTime != -1.0f)
+            this.startTime = 0.0f;
     }
 
     #endregion
