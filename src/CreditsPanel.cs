@@ -198,6 +198,7 @@ public class CreditsPanel : MonoBehaviour
                 guiAlpha = 0.0f;
             yield return 0;
         }
+        appyFadeToObject.alpha = endLevel;
         // Only a fade-out deactivates the widget's parent, which hides the whole caption.
         if (startLevel > endLevel)
             appyFadeToObject.transform.parent.transform.transform.gameObject.gameObject.SetActive(false);
