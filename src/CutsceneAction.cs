@@ -154,6 +154,8 @@ public class CutsceneAction : ScriptableObject, System.ICloneable
 	protected virtual CutsceneAction ActionClone()
 	{
 		CutsceneAction copy = BuildAction(type);
+		if(copy == null)
+			return null;
 		copy.start = start;
 		copy.parent = parent;
 		copy.duration = duration;
