@@ -486,7 +486,7 @@ public class CutsceneAnimAction : CutsceneAction
 
 				// Past the end of the action the clip is held at its last frame; e.g. offset 0.5
 				// and length 2 gives clip time 2.5.
-				if(time > StartSecond + DurationSeconds)
+				if(time > StartSecond + DurationSeconds && animation[targetClip.name] != null)
 				{
 					animation[targetClip.name].time = animationOffset + targetClip.length;
 					animation.Play(targetClip.name, PlayMode.StopAll);
@@ -517,9 +517,9 @@ public class CutsceneAnimAction : CutsceneAction
 
 	public override string GetTooltipText()
 	{
-		// Only an action with neither a clip nor either path counts as empty; the paths are
-		// compared to an empty string, so they must not be null.
-		if(targetClip == null && targetClipPath.Equals(string.Empty) && targetClipPathForEditor.Equals(string.Empty))
+		// Only an action with neither a clip nor either path counts as empty; a path counts as
+		// missing when it is null or an empty string.
+		if(targetClip == null && string.IsNullOrEmpty(targetClipPath) && string.IsNullOrEmpty(targetClipPathForEditor))
 		{
 			return "Error: null clip";
 		}
@@ -531,11 +531,11 @@ public class CutsceneAnimAction : CutsceneAction
 		}
 		else
 		{
-			if (targetClipPath.Equals(string.Empty) == false)
+			if (string.IsNullOrEmpty(targetClipPath) == false)
 			{
 				tooltip += "Game Clip: " + this.TargetClipPath + "\n";
 			}
-			if (this.TargetClipPathForEditor.Equals(string.Empty) == false)
+			if (string.IsNullOrEmpty(this.TargetClipPathForEditor) == false)
 			{
 				tooltip += "Editor Clip: " + this.TargetClipPathForEditor + "\n";
 			}
@@ -550,7 +550,7 @@ public class CutsceneAnimAction : CutsceneAction
 	{
 		// Without a clip reference both the game and editor paths are required, so missing either
 		// one is an error.
-		if(this.TargetClip == null && (this.TargetClipPath.Equals(string.Empty) || this.TargetClipPathForEditor.Equals(string.Empty)))
+		if(this.TargetClip == null && (string.IsNullOrEmpty(this.TargetClipPath) || string.IsNullOrEmpty(this.TargetClipPathForEditor)))
 		{
 			return GetStatusError("ANIM ACTION", ErrorLevel.Error, null, "Missing animation. Group: " + ParentTrack.ParentGroup.ToString() + " - Time: " + StartSecond, "Add an animation");
 		}
