@@ -14,6 +14,7 @@ public class CutsceneAttachAction : CutsceneAction
 	
 	private Vector3 translation;
 	private Quaternion rotation;
+	private Transform originalParent;
 	
 	public CutsceneAttachAction()
 	{
@@ -77,8 +78,12 @@ public class CutsceneAttachAction : CutsceneAction
 				if(boneObject != null && attachedObject != null)
 				{
 					//Save current position
-					translation = attachedObject.transform.localPosition;
-					rotation = attachedObject.transform.localRotation;
+					if(attachedObject.transform.parent != boneObject.transform)
+					{
+						originalParent = attachedObject.transform.parent;
+						translation = attachedObject.transform.localPosition;
+						rotation = attachedObject.transform.localRotation;
+					}
 
 					attachedObject.transform.parent = boneObject.transform;
 					attachedObject.transform.localRotation = Quaternion.identity;
@@ -92,9 +97,8 @@ public class CutsceneAttachAction : CutsceneAction
 	{
 		if(attachedObject != null)
 		{
-			// Unparenting puts the object in world space, so the saved local values are applied as
-			// world position and rotation.
-			attachedObject.transform.parent = null;
+			// The former parent is restored, so the saved local values are applied relative to it.
+			attachedObject.transform.parent = originalParent;
 			
 			//Restore position
 			attachedObject.transform.localPosition = translation;
@@ -121,8 +125,12 @@ public class CutsceneAttachAction : CutsceneAction
 						if(boneObject != null)
 						{
 							//Save current position
-							translation = attachedObject.transform.localPosition;
-							rotation = attachedObject.transform.localRotation;
+							if(attachedObject.transform.parent != boneObject.transform)
+							{
+								originalParent = attachedObject.transform.parent;
+								translation = attachedObject.transform.localPosition;
+								rotation = attachedObject.transform.localRotation;
+							}
 
 							attachedObject.transform.parent = boneObject.transform;
 							attachedObject.transform.localRotation = Quaternion.identity;
