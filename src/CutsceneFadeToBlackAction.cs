@@ -31,7 +31,7 @@ public class CutsceneFadeToBlackAction : CutsceneAction
 
 	public CutsceneFadeToBlackAction () : base ()
 	{
-		duration = 0;
+		duration = fadeToBlackTimeInSeconds + blackTimeInSeconds + fadeToTransparentTimeInSeconds;
 		type = CutsceneActionType.FadeToBlack;
 	}
 
