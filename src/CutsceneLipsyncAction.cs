@@ -13,6 +13,9 @@ public class CutsceneLipsyncAction : CutsceneAction {
 	[SerializeField]
 	private AudioClip clip = null;
 	
+	[NonSerialized]
+	private bool volumeScaled = false;
+	
 	public CutsceneLipsyncAction () : base ()
 	{
 		type = CutsceneActionType.LipSync;
@@ -74,10 +77,13 @@ public class CutsceneLipsyncAction : CutsceneAction {
 				SoundManager.audioSourceCutscenesDictionary[TargetAudio] = soundCount;
 			}
 
-			// The current volume is stored as the base, then scaled by the FX setting, e.g. 0.8 ×
-			// 0.5 = 0.4. Resume and Apply rescale from the stored base rather than from volume.
-			TargetAudio.dopplerLevel = TargetAudio.volume;
+			// On the first play the current volume is stored as the base, then scaled by the FX setting, e.g. 0.8 ×
+			// 0.5 = 0.4. Later plays, Resume and Apply rescale from the stored base rather than from volume.
+			if(!volumeScaled){
+				TargetAudio.dopplerLevel = TargetAudio.volume;
+			}
 			TargetAudio.volume = TargetAudio.dopplerLevel * Singleton<LoadSaveDataManager>.Instance.LoadFXVolume();
+			volumeScaled = true;
 			TargetAudio.time = 0f;
 			TargetAudio.Play();
 			
@@ -112,6 +118,8 @@ public class CutsceneLipsyncAction : CutsceneAction {
 				}
 				SoundManager.audioSourceCutscenesDictionary[TargetAudio] = soundCount;
 			}
+			// The unscaled base volume is put back, so the next action on this source stores it again.
+			TargetAudio.volume = TargetAudio.dopplerLevel;
 			TargetAudio.Stop();
 		}
 	}
@@ -158,6 +166,7 @@ public class CutsceneLipsyncAction : CutsceneAction {
 			// 3.5s gives 1.5s into the clip.
 			TargetAudio.time = time - StartSecond;
 			TargetAudio.volume = TargetAudio.dopplerLevel * Singleton<LoadSaveDataManager>.Instance.LoadFXVolume ();
+			volumeScaled = true;
 			
 			TargetAudio.Play ();
 			TargetAudio.Pause ();
