@@ -199,9 +199,8 @@ public class CutsceneNavigationAction:CutsceneAction
 				// ground distance found from its already lowered height.
 				positionFinal.y-=distanceFrom;
 				
-				// Throws if objectDummyFinal is null, even when a PositionFinal was given
-				// directly.
-				entity.MoveToPoint (positionFinal,objectDummyFinal.transform.rotation.eulerAngles,controllerMode,velocity);
+				// Uses the end dummy's rotation when one is set, otherwise RotationFinal.
+				entity.MoveToPoint (positionFinal,objectDummyFinal != null ? objectDummyFinal.transform.rotation.eulerAngles : rotationFinal,controllerMode,velocity);
 				
 			}
 		}
