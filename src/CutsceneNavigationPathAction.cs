@@ -197,8 +197,8 @@ public class CutsceneNavigationPathAction:CutsceneAction
 					entity.gameObject.transform.LookAt(spline.nodes[1]);
 					entity.gameObject.transform.eulerAngles = new Vector3(angles.x, entity.gameObject.transform.eulerAngles.y ,angles.z);
 				}
-				// Throws if objectDummyFinal is null.
-				entity.MoveToPointPath (spline,objectDummyFinal.transform.rotation.eulerAngles,controllerMode,velocity);
+				// Falls back to rotationFinal when objectDummyFinal is null.
+				entity.MoveToPointPath (spline,objectDummyFinal != null ? objectDummyFinal.transform.rotation.eulerAngles : rotationFinal,controllerMode,velocity);
 				
 			}
 		}
