@@ -342,8 +342,8 @@ public class CutsceneSoundAction : CutsceneAction
 				}
 			}
 
-			// Resume always scales by the FX volume, even when isMusic is set.
-			this.TargetAudio.volume = this.TargetAudio.dopplerLevel * Singleton<LoadSaveDataManager>.Instance.LoadFXVolume();
+			// Resume scales by the music volume when isMusic is set, and by the FX volume otherwise.
+			this.TargetAudio.volume = this.TargetAudio.dopplerLevel * (this.isMusic ? Singleton<LoadSaveDataManager>.Instance.LoadMusicVolume() : Singleton<LoadSaveDataManager>.Instance.LoadFXVolume());
 			TargetAudio.Play();
 		}
 	}
