@@ -31,10 +31,10 @@ public class CutsceneTransformAction : CutsceneAction
 			this.objectDummyInitial = value;
 			if (this.objectDummyInitial != null)
 			{
-				// The stored pose mixes spaces: position and scale are local, but rotation is
-				// world. Play then applies that rotation as localRotation.
+				// The stored pose is local: position, rotation and scale are all local,
+				// matching how Play applies them.
 				this.translation = this.objectDummyInitial.transform.localPosition;
-				this.rotation = this.objectDummyInitial.transform.rotation;
+				this.rotation = this.objectDummyInitial.transform.localRotation;
 				this.scale = this.objectDummyInitial.transform.localScale;
 			}
 		}
