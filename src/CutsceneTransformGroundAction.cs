@@ -31,10 +31,10 @@ public class CutsceneTransformGroundAction : CutsceneAction
 			this.objectDummyInitial = value;
 			if (this.objectDummyInitial != null)
 			{
-				// Position and scale are local, but rotation is world. All three are applied as
+				// Position, rotation and scale are local. All three are applied as
 				// local values to the group target.
 				this.translation = this.objectDummyInitial.transform.localPosition;
-				this.rotation = this.objectDummyInitial.transform.rotation;
+				this.rotation = this.objectDummyInitial.transform.localRotation;
 				this.scale = this.objectDummyInitial.transform.localScale;
 			}
 		}
