@@ -104,11 +104,14 @@ public class DownloadObb : MonoBehaviour
 		    yield return www;
 			log ("UNITY Descargo el patch");
 			
+		    if (patchPath != null)
+		    {
 		    uri = "file://" + patchPath;
 		    log ("downloading " + uri);
 		    www = WWW.LoadFromCacheOrDownload(uri, 0);
 		    log ("downloading " + uri + " progress " + www.progress);
 		    yield return www;	
+		    }
 		
 		    if (www.error != null) 
 		    {
