@@ -689,7 +689,7 @@ public class Entity : MonoBehaviour {
 			
 			case Controller.Mode.NormalSlave:
 				if(queued)
-					modelObject.animation.CrossFadeQueued(cAnimationSet.GetTorchSlaveIdle(currentWeaponType),crossFadeTime);
+					modelObject.animation.CrossFadeQueued(cAnimationSet.GetExplorationSlaveIdle(currentWeaponType),crossFadeTime);
 				else
 				{
 					modelObject.animation[cAnimationSet.GetExplorationSlaveIdle(currentWeaponType)].wrapMode = WrapMode.Loop;
@@ -790,11 +790,16 @@ public class Entity : MonoBehaviour {
 	public WeaponType CreateCurrentWeapon()
 	{
 		// Props are only instantiated when the type changes; lastWeaponType tracks this. For any
-		// type without a switch case, currentWeapon keeps its previous value.
+		// type without a switch case, no prop is created and currentWeapon is left null.
 		if(currentWeaponType != WeaponType.None && currentWeaponType != WeaponType.AnotherObject)
 		{
 			if(lastWeaponType != currentWeaponType)
 			{
+				if(currentWeapon != null)
+				{
+					Object.DestroyObject(currentWeapon);
+					currentWeapon = null;
+				}
 				switch( currentWeaponType )
 				{
 					case WeaponType.Gun:
@@ -818,6 +823,8 @@ public class Entity : MonoBehaviour {
 					}
 					break;
 				}
+				if(currentWeapon != null)
+				{
 				currentWeapon.transform.parent = boneWeapon.transform;
 				currentWeapon.transform.localPosition = Vector3.zero;
 				currentWeapon.transform.localRotation = Quaternion.identity;
@@ -828,11 +835,14 @@ public class Entity : MonoBehaviour {
 				if(pEmitter)	
 					pEmitter.emit = false;
 										
+				}
 				lastWeaponType = currentWeaponType;
 			}
 		}
 		else if(currentWeaponType == WeaponType.None && boneWeapon != null)
 		{
+			lastWeaponType = WeaponType.None;
+			currentWeapon = null;
 			// With no weapon, every child of the hand bone is destroyed, including props that were
 			// spawned by CreateAllWeapon.
 			foreach (Transform child in boneWeapon.transform)
