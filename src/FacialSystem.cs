@@ -399,7 +399,7 @@ public class StateBlender
 	
 	public void CrossFade(string clip, float targetPosition, float targetWeight)
 	{
-		this.targetPosition = 1.0f;
+		this.targetPosition = targetPosition;
 		this.targetWeight = targetWeight;
 		if (clip != null && parent.animation[clip] == null)
 			clip = null;
@@ -436,7 +436,7 @@ public class StateBlender
 	
 	public void ForceCrossFade(string clip, float targetPosition, float targetWeight)
 	{
-		this.targetPosition = 1.0f;
+		this.targetPosition = targetPosition;
 		this.targetWeight = targetWeight;
 		if (clip != null && parent.animation[clip] == null)
 			clip = null;
