@@ -47,9 +47,9 @@ public class FadeToBlack : MonoBehaviour {
 		fadeColor = newFadeColor;
 		transparentTimeInSeconds= newTransparentTimeInSeconds;  
 		fadeToBlackTimeInSeconds= newFadeToBlackTimeInSeconds;	
-		// Copies the fade-to-black time, not the fade-to-transparent time; a value of zero later
+		// Copies the fade-to-transparent time; a value of zero later
 		// selects the immediate completion branch in Update.
-		fadeToTransparentTimeInSecondsInitial= fadeToBlackTimeInSeconds;	
+		fadeToTransparentTimeInSecondsInitial= newFadeToTransparentTimeInSeconds;	
 		blackTimeInSeconds = newBlackTimeInSeconds;	
 	    fadeToTransparentTimeInSeconds = newFadeToTransparentTimeInSeconds;  		
 		panelDepht  = newPanelDepth;
