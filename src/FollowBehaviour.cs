@@ -295,9 +295,8 @@ public class FollowBehaviour : MonoBehaviour
 
 
 
-                // This difference is not folded, so yaws near 0° and 360° can stay above 5 and
-                // delay the end of the turn.
-                float angleInitial = System.Math.Abs(transform.eulerAngles.y - rotationDest.eulerAngles.y);
+                // This difference is folded into 0..180, so yaws near 0° and 360° count as close.
+                float angleInitial = Mathf.Abs(Mathf.DeltaAngle(transform.eulerAngles.y, rotationDest.eulerAngles.y));
 
                 if (angleInitial <=5f && !isEndTurn)
                 {
@@ -407,7 +406,7 @@ public class FollowBehaviour : MonoBehaviour
            
 
                     transform.rotation = Quaternion.Slerp(transform.rotation, rotationDest, Time.deltaTime * 4f);
-                    float angleInitial = System.Math.Abs(transform.eulerAngles.y - rotationDest.eulerAngles.y);
+                    float angleInitial = Mathf.Abs(Mathf.DeltaAngle(transform.eulerAngles.y, rotationDest.eulerAngles.y));
                     
                     if (angleInitial <= 5f && !isEndTurn)
                     {
