@@ -59,7 +59,8 @@ public class Grenade : MonoBehaviour
 	// Update is called once per frame
 	void Update () 
 	{
-		UpdateGrenade();
+		if (isFired)
+			UpdateGrenade();
 	
 	}
 	
@@ -160,8 +161,9 @@ public class Grenade : MonoBehaviour
 		
 		GrenadeShakeCamera();
 		
-		// Destroying ends Update, so Explode runs once per grenade even if a collision and the
-		// timer land in the same frame.
+		// Disabling stops Update and contact handling, so Explode runs once per grenade even if a
+		// collision and the timer land in the same frame.
+		enabled = false;
 		DestroyObject(gameObject);
 	}
 	
