@@ -216,13 +216,32 @@ public class HandScannerGame : MonoBehaviour
             currentChevronList.Remove(chevron);
         }
 
-        // Frees the highest slot number, not the removed key's own slot. For example, removing the
-        // first of three picks hides slot 2 while the remaining keys keep slots 1 and 2.
+        // Frees the removed key's slot and moves every later pick down by one, so slot numbers
+        // stay consecutive in pick order and the panel shows them again in that order.
         if (currentChevronsDictionary.ContainsKey(chevron))
         {
+            int removedNumber = currentChevronsDictionary[chevron];
             currentChevronsDictionary.Remove(chevron);
             currentChevronNumber--;
             dialMinigame.RemoveChevron(currentChevronNumber);
+            if (removedNumber < currentChevronNumber)
+            {
+                HandScannerKey[] ordered = new HandScannerKey[currentChevronNumber];
+                foreach (HandScannerKey key in new List<HandScannerKey>(currentChevronsDictionary.Keys))
+                {
+                    int number = currentChevronsDictionary[key];
+                    if (number > removedNumber)
+                    {
+                        number--;
+                        currentChevronsDictionary[key] = number;
+                    }
+                    ordered[number] = key;
+                }
+                for (int i = removedNumber; i < ordered.Length; i++)
+                {
+                    dialMinigame.AddChevron(ordered[i].chevronTexture, ordered[i].isInterior, i);
+                }
+            }
         }
     }
 
