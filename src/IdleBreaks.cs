@@ -93,6 +93,11 @@ public class IdleBreaks : MonoBehaviour {
 			// eligible.
 			if(!enabledIdleBreak) {
 				if(entityComponent != null) entityComponent.PlayIdle(false);
+				//Restore Controller if a break had disabled it; a cinematic holds the controls itself
+				if(entityController != null && enabledController && currentAnimationString != string.Empty && !entityComponent.EntityInCinematic) {
+					entityController.enabled	=	true;
+					enabledController		=	false;
+				}
 				enabledIdleBreak = true;
 			}
 		}
