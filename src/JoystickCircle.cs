@@ -91,9 +91,9 @@ public class JoystickCircle : MonoBehaviour
 		
 		touchOffset = new Vector2 (touchOffsetRatio.x*Screen.width, touchOffsetRatio.y*Screen.height);
 		
-		// The radius is a fraction of the screen width. A zero or negative result falls back to
+		// The radius is a fraction of the interface width. A zero or negative result falls back to
 		// half the area sprite's x scale.
-		radiusThumbArea = radiusThumbAreaRatio * Screen.width;
+		radiusThumbArea = radiusThumbAreaRatio * interfaceWidth;
 		
 		if (radiusThumbArea <= 0) {
 			radiusThumbArea = transformThumbArea.localScale.x /2;
