@@ -124,6 +124,7 @@ public class KickWoodsEntity : InteractiveEntity {
         {
             // Negative speed plays the break backwards, putting the boards back together.
             woodsAnim["Take 001"].speed = -1.0f;
+            woodsAnim["Take 001"].time = woodsAnim["Take 001"].length;
 		    woodsAnim.Play();
 		    
 		    boxCollider.enabled = true;
