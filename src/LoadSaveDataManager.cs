@@ -143,12 +143,10 @@ public class LoadSaveDataManager : Singleton<LoadSaveDataManager>
 
         if (profile == -1)
         {
-            // With a checkpoint save, the fallback reads "currentProfileCheckpoint", not
-            // "currentProfile". No method shown writes that key, so the fallback resolves to
-            // profile 0.
-            if (PlayerPrefs.HasKey("currentProfile" + stringTemp))
+            // Checkpoint and normal saves both resolve the profile from "currentProfile".
+            if (PlayerPrefs.HasKey("currentProfile"))
             {
-                currentProfileTemp = PlayerPrefs.GetInt("currentProfile" + stringTemp);
+                currentProfileTemp = PlayerPrefs.GetInt("currentProfile");
             }
             else
             {
@@ -473,12 +471,15 @@ public class LoadSaveDataManager : Singleton<LoadSaveDataManager>
         // Load Progress
         string progressKey = seasonChapterProfileKey + "Progress";
 
-        // With no stored progress, iCurrentChapterProgress keeps whatever value it already had
-        // from an earlier load. It is not reset.
+        // With no stored progress, iCurrentChapterProgress is reset to 0.
         if (PlayerPrefs.HasKey(progressKey))
         {
             int loadedProgress = PlayerPrefs.GetInt(progressKey);
             Global.Instance.gameManager.ChapterDataManager.iCurrentChapterProgress = loadedProgress;
+        }
+        else
+        {
+            Global.Instance.gameManager.ChapterDataManager.iCurrentChapterProgress = 0;
         }
 
         bool bLoadSceneProgress = true;
@@ -1489,10 +1490,9 @@ public class LoadSaveDataManager : Singleton<LoadSaveDataManager>
 		string[] keys = profileValue.Split(new string[]{";"}, StringSplitOptions.RemoveEmptyEntries);
 		foreach(string keyPart in keys)
 		{
-			string[] keyParts = keyPart.Split(new string[]{"|"}, StringSplitOptions.RemoveEmptyEntries);
+			string[] keyParts = keyPart.Split(new string[]{"|"}, StringSplitOptions.None);
 			// The index entry "PD_Names|profile|scene|trigger" splits on "|" with empty parts
-			// removed. If the scene or trigger is empty, fewer than four parts remain, so that
-			// entry is skipped and its data stays.
+			// kept, so an empty scene or trigger still gives four parts.
 			if(keyParts.Length == 4 && keyParts[0].Equals("PD_Names"))
 			{
 				// This clears by the profile passed in, not by keyParts[1]. The profile part of
