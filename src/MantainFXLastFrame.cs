@@ -36,6 +36,8 @@ public class MantainFXLastFrame : MonoBehaviour
 	
 	void OnEnable ()
 	{
+		if (!particles)
+			particles	= transform.GetComponent<ParticleSystem>();
 		if (particles)
 		{
 			particles.Stop();
