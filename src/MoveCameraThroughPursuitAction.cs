@@ -168,6 +168,8 @@ public class MoveCameraThroughPursuitAction : CameraPursuit
                 new Vector3(0.0f, TargetHeight, 0.0f),
                 Time.deltaTime * 2f);
 
+            previousLookAtOffset = auxLookOffset;
+
             movementCameraDummy.transform.LookAt(lookAt.transform.position + auxLookOffset);
         }
     }
