@@ -192,7 +192,7 @@ public class NonDistanceTouchableEntity : InteractiveEntity
 		{
 			markerIcon.gameObject.SetActive(false);
 		}
-		else if(!decision && ((iconAlpha > 0) && forceMarker && !Global.Instance.gameManager.IsInCinematic))
+		else if(!decision && markerIcon != null && ((iconAlpha > 0) && forceMarker && !Global.Instance.gameManager.IsInCinematic))
 		{
 			markerIcon.gameObject.SetActive(true);
 		}
