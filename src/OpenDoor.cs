@@ -229,6 +229,8 @@ public class OpenDoor : MonoBehaviour
 	
 	public void ForceCloseDoor(GameObject Door, DirectionType dirType, DoorType dType, float OpenningDistance, GameObject EnterTrigger, GameObject ExitTrigger)
 	{
+		bool sameDoor = door == Door;
+		Vector3 savedClose = closeTransform;
 		door = Door;
 		
 		directionType = dirType;
@@ -242,6 +244,11 @@ public class OpenDoor : MonoBehaviour
 		exitTrigger = ExitTrigger;
 		
 		Start();
+		
+		if (sameDoor)
+		{
+			closeTransform = savedClose;
+		}
 		
 		StartCoroutine(CloseTheDoor());
 	}
