@@ -125,7 +125,7 @@ public class ParticleSound : MonoBehaviour
 				else
 				{
 					currentTime	= Mathf.Clamp(currentTime + Time.deltaTime, 0.0f, timeWithoutParticle);
-					if (currentTime >= timeWithoutParticle)
+					if (timeWithoutParticle >= 0.0f && currentTime >= timeWithoutParticle)
 					{
 						currentTime					= 0.0f;
 						if (!Global.Instance.gameManager.IsInCinematic || soundInCinematic)
