@@ -42,8 +42,8 @@ public class PatrolBehaviorAlert : PatrolBehavior {
 								
 		transform.eulerAngles	=	new Vector3(transform.eulerAngles.x, currentAngleY, transform.eulerAngles.z);
 
-		// Plain difference, so targets near the 0/360 wrap may not test as close.
-		float difAngle			=	Mathf.Abs(transform.rotation.eulerAngles.y - currentAngle);
+		// Shortest difference, so targets near the 0/360 wrap still test as close.
+		float difAngle			=	Mathf.Abs(Mathf.DeltaAngle(transform.rotation.eulerAngles.y, currentAngle));
 	
 		// Within 5 degrees counts as arrived: the turn ends once per point, then the wait counts
 		// down.
