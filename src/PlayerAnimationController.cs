@@ -11,6 +11,7 @@ public class PlayerAnimationController : MonoBehaviour {
 	protected CombatAnimationSet cAnimationSet;
 	private Entity.WeaponType currentWeaponType;
 	public float fadeLenght = 0.3f;
+	private bool coverGetUpStarted;
 	
 	#region properties
 	public Controller Controller {
@@ -102,6 +103,8 @@ public class PlayerAnimationController : MonoBehaviour {
 	public virtual void UpdateAnimations () {
 		
 		CheckComponents();
+		
+		if(controller.MovementMode != Controller.Mode.Combat) coverGetUpStarted = false;
 		
 		// While the touch manager holds a selected object, animations are left untouched for this
 		// frame.
@@ -437,6 +440,7 @@ public class PlayerAnimationController : MonoBehaviour {
 		// clips.
 		if(!Global.Instance.combatManager.isInCombat){
 			//pues explorar e ir corriendo
+			coverGetUpStarted = false;
 			float playerSpeed = controller.RealSpeed;
 			if(playerSpeed < 0.1f){
 				modelObject.animation.CrossFade(cAnimationSet.GetExplorationIdle(currentWeaponType),fadeLenght);
@@ -449,8 +453,11 @@ public class PlayerAnimationController : MonoBehaviour {
 				modelObject.animation[cAnimationSet.GetExplorationRun(currentWeaponType)].speed = 1f;
 			}				
 		}else{
+			if(controller.controllerCombatMode != Controller.CombatMode.CoverIdle) coverGetUpStarted = false;
 			switch(controller.controllerCombatMode){
 			case Controller.CombatMode.CoverIdle:
+				if(coverGetUpStarted) break;
+				coverGetUpStarted = true;
 				// Only CoverIdle is handled; the get-up clip uses a fixed 0.2 second fade instead
 				// of fadeLenght, and stand idle is queued after it.
 				modelObject.animation.CrossFade(cAnimationSet.GetCoverIdleToStandUpDown(currentWeaponType),0.2f);
