@@ -263,11 +263,11 @@ public class PlayerCanyonMovement
         if (ThePath.Count < 1)
             return;
 
-        // Endpoints are copied as they are. Each interior node gets evenly spaced steps from the
-        // previous node, then itself, and it becomes a turning point.
+        // The first node is copied as it is. Each later node gets evenly spaced steps from the
+        // previous node, then itself, and each interior node becomes a turning point.
         for (int i = 0; i < ThePath.Count; i++ )
         {
-            if ((i == 0) || (i == ThePath.Count-1))
+            if (i == 0)
             {
                 PathWay.Add(ThePath[i].position);
             }
@@ -276,22 +276,25 @@ public class PlayerCanyonMovement
                 float dist = Vector3.Distance(ThePath[i - 1].position, ThePath[i].position);
 
                 // Truncates toward zero. For example, a 5-unit segment with a step distance of 2
-                // gives 2 steps at offsets 0 and 2, then the node itself at 5.
+                // gives 1 step at offset 2, then the node itself at 5.
                 int lNStepsToNodeI = (int)(dist / canyonStepDistance);
 
                 Vector3 dir = ThePath[i].position - ThePath[i - 1].position;
                 Vector3 dirNorm = dir;
                 dirNorm.Normalize();
 
-                for (int j = 0; j < lNStepsToNodeI; j++)
+                for (int j = 1; j < lNStepsToNodeI; j++)
                 {
-                    // Step j = 0 sits on the previous node, so it repeats a point that is already
-                    // in PathWay.
+                    // Step j = 0 would sit on the previous node, which is already in PathWay,
+                    // so it is skipped.
                     Vector3 idxVect = ThePath[i - 1].position + dirNorm * j * canyonStepDistance;
                     PathWay.Add(idxVect);
                 }
 
                 PathWay.Add(ThePath[i].position);
+
+                if (i == ThePath.Count - 1)
+                    continue;
 
                 TurningPoint TP = new TurningPoint();
                 // Index of the node just appended, so turning points refer to positions in

@@ -648,10 +648,9 @@ public class TraversalTests : IDisposable
 		Assert.Equal(Controller.Mode.Canyon, controller.MovementMode);
 		Assert.True(TestLevel.StepUntil(() => TestLevel.Flat(PlayerPosition, new Vector3(0, 0, 4)) < 0.01f, 90), "the player never stood at the entry");
 
-		// Each swipe to the right is a step along the path, the first on the spot it stands on.
+		// Each swipe to the right is a step along the path.
 		CanyonSwipe(300);
-		CanyonSwipe(300);
-		Assert.True(TestLevel.Flat(PlayerPosition, new Vector3(2, 0, 4)) < 0.01f, "two steps took the player to " + PlayerPosition);
+		Assert.True(TestLevel.Flat(PlayerPosition, new Vector3(2, 0, 4)) < 0.01f, "a step took the player to " + PlayerPosition);
 		// A swipe up or down moves nobody; one to the left steps back.
 		Swipe(0, 300);
 		CanyonSwipe(-300);
