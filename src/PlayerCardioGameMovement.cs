@@ -148,6 +148,7 @@ public class PlayerCardioGameMovement
         myPlayer.setNavigationState();
 		
 		myPlayer.transform.gameObject.GetComponent<Entity>().ShowCurrentWeapon(true);
+		myCardioGame.DestroyGame();
 
 		firstPlay = true;
     }
