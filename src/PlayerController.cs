@@ -642,7 +642,8 @@ public class PlayerController : Controller
         {
             // Counts up to the timeout. Setting it to -1 afterwards means the panel is shown only
             // once per launch.
-            currentTutorialTimeWithMovement = Mathf.Clamp(currentTutorialTimeWithMovement + Time.deltaTime, 0, tutorialTimeWithoutMovement);
+            if (currentTutorialTimeWithMovement >= 0f)
+                currentTutorialTimeWithMovement = Mathf.Clamp(currentTutorialTimeWithMovement + Time.deltaTime, 0, tutorialTimeWithoutMovement);
             if (currentTutorialTimeWithMovement >= tutorialTimeWithoutMovement)
             {
                 currentTutorialTimeWithMovement = -1f;
