@@ -333,6 +333,7 @@ public class PlayerDamageManager : MonoBehaviour
 	
 	private void DeathBehaviour()
 	{
+		LaunchSoundDead(2.1f);
 		currentDeadTime -= Time.deltaTime;
 		if (currentDeadTime < 0)
 		{
