@@ -211,10 +211,7 @@ public class PlayerWallHugMovement
 
 				break;
 			case PlayerWallHugStates.TURN:
-				// Swipes made before the turn are dropped so they cannot chain into another
-				// corner; only a swipe made during the turn animation continues movement.
-				lastSwipe = SwipeType.none;
-				nextSwipe = SwipeType.none;
+				// Only a swipe made during the turn animation continues movement.
 
 				// hace falta comprobar si hai algo dentro para hacer un doble giro
 				if (nextSwipe == SwipeType.none)
@@ -385,6 +382,14 @@ public class PlayerWallHugMovement
 							}
 						}
 					}
+				}
+
+				// Swipes made before the turn are dropped so they cannot chain into another
+				// corner.
+				if (this.myPlayer.wallHugState == PlayerWallHugStates.TURN)
+				{
+					lastSwipe = SwipeType.none;
+					nextSwipe = SwipeType.none;
 				}
 			}
 
