@@ -91,9 +91,10 @@ public class QTEDragEvent : QTETapEvent
 				}
 				else
 				{
-					// Infinite-time prompts restart the countdown, but qteEventSend stays true, so
-					// the timer does not run again in later frames.
+					// Infinite-time prompts restart the countdown and clear qteEventSend, so the
+					// timer, the drag and the correct hit keep working in later frames.
 					currentTime = totalTime;
+					qteEventSend = false;
 				}
 			}
 		}
@@ -297,6 +298,7 @@ public class QTEDragEvent : QTETapEvent
             else
             {
                 currentTime = totalTime;
+                qteEventSend = false;
             }		
 		}
 	}
