@@ -192,7 +192,7 @@ public class QTESmashPressEvent : QTETapEvent
             // at 0.5, so presses cannot run ahead of the clock.
             BarOn.fillAmount = Mathf.Clamp(BarOn.fillAmount + speedBar, 0f, (numberOfSecondPassed / totalTime));
             // Treated as full at 0.9 to allow for the capped, stepwise growth.
-            if (BarOn.fillAmount >= 0.9f)
+            if (BarOn.fillAmount >= 0.9f && currentTime == -1f && ratioCorrect)
             {
                 ShowFeedback(true);
                 bar.gameObject.SetActive(false);
