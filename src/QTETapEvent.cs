@@ -52,7 +52,8 @@ public class QTETapEvent : MonoBehaviour {
 
 		currentTime = totalTime;
 
-		keyPressed1 = KeyCode.Space;
+		if(keyPressed1 == KeyCode.None)
+			keyPressed1 = KeyCode.Space;
 	}
 
 	// Update is called once per frame
@@ -121,6 +122,7 @@ public class QTETapEvent : MonoBehaviour {
 		totalTime = duration;
 		currentTime = totalTime;
 		uncutQte = UncutQTE;
+		this.keyPressed1 = keyPressed1;
 
 		transform.GetComponent<EZScreenPlacement>().relativeTo.horizontal = horizontal;
 		transform.GetComponent<EZScreenPlacement>().relativeTo.vertical = vertical;
@@ -205,6 +207,7 @@ public class QTETapEvent : MonoBehaviour {
 			QTEEventWrong(currentConversationFailure, infiniteTime);
 			if(!infiniteTime){
 				currentTime = -1;
+				ShowFeedback(false);
 			}else{
 				currentTime = totalTime;
 			}
