@@ -44,8 +44,8 @@ public class SeeCollisions : MonoBehaviour
 
 		foreach (KeyValuePair<BoxCollider,Vector3> entry in boxColliders)
 		{
-			// Drawn under this object's localToWorldMatrix using each collider's localPosition.
-			Gizmos.DrawCube(entry.Key.transform.localPosition, entry.Key.size);
+			// Drawn under this object's localToWorldMatrix using each collider's position in this object's space.
+			Gizmos.DrawCube(transform.InverseTransformPoint(entry.Key.transform.position), entry.Key.size);
 		}
 	}
 
