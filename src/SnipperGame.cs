@@ -23,7 +23,7 @@ public class SnipperGame : MonoBehaviour {
 	/// </summary>
 	private float currentTimeToDestroy = 0.2f;
 	
-	private float timeToDestroy;
+	private float timeToDestroy = 0.2f;
 	
 	private GameObject currentObjectFinded;
 	
