@@ -9,5 +9,6 @@ public class SoundInCamera : MonoBehaviour
 		Camera curCam = Global.Instance.gameManager.CameraManager.GetCurrentCamera();
 		
 		transform.parent = curCam.transform;
+		transform.localPosition = Vector3.zero;
 	}
 }
