@@ -95,7 +95,7 @@ public class SoundManager : Manager
         }
 
         // The 40 combat sources are created only when the scene has combat. Elsewhere the combat
-        // free list stays empty, and PlayCombatSound reads its first element.
+        // free list stays empty, and PlayCombatSound returns null.
         if (Global.Instance.combatManager != null && Global.Instance.combatManager.sceneWithCombat == true)
         {
             for (int i = 0; i < 40; i++)
@@ -116,7 +116,7 @@ public class SoundManager : Manager
     /// <summary>
     /// Counts down every busy, non-looping source and returns it to its free list when it reaches
     /// zero. Each map is copied first because entries are written and removed inside the loop, and
-    /// changing a Dictionary while enumerating it throws. Entries with -1 are left out of the copy,
+    /// changing a Dictionary while enumerating it throws. Live entries with -1 are left out of the copy,
     /// so looping sources never expire here.
     /// </summary>
     public override void Update()
@@ -126,7 +126,7 @@ public class SoundManager : Manager
             Dictionary<AudioSource, float> myCopyAF = new Dictionary<AudioSource, float>();
 
             foreach (var o in audioFXSourceTimes)
-                if (o.Value != -1f)
+                if (o.Value != -1f || o.Key == null)
                     myCopyAF.Add(o.Key, o.Value);
 
             foreach (KeyValuePair<AudioSource, float> ch in myCopyAF)
@@ -146,6 +146,16 @@ public class SoundManager : Manager
                         audioFXSourceList.Add(ch.Key);
                         audioFXSourceTimes.Remove(ch.Key);
                     }
+                }
+                else
+                {
+                    // A source destroyed with the object it was attached to is dropped and replaced.
+                    audioFXSourceTimes.Remove(ch.Key);
+                    GameObject sound = new GameObject("FXSound");
+                    sound.transform.parent = SoundParent.transform;
+                    AudioSource source = sound.AddComponent<AudioSource>();
+                    source.playOnAwake = false;
+                    audioFXSourceList.Add(source);
                 }
             }
         }
@@ -363,9 +373,9 @@ public class SoundManager : Manager
         AudioClip clip = myAudioClip;
         if (clip == null)
             return null;
-        // Only the effect list count is checked, even for music. If soundType is neither FX nor
-        // MUSIC, myAudioSource stays null at the next step.
-        if (audioFXSourceList.Count > 0)
+        // The music list count is checked for music and the effect list count otherwise. If
+        // soundType is neither FX nor MUSIC, myAudioSource stays null at the next step.
+        if ((soundType == ESoundType.MUSIC ? audioMusicSourceList : audioFXSourceList).Count > 0)
         {
             if (soundType == ESoundType.FX)
             {
@@ -465,8 +475,9 @@ public class SoundManager : Manager
         // No new sounds start while the end-of-scene fade runs.
         if (Global.Instance.gameParams.fadeEndScene) return myAudioSource;
 
-        // Reads the first free source with no count check. When the pool is empty, this throws
-        // instead of returning null.
+        // Reads the first free source of the pool for the sound type. When that pool is empty,
+        // null is returned.
+        if ((soundType == ESoundType.MUSIC ? audioMusicSourceList : audioFXSourceList).Count == 0) return null;
         if (soundType == ESoundType.FX)
         {
             myAudioSource = audioFXSourceList[0];
@@ -530,6 +541,7 @@ public class SoundManager : Manager
         if (Global.Instance.gameParams.fadeEndScene) return myAudioSource;
 
         // Takes the first free combat source. The list is empty when Init found no combat scene.
+        if (audioFXCombatSourceList.Count == 0) return null;
         myAudioSource = audioFXCombatSourceList[0];
         audioFXCombatSourceList.RemoveAt(0);
         myAudioSource.clip = myAudioClip;
@@ -768,7 +780,7 @@ public class SoundManager : Manager
         {
             if (item.Key == sound)
             {
-                if (item.Key.isPlaying)
+                if (!item.Key.isPlaying)
                 {
                     item.Key.Play();
                     return;
@@ -779,7 +791,7 @@ public class SoundManager : Manager
         {
             if (item.Key == sound)
             {
-                if (item.Key.isPlaying)
+                if (!item.Key.isPlaying)
                 {
                     item.Key.Play();
                     break;
@@ -799,7 +811,7 @@ public class SoundManager : Manager
         {
             if (item.Key.clip.name == splitclipSound)
             {
-                if (item.Key.isPlaying)
+                if (!item.Key.isPlaying)
                 {
                     item.Key.Play();
                     return;
@@ -810,7 +822,7 @@ public class SoundManager : Manager
         {
             if (item.Key.clip.name == splitclipSound)
             {
-                if (item.Key.isPlaying)
+                if (!item.Key.isPlaying)
                 {
                     item.Key.Play();
                     break;
@@ -825,7 +837,7 @@ public class SoundManager : Manager
         {
             if (item.Key == sound)
             {
-                if (item.Key.isPlaying)
+                if (!item.Key.isPlaying)
                 {
                     item.Key.Play();
                 }
