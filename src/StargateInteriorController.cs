@@ -39,8 +39,8 @@ public class StargateInteriorController : MonoBehaviour {
             // target and speed depends on frame rate.
             this.transform.localRotation = Quaternion.Slerp(this.transform.localRotation, deactivePosition, 0.2f);
             // Euler z values are 0–360, so a target like -40 is compared as 320; the stop test
-            // works only when both values fall on the same side of the wrap.
-            float distance = System.Math.Abs(this.transform.localRotation.eulerAngles.z - deactivePosition.eulerAngles.z);
+            // uses the shortest angle between them, so it holds across the wrap.
+            float distance = System.Math.Abs(Mathf.DeltaAngle(this.transform.localRotation.eulerAngles.z, deactivePosition.eulerAngles.z));
 
             if (distance <= 0.2f)
             {
