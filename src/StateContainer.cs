@@ -26,7 +26,7 @@ public class StateContainer
 	{
 		foreach(StateSaver t in targets)
 		{
-			if(!restoreCameras || (t.Target.GetComponent<Camera>() == null))
+			if(restoreCameras || (t.Target.GetComponent<Camera>() == null))
 			{
 				t.Restore();
 			}
