@@ -257,10 +257,10 @@ public class StealthGame : MonoBehaviour {
 
 	private void OnDisable () {
 		PatrolController patrol = GetComponent<PatrolController>();
-		// The patrol is disabled only when this script itself turned it off during TooClose or
+		// The patrol is re-enabled only when this script itself turned it off during TooClose or
 		// Alarm. That is what patrolControllerEnabled records.
 		if (patrol && patrolControllerEnabled)
-			patrol.enabled = false;
+			patrol.enabled = true;
 
 		patrolControllerEnabled = false;
 
@@ -357,7 +357,7 @@ public class StealthGame : MonoBehaviour {
 			if (patrol && patrol.enabled) {
 				patrol.enabled = false;
 				// This records that this script disabled the patrol, so that OnDisable turns it
-				// off.
+				// back on.
 				patrolControllerEnabled = true;
 			}
 			foreach (GameObject go in associatedNpcs) {
@@ -553,12 +553,11 @@ public class StealthGame : MonoBehaviour {
 			PauseGame();
 		}
 		else {
-			if (stealthPercentPanel == null) {
+			if (stealthPercentPanel == null && currentTimeToApproach != -1f) {
 				currentTimeToApproach = Mathf.Clamp(currentTimeToApproach - Time.deltaTime, 0f, timeToApproach);
 				if (currentTimeToApproach == 0f) {
-					// -1 is a sentinel meaning the reset has already run. Clamp on a later frame
-					// would raise it back to 0 and fire the reset again, unless the state changes
-					// first.
+					// -1 is a sentinel meaning the reset has already run. The countdown is
+					// skipped while it holds, so the reset does not fire again.
 					currentTimeToApproach = -1f;//To not reset every update
 					if (resetIfTooFar) {//if the right player is too far the NPC go to the checkpoint and do the fade, if the player is the wrong one there is no reset
 						if (resetAutomaticallyIfTooFar) {
@@ -623,6 +622,8 @@ public class StealthGame : MonoBehaviour {
 			// Returning into the band, or disabling the far distance, goes back to Following and
 			// re-arms the approach timer.
 			if ((distance > closeDistance / 2f && distance < farDistance / 2f) || !isFarDistance) {//On safe distance, return to following state
+				if (!goToCheckpoint)
+					sendEvent = false;
 				currentTimeToApproach = timeToApproach;
 				SetStealthState(StealthState.Following);
 			}
