@@ -207,7 +207,7 @@ public class VisionSense : MonoBehaviour
 		{
 			// An enabled StealthGame on this guard hands control to the stealth minigame, and this
 			// sense disables itself instead of running the capture sequence.
-			if (GetComponent<StealthGame>() != null)
+			if (GetComponent<StealthGame>() != null && GetComponent<StealthGame>().enabled)
 			{
 				if (GetComponent<StealthGame>().enabled)
 				{
@@ -254,7 +254,7 @@ public class VisionSense : MonoBehaviour
 							}
 							
 							// Todos se detectan, menos el actual
-							followBehaviour.ResetState();
+							if (followBehaviour) followBehaviour.ResetState();
 							
 							stealthGame.SetStealthState(StealthGame.StealthState.Alarm);
 						}
@@ -351,10 +351,10 @@ public class VisionSense : MonoBehaviour
 				thisEntity1.modelObject.animation.PlayQueued("Anim_Stealth_Jaffa_aimIdle");
 				
 				// Desatar dialogo no cinemático y mandar evento
-				Global.Instance.gameParams.nonCinematicDialogContainer.DestroyCurrentDialog();
 				NonCinematicDialogContainer nonCinematicDialogContainer = Global.Instance.gameParams.nonCinematicDialogContainer;
 				if (nonCinematicDialogContainer != null)
 				{
+					nonCinematicDialogContainer.DestroyCurrentDialog();
 					foreach (NonCinematicDialog nonCinematicDialog in nonCinematicDialogContainer.dialogList)
 					{
 						string aux2 = nonCinematicDialog.dialogID.ToString();
