@@ -187,14 +187,18 @@ public class WallHugGameEntity : InteractiveEntity {
 		bool isMarkerActive = markerIcon != null ? markerIcon.activeSelf : false;
 		// The marker is forced off during cinematics and minigames whatever its alpha is.
 		if ((isMarkerActive && (iconAlpha == 0)) || Global.Instance.gameManager.IsInCinematic || Global.Instance.gameManager.IsInMinigame) {
-			markerIcon.gameObject.SetActive(false);
+			if (markerIcon != null) {
+				markerIcon.gameObject.SetActive(false);
+			}
 			
 			if (interactionTutorial != null) {
                 interactionTutorial.gameObject.SetActive(false);
             }
 		}
 		else if (!isMarkerActive && iconAlpha > 0 && forceMarker && !Global.Instance.gameManager.IsInCinematic && !Global.Instance.gameManager.IsInMinigame) {
-			markerIcon.gameObject.SetActive(true);
+			if (markerIcon != null) {
+				markerIcon.gameObject.SetActive(true);
+			}
 			
 			// Once the tutorial has been seen, the hint stays hidden even when the marker shows.
 			if(interactionTutorial != null && !Global.Instance.gameManager.ProfileManager.CTutorialInformation.bInteractionTutorial)
