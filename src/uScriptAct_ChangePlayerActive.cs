@@ -29,15 +29,18 @@ public class uScriptAct_ChangePlayerActive : uScriptLogic
     {
 		GameObject currentPlayer = Global.Instance.gameParams.activePlayer; 
 		GameObject movementDummyObject = Global.Instance.gameParams.MovementCameraDummy;     
-		Entity playerEntity = currentPlayer.GetComponent<Entity>();
+		Entity playerEntity = currentPlayer ? currentPlayer.GetComponent<Entity>() : null;
 		Entity entity = gameObject.GetComponent<Entity>();
 		if(entity && gameObject.CompareTag("Player"))
 		{
 			// Stored first, so the camera manager call below sees the new player.
 			Global.Instance.gameParams.activePlayer = gameObject;
 			// The old player's animation and control stop before the camera is retargeted.
-			playerEntity.StopPlayerAnimation();
-			playerEntity.DisablePlayerControl();
+			if(playerEntity)
+			{
+				playerEntity.StopPlayerAnimation();
+				playerEntity.DisablePlayerControl();
+			}
 			// The camera dummy needs a SmoothLookAt, and the new player needs a PlayerController
 			// with a VisualDummy.
 			movementDummyObject.GetComponent<SmoothLookAt>().target = gameObject.GetComponent<PlayerController>().VisualDummy.transform;
