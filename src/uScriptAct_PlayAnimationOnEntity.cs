@@ -64,8 +64,8 @@ public class uScriptAct_PlayAnimationOnEntity : uScriptLogic
             currentAnim = a.clip.name;
         }
 
-        // If the target has neither component, a is still null and this line throws.
-        AnimationClip animClip = a.GetClip(animString);
+        // If the target has neither component, a is still null and no clip is looked up.
+        AnimationClip animClip = (a != null) ? a.GetClip(animString) : null;
         DisabledController = disabledController;
 
         if (disabledController)
@@ -79,9 +79,9 @@ public class uScriptAct_PlayAnimationOnEntity : uScriptLogic
         // Check to make sure that an AnimationClip was actually provided.
         if (a != null)
         {
-            // Component type.
+            // Component type. Without the clip, Finished still fires on the next Update.
             this.m_animComponentObject = a;
-            this.m_Animation = animClip.name;
+            this.m_Animation = (animClip != null) ? animClip.name : null;
 
             if (animClip != null)
             {
