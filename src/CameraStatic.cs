@@ -202,12 +202,12 @@ public class CameraStatic : MonoBehaviour
 		if(limitRotationOnZ > 0)
 		{
 			Vector3 currentRot = movementCameraDummy.transform.rotation.eulerAngles;
-			if(currentRot.z > limitRotationZ)//Limitando a rotação em Z
+			if(Mathf.DeltaAngle(pointRot.z, currentRot.z) > limitRotationOnZ)//Limitando a rotação em Z
 			{
 				movementCameraDummy.transform.rotation = Quaternion.Euler(new Vector3(currentRot.x, currentRot.y, limitRotationZ));
 			}
 			
-			else if(currentRot.z <= (pointRot.z - limitRotationOnZ))
+			else if(Mathf.DeltaAngle(pointRot.z, currentRot.z) < -limitRotationOnZ)
 			{
 				movementCameraDummy.transform.rotation = Quaternion.Euler(new Vector3(currentRot.x, currentRot.y, pointRot.z - limitRotationOnZ));
 			}
