@@ -198,15 +198,15 @@ public class SmoothLookAt : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// An axis is clamped only when its limit is above 0. Euler angles read back in the range
-	/// 0..360, so the X check also treats angles near 360 as below the range.
+	/// An axis is clamped only when its limit is above 0. Angles are compared round the 0/360
+	/// wrap.
 	/// </summary>
 	public void CalculateRotationLimits(float limitRotationX, float limitRotationY, float limitRotationZ, Vector3 pointRot) {
 		if (limitRotationOnX > 0.0f) {
 			Vector3 lastRot = transform.rotation.eulerAngles;
-			if (lastRot.x <= pointRot.x - limitRotationOnX || lastRot.x >= 360.0f - limitRotationX) {
+			if (Mathf.DeltaAngle(pointRot.x, lastRot.x) < -limitRotationOnX) {
 				transform.rotation = Quaternion.Euler(new Vector3(pointRot.x - limitRotationOnX, lastRot.y, lastRot.z));
-			} else if (lastRot.x > limitRotationX && lastRot.x <= 360.0f - limitRotationX) {
+			} else if (Mathf.DeltaAngle(pointRot.x, lastRot.x) > limitRotationOnX) {
 				transform.rotation = Quaternion.Euler(new Vector3(limitRotationX, lastRot.y, lastRot.z));
 			}		
 		}//if (limitRotationOnX > 0.0f)
@@ -214,9 +214,9 @@ public class SmoothLookAt : MonoBehaviour {
 		if (limitRotationOnY > 0.0f) {
 			Vector3 lastRot = transform.rotation.eulerAngles;
 			
-			if (lastRot.y > limitRotationY) {
+			if (Mathf.DeltaAngle(pointRot.y, lastRot.y) > limitRotationOnY) {
 				transform.rotation = Quaternion.Euler(new Vector3(lastRot.x, limitRotationY, lastRot.z));
-			} else if (lastRot.y <= pointRot.y - limitRotationOnY) {
+			} else if (Mathf.DeltaAngle(pointRot.y, lastRot.y) < -limitRotationOnY) {
 				transform.rotation = Quaternion.Euler(new Vector3(lastRot.x, pointRot.y - limitRotationOnY, lastRot.z));
 			}
 		}//if (limitRotationOnY > 0.0f) {
@@ -225,9 +225,9 @@ public class SmoothLookAt : MonoBehaviour {
 			
 			Vector3 lastRot = transform.rotation.eulerAngles;
 			
-			if (lastRot.z > limitRotationZ) {
+			if (Mathf.DeltaAngle(pointRot.z, lastRot.z) > limitRotationOnZ) {
 				transform.rotation = Quaternion.Euler(new Vector3(lastRot.x, lastRot.y, limitRotationZ));
-			} else if (lastRot.z <= pointRot.z - limitRotationOnZ) {
+			} else if (Mathf.DeltaAngle(pointRot.z, lastRot.z) < -limitRotationOnZ) {
 				transform.rotation = Quaternion.Euler(new Vector3(lastRot.x, lastRot.y, pointRot.z - limitRotationOnZ));
 			}
 		}
