@@ -165,7 +165,7 @@ public class CameraExploration : CameraStatic {
 
 	public void SetCameraExploration() {
 		useMantainCameraRotation 					= UseMantainCameraRotation;
-		maintainCameraRotation 						= MaintainCameraRotation;
+		MaintainCameraRotation 						= maintainCameraRotation;
 		isOffsetInterp								= IsOffsetInterp;
 		isPositionInterp							= IsPositionInterp;
 		
