@@ -119,7 +119,8 @@ public class CameraWow : CameraStatic
     public void SetCameraWow()
     {
         SmoothLookAt sm = movementCameraDummy.GetComponent<SmoothLookAt>();
-        sm.enabled = true;
+        if (sm != null)
+            sm.enabled = true;
 
         if (sm != null && lookAt != null)
         {
