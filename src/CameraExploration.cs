@@ -170,8 +170,8 @@ public class CameraExploration : CameraStatic {
 		isPositionInterp							= IsPositionInterp;
 		
 		SmoothLookAt look = movementCameraDummy.GetComponent<SmoothLookAt>();
-		look.enabled = true;
 		if(look != null){
+			look.enabled = true;
 			look.target				= lookAt.transform;
 			look.SetSmooth(false);
 			look.SetCameraRotation(useMantainCameraRotation, maintainCameraRotation, lookAt, 
