@@ -57,7 +57,8 @@ public class MoveCameraToPointAction : CameraStatic {
 			move = true;
 			
 			SmoothLookAt lookat = movementCameraDummy.GetComponent<SmoothLookAt>();
-			lookat.enabled = true;
+			if (lookat != null)
+				lookat.enabled = true;
 			
 			
 			if (lookat != null && lookAt != null) {
