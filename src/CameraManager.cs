@@ -590,8 +590,11 @@ public class CameraManager : Manager
 			if(cTrigger.gameObject.GetComponent<CameraFollower>() != null)
 			{
 				cTrigger.gameObject.GetComponent<CameraFollower>().CameraActivated = false;
-				Global.Instance.gameParams.activePlayer.GetComponent<PlayerController>().hasRolled = false;
-				Global.Instance.gameParams.activePlayer.GetComponent<PlayerController>().isRolling = false;
+				if(Global.Instance.gameParams.activePlayer != null)
+				{
+					Global.Instance.gameParams.activePlayer.GetComponent<PlayerController>().hasRolled = false;
+					Global.Instance.gameParams.activePlayer.GetComponent<PlayerController>().isRolling = false;
+				}
 			}
 		}
 	}
