@@ -313,6 +313,31 @@ public class ExplorationTests : IDisposable
 		Assert.Equal(trigger, Global.Instance.gameManager.CameraManager.LastTrigger);
 	}
 
+	// A fixed camera held within 30 degrees either way of its first heading, north: aimed 10 degrees
+	// left of north it keeps that aim, and aimed 60 degrees left it stops at the limit on that side.
+	[Fact]
+	public void AFixedCamerasTurnLimit_HoldsAcrossNorth()
+	{
+		GameObject dummy = null, target = null;
+		TestLevel.Build(false, null, () =>
+		{
+			dummy = new GameObject("FixedCameraDummy");
+			dummy.transform.position = new Vector3(0, 1.7f, -5);
+			target = new GameObject("FixedCameraTarget");
+			target.transform.position = new Vector3(-5 * Mathf.Tan(10 * Mathf.Deg2Rad), 0, 0);
+			CameraStatic fixedCamera = new GameObject("FixedCamera").AddComponent<CameraStatic>();
+			fixedCamera.movementCameraDummy = dummy;
+			fixedCamera.lookAt = target;
+			fixedCamera.limitRotationOnY = 30;
+		});
+		Engine.Step(3);
+		Assert.Equal(-10f, Mathf.DeltaAngle(0, dummy.transform.eulerAngles.y), 0);
+
+		target.transform.position = new Vector3(-5 * Mathf.Tan(60 * Mathf.Deg2Rad), 0, 0);
+		Engine.Step(3);
+		Assert.Equal(-30f, Mathf.DeltaAngle(0, dummy.transform.eulerAngles.y), 0);
+	}
+
 	// An exploration camera takes its values from the game's shared set-up, not from its own
 	// defaults: walked into, it settles at the set-up's 3 m from the player's head, not at 5.
 	[Fact]

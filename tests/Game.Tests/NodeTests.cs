@@ -249,6 +249,43 @@ public class NodeTests : IDisposable
 	}
 
 	[Fact]
+	public void ACinematicMove_FollowsItsPathWhereNoGroundIsFound_EndsIdle_AndItsTurnToNorthEnds()
+	{
+		StartLevel();
+		GameObject npc = Character("NPC_Carter", false);
+		Engine.Step(1);
+		CinematicMovement move = npc.GetComponent<CinematicMovement>();
+		Entity entity = npc.GetComponent<Entity>();
+		Animation anim = entity.modelObject.GetComponent<Animation>();
+		string idle = entity.cAnimationSet.GetExplorationIdle(entity.currentWeaponType);
+		string walk = entity.cAnimationSet.GetExplorationWalk(entity.currentWeaponType);
+
+		// No ground under the path: the NPC walks along it all the same, and stops standing idle.
+		move.MoveToPoint(new Vector3(3, 0, 0), Controller.Mode.Normal, EntityVelocity.Walk);
+		Engine.Step(15);
+		Assert.True(npc.transform.position.x > 0.5f, "the NPC is at " + npc.transform.position);
+		Assert.True(anim.IsPlaying(walk));
+		Assert.True(TestLevel.StepUntil(() => !move.isCinematicPlaying, 300));
+		Engine.Step(15);
+		Assert.Equal(3f, npc.transform.position.x, 1);
+		Assert.True(anim.IsPlaying(idle));
+		Assert.False(anim.IsPlaying(walk));
+
+		// Walked west, it turns to face north (heading 0) from 270: the turn ends, idle again.
+		Ground();
+		move.MoveToPoint(new Vector3(-1, 0, 0), Vector3.zero, Controller.Mode.Normal, EntityVelocity.Walk);
+		Assert.True(TestLevel.StepUntil(() => !move.isCinematicPlaying, 300));
+		Engine.Step(150);
+		Assert.True(Mathf.Abs(Mathf.DeltaAngle(npc.transform.eulerAngles.y, 0)) <= 5, "heading " + npc.transform.eulerAngles.y);
+		Assert.True(anim.IsPlaying(idle));
+		Assert.False(anim.IsPlaying(move.GetTurnAnim(true)) || anim.IsPlaying(move.GetTurnAnim(false)));
+		// The turn is over: turned east afterwards, it stays facing east.
+		npc.transform.rotation = Quaternion.Euler(0, 90, 0);
+		Engine.Step(30);
+		Assert.Equal(90f, npc.transform.eulerAngles.y, 0);
+	}
+
+	[Fact]
 	public void PlayerAndWeaponConfig_EquipThePlayerAndLoadItsWeapons()
 	{
 		StartLevel();

@@ -109,6 +109,9 @@ public class TraversalTests : IDisposable
 		Assert.Equal(3, player.fragGrenadeWeapon.GetComponent<Grenade>().playerCurrentGrenadesTotal);
 		Assert.Equal("3", panel.fragGrenadeBulletTotal.text);
 		Assert.Equal("+2", panel.fragGrenadeAddBullets.text);
+		// The pop-up now shows the grenades' row, which the MP5's pick-up had hidden.
+		Assert.True(panel.fragGrenadeButton.activeSelf);
+		Assert.False(panel.mp5Button.activeSelf);
 
 		// The flash grenades were full already: the box is used up, the pop-up says so.
 		AmmoEntity flashBox = Box("Prefab_FlashGrenade_Box", new Vector3(0, 0, 5), Entity.WeaponType.FlashGrenade, 1);
