@@ -269,7 +269,7 @@ public class InteractiveEntity : MonoBehaviour
 		{
 			markerIcon.gameObject.SetActive(false);
 		}
-		else if(!isMarkerActive && iconAlpha > 0 && forceMarker && !Global.Instance.gameManager.IsInCinematic && !Global.Instance.gameManager.IsInMinigame)
+		else if(!isMarkerActive && markerIcon != null && iconAlpha > 0 && forceMarker && !Global.Instance.gameManager.IsInCinematic && !Global.Instance.gameManager.IsInMinigame)
 		{
 			markerIcon.gameObject.SetActive(true);
 		}
