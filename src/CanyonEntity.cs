@@ -352,7 +352,7 @@ public class CanyonEntity : InteractiveEntity
 		{
 			this.markerIcon.gameObject.SetActive(false);
 		}
-		else if(!b && this.iconAlpha > 0f && this.forceMarker)
+		else if(!b && this.markerIcon != null && this.iconAlpha > 0f && this.forceMarker)
 		{
 			this.markerIcon.gameObject.SetActive(true);
 		}
