@@ -242,7 +242,7 @@ public class JumpSimpleForwardEntity : InteractiveEntity
                 {
                     this.markerIcon.gameObject.SetActive(false);
                 }
-                else if (!__isActive && this.iconAlpha > 0f && this.forceMarker && Global.Instance.gameManager.IsInCinematic == false)
+                else if (!__isActive && this.markerIcon != null && this.iconAlpha > 0f && this.forceMarker && Global.Instance.gameManager.IsInCinematic == false)
                 {
                     this.markerIcon.gameObject.SetActive(true);
                 }
