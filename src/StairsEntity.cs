@@ -310,7 +310,7 @@ public class StairsEntity : InteractiveEntity {
 		if (isMarkerActive && (iconAlpha == 0)) {
 			markerIcon.gameObject.SetActive(false);
 		}
-		else if (!isMarkerActive && iconAlpha > 0 && forceMarker) {
+		else if (!isMarkerActive && markerIcon != null && iconAlpha > 0 && forceMarker) {
 			if (!Global.Instance.gameManager.IsInCinematic) {
 				if (isDown) {
 					spriteArrow.transform.localRotation = Quaternion.Euler(new Vector3(0.0f, 0.0f, 0.0f));
