@@ -339,7 +339,7 @@ public class AmmoEntity : NonDistanceTouchableEntity
 				interactionTutorial.gameObject.SetActive(false);
 			}
 		}
-		else if ((!isVisible && iconAlpha > 0f) && forceMarker && !Global.Instance.gameManager.IsInCinematic && !Global.Instance.gameManager.IsInMinigame)
+		else if ((!isVisible && markerIcon != null && iconAlpha > 0f) && forceMarker && !Global.Instance.gameManager.IsInCinematic && !Global.Instance.gameManager.IsInMinigame)
 		{
 			markerIcon.gameObject.SetActive(true);
 			if (interactionTutorial != null && (!Global.Instance.gameManager.ProfileManager.CTutorialInformation.bInteractionTutorial))
