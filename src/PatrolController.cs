@@ -380,7 +380,7 @@ public class PatrolController : Controller
 		dirToPPoint = dirToPPoint.normalized;
 		
 		Quaternion newRot = Quaternion.LookRotation(dirToPPoint);
-		float absAngleRotationY = Mathf.Abs(transform.rotation.eulerAngles.y - newRot.eulerAngles.y);
+		float absAngleRotationY = Mathf.Abs(Mathf.DeltaAngle(transform.rotation.eulerAngles.y, newRot.eulerAngles.y));
 		// No turn is needed if already within 5 degrees or the point has needFace off.
 		if(absAngleRotationY < 5 || !currentPatrolPoint.needFace)
 		{
