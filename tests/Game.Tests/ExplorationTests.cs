@@ -530,6 +530,38 @@ public class ExplorationTests : IDisposable
 		}
 	}
 
+	// A guard on alert at a point looks from one side to the other and back, a second at each
+	// and turning in less than another, also where his turn ends at north (0/360 degrees).
+	[Fact]
+	public void AGuardOnAlert_TurnsBetweenItsTwoAnglesAndBack()
+	{
+		TestLevel.Build(false);
+		GameObject guard = TestLevel.Inactive("Guard");
+		GameObject model = new GameObject("Model");
+		model.transform.parent = guard.transform;
+		model.AddComponent<Animation>();
+		new GameObject("Dummy_HandR").transform.parent = model.transform;
+		guard.AddComponent<CharacterController>();
+		Entity entity = guard.AddComponent<Entity>();
+		entity.modelObject = model;
+		entity.entityName = "Jaffa";
+		guard.AddComponent<CinematicMovement>();
+		guard.AddComponent<Controller>();
+		guard.SetActive(true);
+		Engine.Step(2);
+		PatrolBehaviorAlert alert = guard.AddComponent<PatrolBehaviorAlert>();
+		alert.SetPatrolBehavior(null, 60);
+		alert.SetBehaviorAlert(0, -90, 1);
+
+		float[] turns = { 270, 0, 270 };
+		foreach (float turn in turns)
+		{
+			float angle = turn;
+			Assert.True(TestLevel.StepUntil(() => Mathf.Abs(Mathf.DeltaAngle(guard.transform.eulerAngles.y, angle)) < 1f, 60),
+				"the guard did not look at " + angle + " in time, he looks at " + guard.transform.eulerAngles.y);
+		}
+	}
+
 	// An ambient line of a slave near the player, launched by the level's node: the HUD's dialog
 	// panel shows it for its time, then hides, and the node tells the graph it is over.
 	[Fact]

@@ -591,6 +591,26 @@ public class MinigameTests : IDisposable
 		AssertNoExceptions();
 	}
 
+	// A guard whose stealth game is off still catches the player his vision spots: the graph
+	// hears the alarm and the player is frozen with his hands up.
+	[Fact]
+	public void Stealth_AGuardWhoseStealthGameIsOff_CatchesThePlayerHisVisionSpots()
+	{
+		StartLevel();
+		GameObject guard = StealthGuard();
+		guard.GetComponent<VisionSense>().enabled = true;
+		guard.AddComponent<uScript_VisionPerception>().OnAlert += (s, a) => heard.Add("Alarm");
+		player.transform.position = new Vector3(0, 0, 2);
+		Engine.Step(1);
+
+		guard.SendMessage("OnAlarm", player.transform);
+		Assert.Equal(new[] { "Alarm" }, heard);
+		Assert.True(Global.Instance.gameParams.isPlayerHaunted);
+		Assert.False(player.GetComponent<Entity>().IsEnabledPlayerControl());
+		Assert.True(player.GetComponent<Entity>().modelObject.animation.IsPlaying("Anim_Stealth_handsUp"));
+		AssertNoExceptions();
+	}
+
 	[Fact]
 	public void Stealth_CaughtTooCloseSendsBackToTheCheckpoint_EndingWithTooLittleHeardEndsWrong()
 	{
