@@ -366,7 +366,7 @@ public class CutsceneSoundAction : CutsceneAction
 			// The time is seeked relative to the action start and then paused immediately, so
 			// scrubbing positions the audio without playing it on.
 			this.TargetAudio.time = time - this.StartSecond;
-			this.TargetAudio.volume = this.TargetAudio.dopplerLevel * Singleton<LoadSaveDataManager>.Instance.LoadFXVolume();
+			this.TargetAudio.volume = this.TargetAudio.dopplerLevel * (this.isMusic ? Singleton<LoadSaveDataManager>.Instance.LoadMusicVolume() : Singleton<LoadSaveDataManager>.Instance.LoadFXVolume());
 			if((bool)attachedTo)
 			{
 				this.TargetAudio.gameObject.transform.position = attachedTo.transform.position;
