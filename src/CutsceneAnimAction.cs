@@ -270,7 +270,7 @@ public class CutsceneAnimAction : CutsceneAction
 
 			Animation animation = ParentTrack.ParentGroup.Target.GetComponent<Entity>().modelObject.animation;
 			
-			if(animation != null)
+			if(animation != null && animation[targetClip.name] != null)
 			{
 				animation.clip = null;		//If this isn't done, the animation component may override the animation
 				// Speed zero freezes the clip at its current time while keeping the state active,
@@ -297,7 +297,7 @@ public class CutsceneAnimAction : CutsceneAction
 			
 			Animation animation = ParentTrack.ParentGroup.Target.GetComponent<Entity>().modelObject.animation;
 			
-			if(animation != null)
+			if(animation != null && animation[targetClip.name] != null)
 			{
 				animation[targetClip.name].speed = speed;
 			}
@@ -319,7 +319,7 @@ public class CutsceneAnimAction : CutsceneAction
 		{
 			Animation animation = ParentTrack.ParentGroup.Target.GetComponent<Entity>().modelObject.animation;
 			
-			if(animation != null)
+			if(animation != null && animation[targetClip.name] != null)
 			{
 				animation.clip = null;		//If this isn't done, the animation component may override the animation
 				animation[targetClip.name].speed = stopMotionTime;
@@ -338,7 +338,7 @@ public class CutsceneAnimAction : CutsceneAction
 		{
 			Animation animation = ParentTrack.ParentGroup.Target.GetComponent<Entity>().modelObject.animation;
 			
-			if(animation != null)
+			if(animation != null && animation[targetClip.name] != null)
 			{
 				animation.clip = null;		//If this isn't done, the animation component may override the animation
 				animation[targetClip.name].speed = stopMotionTime;
