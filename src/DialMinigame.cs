@@ -416,6 +416,7 @@ public class DialMinigame : MonoBehaviour
             yield return 0;
             t += Time.deltaTime * speed;
         }
+        appyFadeToObject.alpha = endLevel;
         // After a fade-out, the widget's parent is hidden. Because of this, AddChevron must
         // re-activate the slot before it fades in.
         if (startLevel > endLevel)
