@@ -192,6 +192,29 @@ public class ConversationTests : IDisposable
 		Assert.Null(cutscene.currentSubtitleAction);
 	}
 
+	// Each spoken line on a character's voice plays at its volume times the effects setting, the
+	// second line as loud as the first.
+	[Fact]
+	public void SpokenLines_OnOneVoice_EachPlayAtTheEffectsVolume()
+	{
+		Conversation conversation = NewConversation("Cin_Arrival", "DoorOpens");
+		AudioSource voice = player.AddComponent<AudioSource>();
+		foreach (float second in new[] { 0.1f, 0.5f })
+		{
+			CutsceneLipsyncAction line = (CutsceneLipsyncAction)CutsceneAction.BuildAction(CutsceneActionType.LipSync);
+			line.TargetAudio = voice;
+			line.StartSecond = second;
+			line.DurationSeconds = 0.2f;
+			AddAction(conversation.MainBranch.cutscene, CutsceneTrackType.Generic, line);
+		}
+
+		Launch(conversation);
+		Play(0.2f);
+		Assert.Equal(0.8f, voice.volume, 3);
+		Play(0.4f);
+		Assert.Equal(0.8f, voice.volume, 3);
+	}
+
 	[Fact]
 	public void AfterABranch_ItsChildrenAreOfferedAndTheChosenOnePlays()
 	{

@@ -159,6 +159,20 @@ public class HudAndSaveTests : IDisposable
 		Assert.Equal(1f, flash.color.a, 2);
 	}
 
+	// A fade with no way back to transparent stays black but ends after its black time, so the
+	// game no longer counts as fading and takes the player's input again.
+	[Fact]
+	public void AFadeThatStaysBlack_EndsAfterItsBlackTime()
+	{
+		GameManager gm = StartLevel();
+		new uScriptAct_AddFadeToBlack().In(0, 0, 0, 0f, 0.5f, 0.5f, 0f, false);
+		Seconds(0.7f);
+		Assert.True(gm.IsInFadeToBlack);
+		Seconds(1f);
+		Assert.False(gm.IsInFadeToBlack);
+		Assert.Equal(1f, GameObject.Find("FlashObject").GetComponentInChildren<UITexture>(true).color.a, 2);
+	}
+
 	static void Click(string objectName)
 	{
 		GameObject.Find(objectName).SendMessage("OnClick");
