@@ -294,7 +294,7 @@ public class ConversationTests : IDisposable
 
 	// A cinematic with one two-second QTE at 0.5 s: right goes on to 1.1, wrong to 1.2, whose
 	// script sends the launcher back to the checkpoint.
-	Launcher LaunchQte(CutsceneActionType kind)
+	Launcher LaunchQte(CutsceneActionType kind, bool infiniteTime = false)
 	{
 		Conversation conversation = NewConversation("Cin_QTE", "intro");
 		ConversationBranch main = conversation.MainBranch;
@@ -304,6 +304,7 @@ public class ConversationTests : IDisposable
 		qte.DurationSeconds = 2f;
 		qte.ConversationCorrected = "1.1";
 		qte.ConversationFailed = "1.2";
+		qte.InfiniteTime = infiniteTime;
 		AddAction(main.cutscene, CutsceneTrackType.Generic, qte);
 		NewBranch(conversation, main, "", "", "escaped");
 		NewBranch(conversation, main, "", "checkpoint", "caught");
@@ -356,5 +357,31 @@ public class ConversationTests : IDisposable
 		Play(4f);
 		Assert.Equal(new[] { "start", "intro", "caught" }, heard);
 		Assert.Equal(new[] { "GoToCheckpoint" }, launcher.heard);
+	}
+
+	[Fact]
+	public void Qte_AnEndlessDragStillTakesTheDragOnceItsTimeIsOut_APauseEndsATimedTapAndItsPromptGoes()
+	{
+		// The cinematic waits at an endless prompt; when its time runs out it starts again and the
+		// drag still answers it.
+		Launcher launcher = LaunchQte(CutsceneActionType.QTEDragEvent, true);
+		Play(2.5f);
+		Transform drag = GameObject.Find("QTEDrag").transform;
+		Click(drag.Find("Background2/UIOrigin").gameObject);
+		Vector3 correct = Global.Instance.gameParams.camera2D.WorldToScreenPoint(drag.Find("Background/ColliderCorrect").position);
+		Engine.Touch(new Vector2(correct.x, correct.y), TouchPhase.Began);
+		Play(2f);
+		Assert.Equal(new[] { "start", "intro", "escaped", "end" }, heard);
+		Assert.Equal(new[] { "OnConversationEnd" }, launcher.heard);
+		Assert.True(GameObject.Find("QTEDrag") == null);
+
+		// A pause fails a timed prompt: it shows its feedback and goes.
+		heard.Clear();
+		LaunchQte(CutsceneActionType.QTETapEvent);
+		Global.Instance.gameParams.isGamePaused = true;
+		Engine.Step(1);
+		Global.Instance.gameParams.isGamePaused = false;
+		Play(1f);
+		Assert.True(GameObject.Find("QTETap") == null);
 	}
 }

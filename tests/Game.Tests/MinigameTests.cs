@@ -662,4 +662,32 @@ public class MinigameTests : IDisposable
 		Assert.Equal(new[] { "Start:stealth1", "Wrong:stealth1" }, heard);
 		AssertNoExceptions();
 	}
+
+	[Fact]
+	public void Stealth_WithoutThePercentPanel_FallingBehindForAMomentStillEndsRight()
+	{
+		foreach (string tutorial in new[] { "stealthGame1Tutorial", "stealthWaitTap1Tutorial", "stealthGame2Tutorial", "stealthWaitTap2Tutorial" })
+			PlayerPrefs.SetInt(tutorial + "0", 1);
+		StartLevel();
+		GameObject guard = StealthGuard();
+		StealthGame stealth = guard.GetComponent<StealthGame>();
+		player.transform.position = new Vector3(0, 0, -4);
+		Engine.Step(1);
+
+		new uScriptAct_LaunchMinigameStealth().In("stealth1", guard, false);
+		Engine.Step(1);
+		// Eight metres behind him for a second, less than the two he allows, then back.
+		player.transform.position = new Vector3(0, 0, -8);
+		Engine.Step(2);
+		Assert.Equal(StealthGame.StealthState.TooFar, stealth.PlayerStealthState);
+		Seconds(1);
+		player.transform.position = new Vector3(0, 0, -4);
+		Engine.Step(2);
+		Assert.Equal(StealthGame.StealthState.Following, stealth.PlayerStealthState);
+		Seconds(2);
+
+		new uScriptAct_DestroyCurrentStealthMinigame().In(guard);
+		Assert.Equal(new[] { "Start:stealth1", "Correct:stealth1" }, heard);
+		AssertNoExceptions();
+	}
 }
