@@ -271,6 +271,31 @@ public class HudAndSaveTests : IDisposable
 	}
 
 	[Fact]
+	public void EffectSounds_OnObjectsDestroyedWhilePlaying_GiveTheirPlaceBack_AndAnEffectWithNoIntervalPlaysNothingByItself()
+	{
+		ArmedLevel();
+		int free = SoundManager.audioFXSourceList.Count;
+		for (int i = 0; i < 40; i++)
+		{
+			GameObject torch = new GameObject("Torch");
+			SoundManager.PlayAudio(SoundsData.GameSoundType.Effect, "WalkSand01", torch, 1f, 1f, 1f, 1f, 12f, i == 0);
+			UnityEngine.Object.Destroy(torch);
+			Engine.Step(1);
+		}
+		Seconds(1.5f);
+		Assert.Equal(free, SoundManager.audioFXSourceList.Count);
+		Assert.NotNull(SoundManager.PlayAudio(SoundsData.GameSoundType.Effect, "WalkSand01", GameObject.Find("Main Camera"), 1f, 1f, 1f));
+		Seconds(1.5f);
+
+		// No particles and no time set: the effect has no interval to repeat its sound on.
+		GameObject fountain = new GameObject("Fountain");
+		fountain.transform.position = TestLevel.Player.transform.position;
+		fountain.AddComponent<ParticleSound>().effectSoundType = SoundsData.EffectSoundType.WalkSand01;
+		Seconds(2);
+		Assert.Equal(free, SoundManager.audioFXSourceList.Count);
+	}
+
+	[Fact]
 	public void InventoryItems_AddedAndRemovedByTheNodes_ShowInTheMenusSlotsWithTheirCounts()
 	{
 		StartLevel();
@@ -395,6 +420,18 @@ public class HudAndSaveTests : IDisposable
 	}
 
 	[Fact]
+	public void TheSecondProfilesCheckpoint_GivesBackTheAmmunitionSavedAtIt()
+	{
+		PlayerPrefs.SetInt("currentProfile", 1);
+		CombatPlayer player = ArmedLevel();
+		new uScriptAct_AddAmmo().In(Entity.WeaponType.MP5, 20);
+		Mp5(player).playerCurrentBulletsTotal = 10;
+
+		player.SetBulletWeapons(false, 0, 0, 0, 0, true);
+		Assert.Equal(80f, Mp5(player).playerCurrentBulletsTotal);
+	}
+
+	[Fact]
 	public void TheScenesPersistentData_IsSavedWithTheProfile_AndReadBackInTheNextRun()
 	{
 		PlayerPrefs.SetInt("Season0Chapter0Profile0Progress", 36);
@@ -501,6 +538,20 @@ public class HudAndSaveTests : IDisposable
 		File.WriteAllBytes(Path.Combine(obb, "patch.1.obb"), new byte[0]);
 		log = Seen.Log(() => Seconds(2));
 		Assert.Contains("MYLOG LoadLevel SplashScreen", log);
+		Assert.Equal("SplashScreen", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void ExpansionFiles_AMainFileWithoutAPatch_IsEnoughToGoOn()
+	{
+		string obb = Path.Combine(PrefsDir, "obb-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(obb);
+		File.WriteAllBytes(Path.Combine(obb, "main.1.obb"), new byte[0]);
+		Environment.SetEnvironmentVariable("OBB_DIR", obb);
+		Engine.SceneBuilder = scene => { if (scene == "DownloadObb") new GameObject("DownloadObb").AddComponent<DownloadObb>(); };
+
+		Engine.LoadScene("DownloadObb");
+		Seconds(2);
 		Assert.Equal("SplashScreen", Application.loadedLevelName);
 	}
 }
