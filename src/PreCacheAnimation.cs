@@ -1,6 +1,6 @@
 using UnityEngine;
 
-//A workaround for bug #30612
+//A workaround for a bug
 //Will cache animations in the native animation system by enabling and disabling the animation manually so that they dont hick up the first time they are played at runtime.
 public class PreCacheAnimation : MonoBehaviour 
 {
