@@ -79,8 +79,7 @@ public class CutsceneControllerModeAction : CutsceneAction
 
 	public override string GetTooltipText()
 	{
-		string tooltip = base.GetTooltipText();
-		return tooltip;
+		return base.GetTooltipText();
 	}
 
 	public override StatusError CheckActionIntegrity()

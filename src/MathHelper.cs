@@ -129,13 +129,11 @@ public class MathHelper{
         Vector3 tgt = Target - Origin;
         tgt.Normalize();
 
-        float dotProd = 0.0f;
-        dotProd = Vector3.Dot(src, tgt);
+        float dotProd = Vector3.Dot(src, tgt);
 
         // tgt is already unit length, so dividing by sqrMagnitude is dividing by 1. A zero target
         // leaves tgt at zero and yields NaN.
-        Vector3 result = (dotProd / tgt.sqrMagnitude) * tgt;
-        return result;
+        return (dotProd / tgt.sqrMagnitude) * tgt;
     }
 
     public static bool CompareVectors(Vector3 a, Vector3 b, float angleError)
@@ -157,7 +155,6 @@ public class MathHelper{
 
     public static Vector3 RandomVector3Shake(float magnitude)
     {
-        Vector3 result = new Vector3(UnityEngine.Random.Range(-magnitude, magnitude), UnityEngine.Random.Range(-magnitude, magnitude), UnityEngine.Random.Range(-magnitude, magnitude));
-        return result;
+        return new Vector3(UnityEngine.Random.Range(-magnitude, magnitude), UnityEngine.Random.Range(-magnitude, magnitude), UnityEngine.Random.Range(-magnitude, magnitude));
     }
 }

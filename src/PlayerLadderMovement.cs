@@ -397,8 +397,7 @@ public class PlayerLadderMovement
             // Adding 360 before the modulo keeps negative Atan2 results in the 0–360 range.
             angle = (360 + angle - 45) % 360;
             int directionInt = (int)(angle / 90);
-            SwipeType result = (SwipeType)directionInt;
-            return result;
+            return (SwipeType)directionInt;
         }
 
         return SwipeType.none;
