@@ -393,7 +393,7 @@ public class PlayerLadderMovement
             // gives 315 → 3 down_to_up, right (90°) gives 45 → 0 left_to_right, down (180°) gives
             // 135 → 1 up_to_down, and left (-90°) gives 225 → 2 right_to_left. The enum values
             // must keep this order.
-            float angle = 180 / Mathf.PI * Mathf.Atan2(positionX, positionY);
+            float angle = Mathf.Rad2Deg * Mathf.Atan2(positionX, positionY);
             // Adding 360 before the modulo keeps negative Atan2 results in the 0–360 range.
             angle = (360 + angle - 45) % 360;
             int directionInt = (int)(angle / 90);
