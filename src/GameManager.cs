@@ -218,8 +218,8 @@ public class GameManager : MonoBehaviour {
 			StopPrecacheAnimations();
 		}
 		
-		uScript_LevelStartEnd uSript = GetComponent<uScript_LevelStartEnd>();
-		if(uSript && firsTime)
+		uScript_LevelStartEnd levelStartEnd = GetComponent<uScript_LevelStartEnd>();
+		if(levelStartEnd && firsTime)
 		{
 			Global.Instance.gameParams.fadeEndScene = false;
 			gameObject.SendMessage("LevelStart", SendMessageOptions.DontRequireReceiver);
