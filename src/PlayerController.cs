@@ -508,8 +508,7 @@ public class PlayerController : Controller
 	private float RoundSpeed(float val)
 	{
 		// Truncates to one decimal toward zero. For example, 2.37 gives 2.3 and -2.37 gives -2.3.
-		float aux = ((int)(val * 10f))/10f;
-		return aux;
+		return ((int)(val * 10f))/10f;
 	}
 
     private void OnGUI()

@@ -357,12 +357,10 @@ public class VisionSense : MonoBehaviour
 					nonCinematicDialogContainer.DestroyCurrentDialog();
 					foreach (NonCinematicDialog nonCinematicDialog in nonCinematicDialogContainer.dialogList)
 					{
-						string aux2 = nonCinematicDialog.dialogID.ToString();
-						string aux = dialogID.ToString();
 						// Compared as strings; each dialog whose ID matches is started with
 						// sendEvent and objToCall set, so it reports back to this object when
 						// finished.
-						if (aux2 == aux)
+						if (nonCinematicDialog.dialogID.ToString() == dialogID.ToString())
 						{
 							NonCinematicDialog nonCinematicDialog1 = nonCinematicDialog;
 							
