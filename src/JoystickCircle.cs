@@ -409,7 +409,7 @@ public class JoystickCircle : MonoBehaviour
 			
 			// Converts to degrees in [0, 360). With 8 touchPoints each sector is 45°, so 100°
 			// lights points 2 and 3.
-			float angle = outputAngleRad * 360 / 6.28318531f;
+			float angle = outputAngleRad * Mathf.Rad2Deg;
 			while (angle < 0) angle += 360;
 			
 			// touchPoints must hold at least one element, because the modulo below divides by its
