@@ -56,8 +56,8 @@ public class JoystickCircle : MonoBehaviour
 	private bool isResetPreviously = true;
 	
 	void Awake(){
-        UIAnchor[] temp = this.transform.gameObject.GetComponentsInChildren<UIAnchor>();
-        foreach (UIAnchor p in temp)
+        UIAnchor[] anchors = this.transform.gameObject.GetComponentsInChildren<UIAnchor>();
+        foreach (UIAnchor p in anchors)
         {
             p.uiCamera = Global.Instance.gameParams.camera2D;
         }
