@@ -42,8 +42,7 @@ public class CinematicMode : MonoBehaviour {
 	
 		if (enabledBand) 
 		{
-			// Bands slide in at 0.2 per second until the lower one reaches -0.1 and the upper one
-			// reaches 0.1.
+			// Bands slide in at 0.2 per second until both reach 0.
 			downBandAnchor.relativeOffset.y = Mathf.Clamp(downBandAnchor.relativeOffset.y + Time.deltaTime * 0.2f, -0.1f, 0);
 			upBandAnchor.relativeOffset.y = Mathf.Clamp(upBandAnchor.relativeOffset.y - Time.deltaTime * 0.2f, 0, 0.1f);
 		}
