@@ -8,7 +8,7 @@ using Xunit;
 // Minigames launched by the level graphs' nodes (hand scanner and dial, rubbing off, dart trap,
 // countdown) and the wall-hug game the player enters from its wall spot, played with touches as a
 // player gives them, on a level built from Scenes/Level (GameManagers, GameParams, the HUD).
-public class MinigameTests2 : IDisposable
+public class PuzzleAndTrapTests : IDisposable
 {
 	static readonly string PrefsDir = Path.Combine(Path.GetTempPath(), "minigame-tests2-" + Guid.NewGuid().ToString("N"));
 
@@ -18,7 +18,7 @@ public class MinigameTests2 : IDisposable
 	GameObject player;
 	Camera mainCamera;
 
-	public MinigameTests2()
+	public PuzzleAndTrapTests()
 	{
 		Environment.SetEnvironmentVariable("PLAYERPREFS_DIR", PrefsDir);
 		PlayerPrefs.DeleteAll();
