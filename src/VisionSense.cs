@@ -209,29 +209,26 @@ public class VisionSense : MonoBehaviour
 			// sense disables itself instead of running the capture sequence.
 			if (GetComponent<StealthGame>() != null && GetComponent<StealthGame>().enabled)
 			{
-				if (GetComponent<StealthGame>().enabled)
+				isStealthGame = true;
+				
+				if (GetComponent<StealthGame>().PlayerStealthState != StealthGame.StealthState.Alarm)
 				{
-					isStealthGame = true;
+					FollowBehaviour followBehaviour = GetComponent<FollowBehaviour>();
+					NavMeshAgent navMeshAgent = GetComponent<NavMeshAgent>();
 					
-					if (GetComponent<StealthGame>().PlayerStealthState != StealthGame.StealthState.Alarm)
+					if (followBehaviour && navMeshAgent != null && navMeshAgent.enabled)
 					{
-						FollowBehaviour followBehaviour = GetComponent<FollowBehaviour>();
-						NavMeshAgent navMeshAgent = GetComponent<NavMeshAgent>();
-						
-						if (followBehaviour && navMeshAgent != null && navMeshAgent.enabled)
-						{
-							followBehaviour.setStopState();
-						}
-						
-						// Todos se detectan, menos el actual
-						GetComponent<StealthGame>().SetStealthState(StealthGame.StealthState.Alarm);
+						followBehaviour.setStopState();
 					}
 					
-					isAlarm = true;
-					// Stops Update, so this guard never counts down to the checkpoint reset
-					// itself.
-					enabled = false;
+					// Todos se detectan, menos el actual
+					GetComponent<StealthGame>().SetStealthState(StealthGame.StealthState.Alarm);
 				}
+				
+				isAlarm = true;
+				// Stops Update, so this guard never counts down to the checkpoint reset
+				// itself.
+				enabled = false;
 			}
 			else
 			{
