@@ -1108,7 +1108,6 @@ public class CameraFollower : CameraStatic
         //hace el llamado a del smooth look at y le setea parámetros con respecto a los
         //tagets.
         SmoothLookAt smoothLookAt = movementCameraDummy.GetComponent<SmoothLookAt>() as SmoothLookAt;
-        // The component is enabled inside the null check below.
 
         //hace el llamado a del smooth look at y le setea parámetros con respecto a los
         //tagets.
