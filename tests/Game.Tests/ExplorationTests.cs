@@ -554,9 +554,8 @@ public class ExplorationTests : IDisposable
 		alert.SetBehaviorAlert(0, -90, 1);
 
 		float[] turns = { 270, 0, 270 };
-		foreach (float turn in turns)
+		foreach (float angle in turns)
 		{
-			float angle = turn;
 			Assert.True(TestLevel.StepUntil(() => Mathf.Abs(Mathf.DeltaAngle(guard.transform.eulerAngles.y, angle)) < 1f, 60),
 				"the guard did not look at " + angle + " in time, he looks at " + guard.transform.eulerAngles.y);
 		}
