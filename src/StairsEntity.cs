@@ -478,9 +478,7 @@ public class StairsEntity : InteractiveEntity {
                     player.GetComponent<Entity>().MoveToPoint(positionDest, player.GetComponent<Controller>().MovementMode, EntityVelocity.Walk);
                     break;
                 case NavigationType.NAVMESH:
-					// The navmesh route always goes to the lower go-to dummy, even when the upper
-					// entrance was chosen.
-					player.GetComponent<FollowBehaviour>().GoToDestination(goToDummy.gameObject, EntityVelocity.Walk, player.GetComponent<Controller>().MovementMode, false);
+					player.GetComponent<FollowBehaviour>().GoToDestination(isDown ? goToDummy.gameObject : goToDummyUp.gameObject, EntityVelocity.Walk, player.GetComponent<Controller>().MovementMode, false);
                     break;
             }
         }

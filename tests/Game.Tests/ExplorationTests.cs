@@ -275,6 +275,42 @@ public class ExplorationTests : IDisposable
 	}
 
 	[Fact]
+	public void TappingStairsNearerTheirTop_TheNavmeshWalkGoesToTheUpperEntrance()
+	{
+		TestLevel.Build(false, player =>
+		{
+			player.AddComponent<Rigidbody>();
+			player.AddComponent<NavMeshAgent>();
+			player.AddComponent<FollowBehaviour>();
+		});
+		TestLevel.Player.transform.position = new Vector3(1, 0, 10);
+		StairsEntity stairs = TestLevel.AddEntity<StairsEntity>("Ladder", new Vector3(0, 0, 4));
+		stairs.navigationType = NavigationType.NAVMESH;
+		GameObject iconUp = new GameObject("IconUp");
+		iconUp.transform.parent = stairs.transform;
+		iconUp.transform.localPosition = new Vector3(0, 1, 4);
+		stairs.iconDummyUp = iconUp.transform;
+		GameObject goToUp = new GameObject("GoToUp");
+		goToUp.transform.parent = stairs.transform;
+		goToUp.transform.localPosition = new Vector3(2, 0, 5);
+		stairs.goToDummyUp = goToUp.transform;
+		PlayerController controller = TestLevel.Player.GetComponent<PlayerController>();
+
+		Assert.True(TestLevel.StepUntil(() => stairs.markerIcon != null && stairs.markerIcon.activeSelf, 120), "the marker never showed");
+		Engine.Step(2);
+		Vector3 viewport = TestLevel.MainCamera.WorldToViewportPoint(iconUp.transform.position);
+		Engine.Tap(viewport.x * Screen.width, viewport.y * Screen.height);
+		Vector3 walkedTo = TestLevel.Player.transform.position;
+		Assert.True(TestLevel.StepUntil(() =>
+		{
+			if (controller.playerState == PlayerState.Stairs) return true;
+			walkedTo = TestLevel.Player.transform.position;
+			return false;
+		}), "the stairs were never entered");
+		Assert.True(TestLevel.Flat(walkedTo, goToUp.transform.position) < 0.6f, "walked to " + walkedTo);
+	}
+
+	[Fact]
 	public void WalkingIntoACameraTrigger_SwitchesToItsCamera()
 	{
 		CameraTrigger trigger = null;
