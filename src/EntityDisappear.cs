@@ -41,8 +41,6 @@ public class EntityDisappear : MonoBehaviour
 		switch(entityType)
 		{
 			case EntityDisappearingTypes.JAFFA:
-				// Stored only for JAFFA; for OBJECT it stays zero and the reset moves the object
-				// to the origin.
 				startPosition = transform.position;
 				if(!mySkinnedMeshRender)
 				{
@@ -57,6 +55,7 @@ public class EntityDisappear : MonoBehaviour
 				}
 				break;
 			case EntityDisappearingTypes.OBJECT:
+				startPosition = transform.position;
 				if(!myMeshRender)
 				{
 					myMeshRender = GetComponentInChildren<MeshRenderer>();

@@ -311,6 +311,21 @@ public class ExplorationTests : IDisposable
 	}
 
 	[Fact]
+	public void AnObjectThatDisappears_IsBackInItsPlaceAfterItsTime()
+	{
+		GameObject crate = new GameObject("Crate");
+		crate.transform.position = new Vector3(3, 0, 5);
+		crate.AddComponent<MeshRenderer>();
+		EntityDisappear disappear = crate.AddComponent<EntityDisappear>();
+		disappear.entityType = EntityDisappear.EntityDisappearingTypes.OBJECT;
+		Engine.Step();
+
+		disappear.ActivateDisappearEntity();
+		Engine.Step(60);
+		Assert.Equal(new Vector3(3, 0, 5), crate.transform.position);
+	}
+
+	[Fact]
 	public void WalkingIntoACameraTrigger_SwitchesToItsCamera()
 	{
 		CameraTrigger trigger = null;
