@@ -169,13 +169,7 @@ public class TransformStateComponent : StateComponent
 		Entity entity = parent.Target.GetComponent<Entity>();
 		if(entity!=null&&entity.maintainCutsceneStateAfterFinishIt)
 			return;
-		// A saved local position of exactly zero is not restored: the object is sent to
-		// (0,-10000,0) instead. This is also what happens if Save never ran, since the field
-		// starts at zero.
-		if(position == Vector3.zero)
-			parent.Target.transform.localPosition = new Vector3(0,-10000,0);
-		else
-			parent.Target.transform.localPosition = position;
+		parent.Target.transform.localPosition = position;
 		
 		parent.Target.transform.localRotation = rotation;
 		parent.Target.transform.localScale = scale;

@@ -451,6 +451,23 @@ public class HudAndSaveTests : IDisposable
 	}
 
 	[Fact]
+	public void ACutscenesSavedState_PutsAChildBackAtItsParentsOrigin()
+	{
+		GameObject parent = new GameObject("Guard");
+		parent.transform.position = new Vector3(4, 0, 2);
+		GameObject child = new GameObject("Model");
+		child.transform.parent = parent.transform;
+		child.transform.localPosition = Vector3.zero;
+		StateContainer state = new StateContainer();
+		state.AddTarget(child).AddTransform();
+		state.SaveState();
+
+		child.transform.localPosition = new Vector3(1, 0, 3);
+		state.RestoreState(false);
+		Assert.Equal(Vector3.zero, child.transform.localPosition);
+	}
+
+	[Fact]
 	public void Credits_Scroll_ATouchShowsTheSkipButton_AndSkippingGoesBackToTheMainMenu()
 	{
 		StartLevel("S1E1_Credits");
