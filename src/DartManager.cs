@@ -52,12 +52,11 @@ public class DartManager : MonoBehaviour {
                 }
 
                 this.currentTime = LoopCycleTime;
-            }
 
-            // In one-shot mode the trap turns off on the first frame it runs, before the timer can
-            // run out, so no dart fires then.
-            if (!this.isLoop)
-                this.IsActive = false;
+                // In one-shot mode the trap turns off after its volley.
+                if (!this.isLoop)
+                    this.IsActive = false;
+            }
 
         }
     }

@@ -284,6 +284,14 @@ public class PuzzleAndTrapTests : IDisposable
 		Assert.Contains("checkpoint", heard);
 		Assert.True(controller.enabled);
 		Assert.True(player.GetComponent<Entity>().enabled);
+
+		// Armed for one shot: one volley a cycle later, then the trap is off.
+		new uScriptAct_EnableDartTrap().In(new[] { trap.gameObject }, true, false);
+		Engine.Step(121);
+		Assert.Equal(2, Flying());
+		Engine.Step(240);
+		Assert.Equal(0, Flying());
+		Assert.False(trap.IsActive);
 	}
 
 	// ---------------------------------------------------------------- hand scanner and dial
