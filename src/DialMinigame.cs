@@ -191,12 +191,12 @@ public class DialMinigame : MonoBehaviour
         state = gameState.ACTIVE;
         
         // The button lookup and state changes make this pause-aware. Pausing also disables the
-        // scanner keys through SetPause.
+        // scanner keys through SetPause. The button is shown first, so the lookup finds it.
+        DialButton.gameObject.SetActive(true);
         if (GetComponentInChildren<UIImageButton>() != null)
         {
             GetComponentInChildren<UIImageButton>().enabled = true;
         }
-        DialButton.gameObject.SetActive(true);
         currentHandScannerGame.SetResume();
     }
 

@@ -405,6 +405,15 @@ public class PuzzleAndTrapTests : IDisposable
 		Engine.Step(30);
 		Assert.True(game.chevronsList[3].GetComponent<BoxCollider>().enabled);
 
+		// Paused and resumed, the panel's dial button works again.
+		UIImageButton panelButton = panel.transform.Find("DialButton").GetComponent<UIImageButton>();
+		Engine.KeyDown(KeyCode.Escape);
+		Engine.Step(45);
+		Assert.False(panelButton.enabled);
+		Engine.KeyDown(KeyCode.Escape);
+		Engine.Step(45);
+		Assert.True(panelButton.enabled);
+
 		// Holding the panel's dial button (its press and release, as the HUD button sends them)
 		// fades to black into the code view and back.
 		TapKeys(game, 4);
