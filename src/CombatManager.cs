@@ -1190,6 +1190,7 @@ public class CombatManager : MonoBehaviour
 			
 		}		
 		
+		enemyStartList.Clear();
 		enemyList.Clear();
 		enemyListInWave.Clear();
 		enemyWaveList.Clear();

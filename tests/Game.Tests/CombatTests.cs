@@ -310,6 +310,24 @@ public class CombatTests : IDisposable
 		Assert.True(Global.Instance.combatManager.isInCombat);
 	}
 
+	// A restart (as the player's death calls it) while an enemy is still to come: the wave comes
+	// again once, with nothing left over from before.
+	[Fact]
+	public void ARestartWhileAnEnemyIsStillToCome_BringsTheWaveOnce()
+	{
+		BuildCombat("Enemy_Jaffa_Easy_Without_Drop");
+		EnemyWave late = waveContainer.GetComponent<WaveContainer>().wave.content[0];
+		late.TimingMin = late.TimingMax = 2f;
+		Launch();
+		Assert.True(TestLevel.StepUntil(() => player.playerState == CombatPlayerState.Cover, 300));
+		Assert.Empty(Enemies());
+
+		Global.Instance.combatManager.ResetCurrentCombat();
+		Assert.True(TestLevel.StepUntil(() => player.playerState == CombatPlayerState.Cover, 300), "the player never got back into cover");
+		Engine.Step(200);
+		Assert.Single(Enemies());
+	}
+
 	// The message notification's text (its key until the GUI pass puts it in the player's language).
 	static string MessageShown()
 	{
