@@ -990,7 +990,7 @@ public class CombatManager : MonoBehaviour
 		{
 			float timingToStart = UnityEngine.Random.Range(this.currentWave.TimingMin, this.currentWave.TimingMax);
 			int j = 0;
-			for (; this.enemyStartList.ContainsKey(j); j++) {}
+			for (; this.enemyStartList.ContainsKey(j) || this.enemyWaveList[j].WaveNumber != this.currentWaveNumber; j++) {}
 			this.enemyStartList.Add(j, timingToStart);
 		}
 		else

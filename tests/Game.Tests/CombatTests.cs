@@ -310,6 +310,32 @@ public class CombatTests : IDisposable
 		Assert.True(Global.Instance.combatManager.isInCombat);
 	}
 
+	// The second wave's enemy is infinite: when it dies, one of its wave comes in its place.
+	[Fact]
+	public void AnInfiniteEnemyThatDies_IsReplacedFromItsOwnWave()
+	{
+		BuildCombat("Enemy_Jaffa_Easy_Without_Drop", "Enemy_Jaffa_Hard");
+		EnemyWave infinite = waveContainer.GetComponent<WaveContainer>().wave.content[1];
+		infinite.WaveNumber = 2;
+		infinite.InfiniteEnemy = true;
+		Launch();
+		List<GameObject> alive = Global.Instance.combatManager.enemyList;
+		Assert.True(TestLevel.StepUntil(() => alive.Count == 1 && alive[0].GetComponent<CombatEnemy>().enemyState != CombatEnemyState.GoToPoint && alive[0].GetComponent<CombatEnemy>().enemyState != CombatEnemyState.None, 300));
+		StandUp();
+		foreach (string type in new[] { "EnemyCombat_Easy", "EnemyCombat_Hard" })
+		{
+			Assert.True(TestLevel.StepUntil(() => alive.Count == 1 && alive[0].GetComponent<CombatEnemy>().enemyState != CombatEnemyState.GoToPoint && alive[0].GetComponent<CombatEnemy>().enemyState != CombatEnemyState.None, 300));
+			CombatEnemy enemy = alive[0].GetComponent<CombatEnemy>();
+			Assert.StartsWith(type, enemy.enemyTypeName);
+			for (int i = 0; i < 60 && enemy.enemyState != CombatEnemyState.Death; i++)
+				TapAt(enemy.transform.position + new Vector3(0, 1.75f, 0));
+			Assert.Equal(CombatEnemyState.Death, enemy.enemyState);
+			Assert.True(TestLevel.StepUntil(() => alive.Count == 0 || alive[0] != enemy.gameObject, 300));
+		}
+		Assert.True(TestLevel.StepUntil(() => alive.Count == 1, 300), "the infinite enemy was not replaced");
+		Assert.Equal("EnemyCombat_Hard", alive[0].GetComponent<CombatEnemy>().enemyTypeName);
+	}
+
 	// A restart (as the player's death calls it) while an enemy is still to come: the wave comes
 	// again once, with nothing left over from before.
 	[Fact]
