@@ -284,6 +284,14 @@ public class PuzzleAndTrapTests : IDisposable
 		Assert.Contains("checkpoint", heard);
 		Assert.True(controller.enabled);
 		Assert.True(player.GetComponent<Entity>().enabled);
+
+		// Armed for one shot: one volley a cycle later, then the trap is off.
+		new uScriptAct_EnableDartTrap().In(new[] { trap.gameObject }, true, false);
+		Engine.Step(121);
+		Assert.Equal(2, Flying());
+		Engine.Step(240);
+		Assert.Equal(0, Flying());
+		Assert.False(trap.IsActive);
 	}
 
 	// ---------------------------------------------------------------- hand scanner and dial
@@ -396,6 +404,15 @@ public class PuzzleAndTrapTests : IDisposable
 		// Once the dial button's glow is out the keys take taps again.
 		Engine.Step(30);
 		Assert.True(game.chevronsList[3].GetComponent<BoxCollider>().enabled);
+
+		// Paused and resumed, the panel's dial button works again.
+		UIImageButton panelButton = panel.transform.Find("DialButton").GetComponent<UIImageButton>();
+		Engine.KeyDown(KeyCode.Escape);
+		Engine.Step(45);
+		Assert.False(panelButton.enabled);
+		Engine.KeyDown(KeyCode.Escape);
+		Engine.Step(45);
+		Assert.True(panelButton.enabled);
 
 		// Holding the panel's dial button (its press and release, as the HUD button sends them)
 		// fades to black into the code view and back.
