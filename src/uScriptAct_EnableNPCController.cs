@@ -17,7 +17,10 @@ public class uScriptAct_EnableNPCController : uScriptLogic
 		// No null check here, so an object without an Entity throws at the next line.
 		Entity e = NPCplayer.GetComponent<Entity>();
 		e.StopPlayerAnimation();
-		e.DisablePlayerControl();
+		if(state)
+			e.EnablePlayerControl();
+		else
+			e.DisablePlayerControl();
 	}
 
 }

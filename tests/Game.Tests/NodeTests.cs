@@ -363,7 +363,7 @@ public class NodeTests : IDisposable
 	}
 
 	[Fact]
-	public void EntityNodes_ResetRemoveAndSetTheNPCMode()
+	public void EntityNodes_ResetRemoveEnableAndSetTheNPCMode()
 	{
 		StartLevel();
 		GameObject npc = Character("NPC_Jaffa_neutralizer", false);
@@ -373,6 +373,11 @@ public class NodeTests : IDisposable
 
 		new uScriptAct_SetNPCControllerMode().In(npc, Controller.Mode.Stealth);
 		Assert.Equal(Controller.Mode.Stealth, npc.GetComponent<Controller>().MovementMode);
+
+		new uScriptAct_EnableNPCController().In(npc, false);
+		Assert.False(npc.GetComponent<Controller>().enabled);
+		new uScriptAct_EnableNPCController().In(npc, true);
+		Assert.True(npc.GetComponent<Controller>().enabled);
 
 		new uScriptAct_ResetTransform().In(model);
 		Assert.Equal(Vector3.zero, model.transform.localPosition);
