@@ -427,8 +427,7 @@ public class Conversation : MonoBehaviour
 
 	/// <summary>
 	/// Starts the conversation. Calling it while already playing first tears down the previous run
-	/// (ResetConversation) instead of adding animation clips again, which would otherwise be added
-	/// twice.
+	/// (ResetConversation), which removes the added animation clips, so they are added again here.
 	/// </summary>
 	public void Run()
 	{
@@ -450,10 +449,7 @@ public class Conversation : MonoBehaviour
 		{
 			ResetConversation();
 		}
-		else
-		{
-			AddConversationAnimations(MainBranch);
-		}
+		AddConversationAnimations(MainBranch);
 		
 		// Character groups are placed at the cutscene's relative pose right away. For QTE
 		// neutralizers the same placement waits until LateUpdate, via setupCinematic, after

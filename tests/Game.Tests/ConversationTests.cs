@@ -148,6 +148,13 @@ public class ConversationTests : IDisposable
 	{
 		Conversation conversation = NewConversation("Cin_Arrival", "DoorOpens");
 		conversation.MainBranch.cutscene.GetGroup(0).GetTrack(0).GetAction(0).StartSecond = 0.5f;
+		GameObject jaffa = Character("NPC_Jaffa");
+		CutsceneAnimAction wave = (CutsceneAnimAction)CutsceneAction.BuildAction(CutsceneActionType.PlayAnim);
+		wave.TargetClipPath = "Animations/Anim_Wave";
+		wave.TargetClipPathForEditor = "Assets/Animations/Anim_Wave.fbx";
+		wave.DurationSeconds = 1f;
+		AddAction(conversation.MainBranch.cutscene, CutsceneTrackType.Animation, wave);
+		conversation.MainBranch.cutscene.GetGroup(1).Target = jaffa;
 
 		Launch(conversation);
 		Assert.True(gm.IsInCinematic);
@@ -160,6 +167,13 @@ public class ConversationTests : IDisposable
 		Play(0.5f);
 		Assert.Equal(new[] { "start", "DoorOpens", "end" }, heard);
 		Assert.False(gm.IsInCinematic);
+
+		// Launched again while it plays, it starts over with the clips it gives its characters.
+		Launch(conversation);
+		Play(0.2f);
+		Launch(conversation);
+		Play(0.1f);
+		Assert.True(jaffa.GetComponent<Entity>().modelObject.animation.IsPlaying("Anim_Wave"));
 	}
 
 	[Fact]
