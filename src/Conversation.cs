@@ -1281,8 +1281,11 @@ public class Conversation : MonoBehaviour
 				navAgent.enabled = false;
 				
 				mEntity.PlayIdle(false);
-				follow.isFollowing = false;
-				follow.state = SquadTaskState.Wait;
+				if(follow != null)
+				{
+					follow.isFollowing = false;
+					follow.state = SquadTaskState.Wait;
+				}
 			}
 
 			for(int t = 0; t < group.GetTrackCount(); t++)

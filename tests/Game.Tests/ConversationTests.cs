@@ -148,7 +148,9 @@ public class ConversationTests : IDisposable
 	{
 		Conversation conversation = NewConversation("Cin_Arrival", "DoorOpens");
 		conversation.MainBranch.cutscene.GetGroup(0).GetTrack(0).GetAction(0).StartSecond = 0.5f;
+		// A guard on the navmesh, with no follow behaviour.
 		GameObject jaffa = Character("NPC_Jaffa");
+		jaffa.AddComponent<NavMeshAgent>();
 		CutsceneAnimAction wave = (CutsceneAnimAction)CutsceneAction.BuildAction(CutsceneActionType.PlayAnim);
 		wave.TargetClipPath = "Animations/Anim_Wave";
 		wave.TargetClipPathForEditor = "Assets/Animations/Anim_Wave.fbx";
