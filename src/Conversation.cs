@@ -304,7 +304,7 @@ public class Conversation : MonoBehaviour
 #region Query the cardbboard 
 	private void AddAnimations(ConversationBranch branch, List<CutsceneAnimAction> list)
 	{
-		for(int g = 0; g < branch.cutscene.GetNumGroups(); g++)
+		for(int g = 0; branch.cutscene != null && g < branch.cutscene.GetNumGroups(); g++)
 		{
 			CutsceneGroup group = branch.cutscene.GetGroup(g);
 			for(int t = 0; t < group.GetTrackCount(); t++)
@@ -1129,7 +1129,7 @@ public class Conversation : MonoBehaviour
 	/// </summary>
 	void OnCameraRemoved(ConversationBranch branch, GameObject cam)
 	{
-		for(int g = 0; g < branch.cutscene.GetNumGroups(); g++)
+		for(int g = 0; branch.cutscene != null && g < branch.cutscene.GetNumGroups(); g++)
 		{
 			CutsceneGroup group = branch.cutscene.GetGroup(g);
 			if(CutsceneGroup.IsCameraGroup(group))
@@ -1162,7 +1162,7 @@ public class Conversation : MonoBehaviour
 	void OnEntityRemoved(ConversationBranch branch, GameObject entity)
 	{
 		List<CutsceneGroup> removeGroup = new List<CutsceneGroup>();
-		for(int g = 0; g < branch.cutscene.GetNumGroups(); g++)
+		for(int g = 0; branch.cutscene != null && g < branch.cutscene.GetNumGroups(); g++)
 		{
 			CutsceneGroup group = branch.cutscene.GetGroup(g);
 			 if(group.Target == entity)
@@ -1190,7 +1190,7 @@ public class Conversation : MonoBehaviour
 		// searched, and only the first matching text action is removed.
 		foreach(ConversationEntry entry in removeEntry)
 		{	
-			for(int g = 0; g < branch.cutscene.GetNumGroups(); g++)
+			for(int g = 0; branch.cutscene != null && g < branch.cutscene.GetNumGroups(); g++)
 			{
 				CutsceneGroup group = branch.cutscene.GetGroup(g);
 				if(CutsceneGroup.IsTextGroup(group))

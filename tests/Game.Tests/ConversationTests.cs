@@ -281,6 +281,21 @@ public class ConversationTests : IDisposable
 	}
 
 	[Fact]
+	public void RemoveAsset_TakesTheCharacterAndItsLinesOut_AlsoFromABranchWithoutCutscene()
+	{
+		Conversation conversation = NewConversation("Cin_Prophet", "1");
+		GameObject jaffa = Character("NPC_Jaffa");
+		conversation.assets.Add(jaffa);
+		ConversationBranch main = conversation.MainBranch;
+		main.AddEntry().EntryCharacter = jaffa;
+		main.cutscene = null;
+
+		conversation.RemoveAsset(jaffa);
+		Assert.Empty(conversation.assets);
+		Assert.Equal(0, main.GetEntryCount());
+	}
+
+	[Fact]
 	public void SkipButton_EndsTheCinematic_FiringOnlyTheEventsForcedAfterIt()
 	{
 		Conversation conversation = NewConversation("Cin_Arrival", "intro");
