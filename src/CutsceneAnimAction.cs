@@ -504,14 +504,19 @@ public class CutsceneAnimAction : CutsceneAction
 		}
 	}
 
-	/// <summary>
-	/// Only clip and offset are copied here beyond the base clone.
-	/// </summary>
 	protected override CutsceneAction ActionClone ()
 	{
 		CutsceneAnimAction clone = base.ActionClone () as CutsceneAnimAction;
+		clone.targetClipPath = this.targetClipPath;
+		clone.targetClipPathForEditor = this.targetClipPathForEditor;
 		clone.targetClip = this.targetClip;
 		clone.animationOffset = this.animationOffset;
+		clone.isMaintainAnimation = this.isMaintainAnimation;
+		clone.isMaintainWithLoop = this.isMaintainWithLoop;
+		clone.isCrossFade = this.isCrossFade;
+		clone.crossFadeTime = this.crossFadeTime;
+		clone.isMaintainWithClamp = this.isMaintainWithClamp;
+		clone.modifyDuration = this.modifyDuration;
 		return clone;
 	}
 

@@ -155,13 +155,15 @@ public class ConversationTests : IDisposable
 		wave.TargetClipPath = "Animations/Anim_Wave";
 		wave.TargetClipPathForEditor = "Assets/Animations/Anim_Wave.fbx";
 		wave.DurationSeconds = 1f;
-		AddAction(conversation.MainBranch.cutscene, CutsceneTrackType.Animation, wave);
+		// The cutscene has a copy of the authored wave.
+		AddAction(conversation.MainBranch.cutscene, CutsceneTrackType.Animation, (CutsceneAction)wave.Clone());
 		conversation.MainBranch.cutscene.GetGroup(1).Target = jaffa;
 
 		Launch(conversation);
 		Assert.True(gm.IsInCinematic);
 		Play(0.4f);
 		Assert.Equal(new[] { "start" }, heard);
+		Assert.True(jaffa.GetComponent<Entity>().modelObject.animation.IsPlaying("Anim_Wave"));
 
 		Play(0.2f);
 		Assert.Equal(new[] { "start", "DoorOpens" }, heard);
