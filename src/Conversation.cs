@@ -304,7 +304,7 @@ public class Conversation : MonoBehaviour
 #region Query the cardbboard 
 	private void AddAnimations(ConversationBranch branch, List<CutsceneAnimAction> list)
 	{
-		for(int g = 0; g < branch.cutscene.GetNumGroups(); g++)
+		for(int g = 0; branch.cutscene != null && g < branch.cutscene.GetNumGroups(); g++)
 		{
 			CutsceneGroup group = branch.cutscene.GetGroup(g);
 			for(int t = 0; t < group.GetTrackCount(); t++)
@@ -427,8 +427,7 @@ public class Conversation : MonoBehaviour
 
 	/// <summary>
 	/// Starts the conversation. Calling it while already playing first tears down the previous run
-	/// (ResetConversation) instead of adding animation clips again, which would otherwise be added
-	/// twice.
+	/// (ResetConversation), which removes the added animation clips, so they are added again here.
 	/// </summary>
 	public void Run()
 	{
@@ -450,10 +449,7 @@ public class Conversation : MonoBehaviour
 		{
 			ResetConversation();
 		}
-		else
-		{
-			AddConversationAnimations(MainBranch);
-		}
+		AddConversationAnimations(MainBranch);
 		
 		// Character groups are placed at the cutscene's relative pose right away. For QTE
 		// neutralizers the same placement waits until LateUpdate, via setupCinematic, after
@@ -1133,7 +1129,7 @@ public class Conversation : MonoBehaviour
 	/// </summary>
 	void OnCameraRemoved(ConversationBranch branch, GameObject cam)
 	{
-		for(int g = 0; g < branch.cutscene.GetNumGroups(); g++)
+		for(int g = 0; branch.cutscene != null && g < branch.cutscene.GetNumGroups(); g++)
 		{
 			CutsceneGroup group = branch.cutscene.GetGroup(g);
 			if(CutsceneGroup.IsCameraGroup(group))
@@ -1166,7 +1162,7 @@ public class Conversation : MonoBehaviour
 	void OnEntityRemoved(ConversationBranch branch, GameObject entity)
 	{
 		List<CutsceneGroup> removeGroup = new List<CutsceneGroup>();
-		for(int g = 0; g < branch.cutscene.GetNumGroups(); g++)
+		for(int g = 0; branch.cutscene != null && g < branch.cutscene.GetNumGroups(); g++)
 		{
 			CutsceneGroup group = branch.cutscene.GetGroup(g);
 			 if(group.Target == entity)
@@ -1194,7 +1190,7 @@ public class Conversation : MonoBehaviour
 		// searched, and only the first matching text action is removed.
 		foreach(ConversationEntry entry in removeEntry)
 		{	
-			for(int g = 0; g < branch.cutscene.GetNumGroups(); g++)
+			for(int g = 0; branch.cutscene != null && g < branch.cutscene.GetNumGroups(); g++)
 			{
 				CutsceneGroup group = branch.cutscene.GetGroup(g);
 				if(CutsceneGroup.IsTextGroup(group))
@@ -1285,8 +1281,11 @@ public class Conversation : MonoBehaviour
 				navAgent.enabled = false;
 				
 				mEntity.PlayIdle(false);
-				follow.isFollowing = false;
-				follow.state = SquadTaskState.Wait;
+				if(follow != null)
+				{
+					follow.isFollowing = false;
+					follow.state = SquadTaskState.Wait;
+				}
 			}
 
 			for(int t = 0; t < group.GetTrackCount(); t++)

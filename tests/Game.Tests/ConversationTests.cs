@@ -148,11 +148,22 @@ public class ConversationTests : IDisposable
 	{
 		Conversation conversation = NewConversation("Cin_Arrival", "DoorOpens");
 		conversation.MainBranch.cutscene.GetGroup(0).GetTrack(0).GetAction(0).StartSecond = 0.5f;
+		// A guard on the navmesh, with no follow behaviour.
+		GameObject jaffa = Character("NPC_Jaffa");
+		jaffa.AddComponent<NavMeshAgent>();
+		CutsceneAnimAction wave = (CutsceneAnimAction)CutsceneAction.BuildAction(CutsceneActionType.PlayAnim);
+		wave.TargetClipPath = "Animations/Anim_Wave";
+		wave.TargetClipPathForEditor = "Assets/Animations/Anim_Wave.fbx";
+		wave.DurationSeconds = 1f;
+		// The cutscene has a copy of the authored wave.
+		AddAction(conversation.MainBranch.cutscene, CutsceneTrackType.Animation, (CutsceneAction)wave.Clone());
+		conversation.MainBranch.cutscene.GetGroup(1).Target = jaffa;
 
 		Launch(conversation);
 		Assert.True(gm.IsInCinematic);
 		Play(0.4f);
 		Assert.Equal(new[] { "start" }, heard);
+		Assert.True(jaffa.GetComponent<Entity>().modelObject.animation.IsPlaying("Anim_Wave"));
 
 		Play(0.2f);
 		Assert.Equal(new[] { "start", "DoorOpens" }, heard);
@@ -160,6 +171,13 @@ public class ConversationTests : IDisposable
 		Play(0.5f);
 		Assert.Equal(new[] { "start", "DoorOpens", "end" }, heard);
 		Assert.False(gm.IsInCinematic);
+
+		// Launched again while it plays, it starts over with the clips it gives its characters.
+		Launch(conversation);
+		Play(0.2f);
+		Launch(conversation);
+		Play(0.1f);
+		Assert.True(jaffa.GetComponent<Entity>().modelObject.animation.IsPlaying("Anim_Wave"));
 	}
 
 	[Fact]
@@ -262,6 +280,21 @@ public class ConversationTests : IDisposable
 		Play(3.5f);
 
 		Assert.Equal(new[] { "start", "1", "1.2", "1.3.1", "1.3", "1.4", "end" }, heard);
+	}
+
+	[Fact]
+	public void RemoveAsset_TakesTheCharacterAndItsLinesOut_AlsoFromABranchWithoutCutscene()
+	{
+		Conversation conversation = NewConversation("Cin_Prophet", "1");
+		GameObject jaffa = Character("NPC_Jaffa");
+		conversation.assets.Add(jaffa);
+		ConversationBranch main = conversation.MainBranch;
+		main.AddEntry().EntryCharacter = jaffa;
+		main.cutscene = null;
+
+		conversation.RemoveAsset(jaffa);
+		Assert.Empty(conversation.assets);
+		Assert.Equal(0, main.GetEntryCount());
 	}
 
 	[Fact]
