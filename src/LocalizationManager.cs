@@ -63,7 +63,7 @@ public class LocalizationManager : Singleton<LocalizationManager> {
 				// Rows with an empty key are skipped without a warning. A key already in the
 				// default language table is logged and its whole row is dropped, so the first
 				// occurrence wins.
-				if (!ConversationTagLanguages[defaultConversationTagLanguage].ContainsKey(languages[0].ToLower()) && (languages[0].ToLower() != string.Empty))
+				if (!ConversationTagLanguages[defaultConversationTagLanguage].ContainsKey(languages[0].ToLower().Trim()) && (languages[0].ToLower() != string.Empty))
 				{
 					// A row with fewer columns than the header leaves the later languages without
 					// this key, and lookups treat it as missing.

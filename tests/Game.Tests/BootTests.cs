@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -113,5 +114,19 @@ public class BootTests : IDisposable
 		LocalizationManager localization = new LocalizationManager();
 
 		Assert.Equal("NoSuchLine.enGB", localization.GetLocalizedConversationEntry("$NoSuchLine", 0));
+	}
+
+	// A key written again with spaces around it is the same key: its first row stays and the rest of
+	// the table still loads.
+	[Fact]
+	public void AKeyRepeatedWithSpacesAround_KeepsItsFirstRow_AndTheTableLoads()
+	{
+		string table = "KEY\tenGB\nHello\tHi\n Hello \tHey\nBye\tSee you\n";
+		FieldInfo text = typeof(TextAsset).GetField("m_text", BindingFlags.Instance | BindingFlags.NonPublic);
+		text.SetValue(Resources.Load("Localized/SG1Conversations"), table);
+		LocalizationManager localization = new LocalizationManager();
+
+		Assert.Equal("Hi", localization.GetLocalizedConversationEntry("$Hello", 0));
+		Assert.Equal("See you", localization.GetLocalizedConversationEntry("$Bye", 0));
 	}
 }
