@@ -227,7 +227,7 @@ public class LocalizationManager : Singleton<LocalizationManager> {
 				lineCount++;
 				languages = lineData.Split('\t');
 				
-				if (!TagLanguages[defaultTagLanguage].ContainsKey(languages[0].ToLower()) && (languages[0].ToLower() != string.Empty))
+				if (!TagLanguages[defaultTagLanguage].ContainsKey(languages[0].ToLower().Trim()) && (languages[0].ToLower() != string.Empty))
 				{
 					for (int i = 0; i < languages.Length; i++)
 					{

@@ -124,9 +124,12 @@ public class BootTests : IDisposable
 		string table = "KEY\tenGB\nHello\tHi\n Hello \tHey\nBye\tSee you\n";
 		FieldInfo text = typeof(TextAsset).GetField("m_text", BindingFlags.Instance | BindingFlags.NonPublic);
 		text.SetValue(Resources.Load("Localized/SG1Conversations"), table);
+		text.SetValue(Resources.Load("Localized/SG1Localization"), table);
 		LocalizationManager localization = new LocalizationManager();
 
 		Assert.Equal("Hi", localization.GetLocalizedConversationEntry("$Hello", 0));
 		Assert.Equal("See you", localization.GetLocalizedConversationEntry("$Bye", 0));
+		Assert.Equal("Hi", localization.GetLocalizedEntry("$Hello", 0));
+		Assert.Equal("See you", localization.GetLocalizedEntry("$Bye", 0));
 	}
 }
