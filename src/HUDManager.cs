@@ -90,17 +90,14 @@ public class HUDManager : Manager
 	// so this needs to be applied to 'recursive' children as well.
 	private void SetCameraAnchorsInChildren(Transform t)
 	{
+		UIAnchor anchor = t.GetComponent<UIAnchor>();
+		if (anchor != null)
+		{
+			anchor.uiCamera = Global.Instance.gameParams.camera2D;
+		}
+
 		foreach (Transform child in t)
 		{
-			// The anchor is read from the parent t, not from child, so a Transform with no
-			// children is never checked. The anchor camera is set once for each child of every
-			// node that has children.
-			UIAnchor anchor = t.GetComponent<UIAnchor>();
-			if (anchor != null)
-			{
-				anchor.uiCamera = Global.Instance.gameParams.camera2D;
-			}
-
 			SetCameraAnchorsInChildren(child);
 		}
 	}

@@ -141,6 +141,22 @@ public class HudAndSaveTests : IDisposable
 		Assert.False(flash.gameObject.activeInHierarchy && flash.color.a > 0.01f);
 	}
 
+	// A panel's anchors are laid out by the HUD camera wherever they sit, on a leaf too: the
+	// tutorial's text, anchored on its own, shows on the screen.
+	[Fact]
+	public void ANewPanel_GivesTheHUDCameraToItsAnchors_ThoseOnLeavesToo()
+	{
+		TestLevel.Build(false);
+		Engine.Step(2);
+		GameObject panel = (GameObject)Resources.Load("GUI/Tutorials/Stealth1Tutorial");
+		panel.transform.Find("Label").gameObject.AddComponent<UIAnchor>();
+
+		Global.Instance.gameManager.HUDManager.CreateNewPanel("Tutorials/Stealth1Tutorial");
+		Engine.Step(2);
+
+		Assert.Contains("Tap the screen to move on", Seen.Labels());
+	}
+
 	// A graph's fade that stays transparent for a while first draws nothing in that time, then
 	// fades to its colour.
 	[Fact]
