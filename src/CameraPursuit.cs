@@ -105,6 +105,17 @@ public class CameraPursuit : CameraStatic
 			DestroyImmediate(PursuitMesh);
 		}
 		
+		if (GameObject.Find("Instances"))
+		{
+			instancesPath = GameObject.Find("Instances");
+		}
+		else
+		{
+			instancesPath = new GameObject("Instances");
+			instancesPath.transform.position = Vector3.zero;
+			instancesPath.transform.rotation = Quaternion.identity;
+		}
+		
 		// Criação do mesh
 		PathLinesList = new List<GameObject>();
 		
@@ -117,17 +128,6 @@ public class CameraPursuit : CameraStatic
 		
 		PathWidth_old = PathWidth;
 		PathColor_old = PathColor;
-		
-		if (GameObject.Find("Instances"))
-		{
-			instancesPath = GameObject.Find("Instances");
-		}
-		else
-		{
-			instancesPath = new GameObject("Instances");
-			instancesPath.transform.position = Vector3.zero;
-			instancesPath.transform.rotation = Quaternion.identity;
-		}
 	}
 	
     //

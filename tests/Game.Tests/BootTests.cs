@@ -132,4 +132,31 @@ public class BootTests : IDisposable
 		Assert.Equal("Hi", localization.GetLocalizedEntry("$Hello", 0));
 		Assert.Equal("See you", localization.GetLocalizedEntry("$Bye", 0));
 	}
+
+	// A pursuit camera that starts in a scene with no "Instances" object yet (no GameManager made
+	// one) makes it and draws its corridor under it.
+	[Fact]
+	public void APursuitCamera_DrawsItsCorridorInASceneWithNoInstancesYet()
+	{
+		CameraPursuit pursuit = null;
+		Engine.SceneBuilder = scene =>
+		{
+			new GameObject("GameManagers").AddComponent<GameParams>().activePlayer = new GameObject("Player");
+			GameObject camera = new GameObject("PursuitCamera");
+			camera.AddComponent<Camera>();
+			pursuit = camera.AddComponent<CameraPursuit>();
+			pursuit.nodePath = new GameObject("PursuitPath").AddComponent<iTweenPath>();
+			pursuit.nodePath.nodes.Add(new Vector3(0, 0, 0));
+			pursuit.nodePath.nodes.Add(new Vector3(0, 0, 10));
+			pursuit.PathWidth = 4;
+			pursuit.ShowGUI = true;
+		};
+		Engine.LoadScene("Corridor");
+		Engine.Step(2);
+
+		Transform instances = GameObject.Find("Instances").transform;
+		Assert.Equal(instances, pursuit.PursuitMesh.transform.parent);
+		Assert.NotEmpty(pursuit.PathLinesList);
+		Assert.All(pursuit.PathLinesList, line => Assert.Equal(instances, line.transform.parent));
+	}
 }
