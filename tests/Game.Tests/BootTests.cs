@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -113,5 +114,49 @@ public class BootTests : IDisposable
 		LocalizationManager localization = new LocalizationManager();
 
 		Assert.Equal("NoSuchLine.enGB", localization.GetLocalizedConversationEntry("$NoSuchLine", 0));
+	}
+
+	// A key written again with spaces around it is the same key: its first row stays and the rest of
+	// the table still loads.
+	[Fact]
+	public void AKeyRepeatedWithSpacesAround_KeepsItsFirstRow_AndTheTableLoads()
+	{
+		string table = "KEY\tenGB\nHello\tHi\n Hello \tHey\nBye\tSee you\n";
+		FieldInfo text = typeof(TextAsset).GetField("m_text", BindingFlags.Instance | BindingFlags.NonPublic);
+		text.SetValue(Resources.Load("Localized/SG1Conversations"), table);
+		text.SetValue(Resources.Load("Localized/SG1Localization"), table);
+		LocalizationManager localization = new LocalizationManager();
+
+		Assert.Equal("Hi", localization.GetLocalizedConversationEntry("$Hello", 0));
+		Assert.Equal("See you", localization.GetLocalizedConversationEntry("$Bye", 0));
+		Assert.Equal("Hi", localization.GetLocalizedEntry("$Hello", 0));
+		Assert.Equal("See you", localization.GetLocalizedEntry("$Bye", 0));
+	}
+
+	// A pursuit camera that starts in a scene with no "Instances" object yet (no GameManager made
+	// one) makes it and draws its corridor under it.
+	[Fact]
+	public void APursuitCamera_DrawsItsCorridorInASceneWithNoInstancesYet()
+	{
+		CameraPursuit pursuit = null;
+		Engine.SceneBuilder = scene =>
+		{
+			new GameObject("GameManagers").AddComponent<GameParams>().activePlayer = new GameObject("Player");
+			GameObject camera = new GameObject("PursuitCamera");
+			camera.AddComponent<Camera>();
+			pursuit = camera.AddComponent<CameraPursuit>();
+			pursuit.nodePath = new GameObject("PursuitPath").AddComponent<iTweenPath>();
+			pursuit.nodePath.nodes.Add(new Vector3(0, 0, 0));
+			pursuit.nodePath.nodes.Add(new Vector3(0, 0, 10));
+			pursuit.PathWidth = 4;
+			pursuit.ShowGUI = true;
+		};
+		Engine.LoadScene("Corridor");
+		Engine.Step(2);
+
+		Transform instances = GameObject.Find("Instances").transform;
+		Assert.Equal(instances, pursuit.PursuitMesh.transform.parent);
+		Assert.NotEmpty(pursuit.PathLinesList);
+		Assert.All(pursuit.PathLinesList, line => Assert.Equal(instances, line.transform.parent));
 	}
 }
