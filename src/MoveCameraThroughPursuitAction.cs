@@ -71,17 +71,6 @@ public class MoveCameraThroughPursuitAction : CameraPursuit
 
             GameObject.DestroyImmediate(PursuitMesh);
         }
-        PathLinesList = new System.Collections.Generic.List<GameObject>();
-
-        // Draw Mesh and Lines in the path
-        DrawPathMesh();
-        DrawPathLines();
-
-        // ToArray copies the nodes, so later edits to the path do not alter this snapshot.
-        nodePath_old = nodePath.nodes.ToArray();
-        PathWidth_old = PathWidth;
-        PathColor_old = PathColor;
-
         if (GameObject.Find("Instances"))
         {
             instancesPath = GameObject.Find("Instances");
@@ -92,6 +81,17 @@ public class MoveCameraThroughPursuitAction : CameraPursuit
             instancesPath.transform.position = Vector3.zero;
             instancesPath.transform.rotation = Quaternion.identity;
         }
+
+        PathLinesList = new System.Collections.Generic.List<GameObject>();
+
+        // Draw Mesh and Lines in the path
+        DrawPathMesh();
+        DrawPathLines();
+
+        // ToArray copies the nodes, so later edits to the path do not alter this snapshot.
+        nodePath_old = nodePath.nodes.ToArray();
+        PathWidth_old = PathWidth;
+        PathColor_old = PathColor;
 
     }
 

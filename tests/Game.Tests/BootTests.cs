@@ -134,9 +134,11 @@ public class BootTests : IDisposable
 	}
 
 	// A pursuit camera that starts in a scene with no "Instances" object yet (no GameManager made
-	// one) makes it and draws its corridor under it.
-	[Fact]
-	public void APursuitCamera_DrawsItsCorridorInASceneWithNoInstancesYet()
+	// one) makes it and draws its corridor under it; so does the cutscene's pursuit move.
+	[Theory]
+	[InlineData(typeof(CameraPursuit))]
+	[InlineData(typeof(MoveCameraThroughPursuitAction))]
+	public void APursuitCamera_DrawsItsCorridorInASceneWithNoInstancesYet(System.Type kind)
 	{
 		CameraPursuit pursuit = null;
 		Engine.SceneBuilder = scene =>
@@ -144,7 +146,8 @@ public class BootTests : IDisposable
 			new GameObject("GameManagers").AddComponent<GameParams>().activePlayer = new GameObject("Player");
 			GameObject camera = new GameObject("PursuitCamera");
 			camera.AddComponent<Camera>();
-			pursuit = camera.AddComponent<CameraPursuit>();
+			camera.tag = "MainCamera";
+			pursuit = (CameraPursuit)camera.AddComponent(kind);
 			pursuit.nodePath = new GameObject("PursuitPath").AddComponent<iTweenPath>();
 			pursuit.nodePath.nodes.Add(new Vector3(0, 0, 0));
 			pursuit.nodePath.nodes.Add(new Vector3(0, 0, 10));
