@@ -320,11 +320,12 @@ public class CombatTests : IDisposable
 		infinite.InfiniteEnemy = true;
 		Launch();
 		List<GameObject> alive = Global.Instance.combatManager.enemyList;
-		Assert.True(TestLevel.StepUntil(() => alive.Count == 1 && alive[0].GetComponent<CombatEnemy>().enemyState != CombatEnemyState.GoToPoint && alive[0].GetComponent<CombatEnemy>().enemyState != CombatEnemyState.None, 300));
+		Func<bool> oneInPlace = () => alive.Count == 1 && alive[0].GetComponent<CombatEnemy>().enemyState != CombatEnemyState.GoToPoint && alive[0].GetComponent<CombatEnemy>().enemyState != CombatEnemyState.None;
+		Assert.True(TestLevel.StepUntil(oneInPlace, 300));
 		StandUp();
 		foreach (string type in new[] { "EnemyCombat_Easy", "EnemyCombat_Hard" })
 		{
-			Assert.True(TestLevel.StepUntil(() => alive.Count == 1 && alive[0].GetComponent<CombatEnemy>().enemyState != CombatEnemyState.GoToPoint && alive[0].GetComponent<CombatEnemy>().enemyState != CombatEnemyState.None, 300));
+			Assert.True(TestLevel.StepUntil(oneInPlace, 300));
 			CombatEnemy enemy = alive[0].GetComponent<CombatEnemy>();
 			Assert.StartsWith(type, enemy.enemyTypeName);
 			for (int i = 0; i < 60 && enemy.enemyState != CombatEnemyState.Death; i++)
